@@ -1,0 +1,13 @@
+using G6S.Src.BasicData;
+using System.Windows.Forms;
+using G6S.Src.Common;
+using G6S.Src.Comm;
+using G6SComm.Common;
+using G6S;
+
+namespace G6S.Src.UserControls
+{
+    public partial class ucGeoFence : UserControl
+    {
+    }
+}
