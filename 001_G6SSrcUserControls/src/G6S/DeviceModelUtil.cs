@@ -1,5 +1,4 @@
 using System;
-using G6S.Src.Common;
 
 namespace G6S
 {

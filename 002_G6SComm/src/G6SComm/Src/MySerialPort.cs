@@ -97,7 +97,11 @@ namespace G6SComm.Src
             if ( strAll.Length < dataBuffer.Length )
             {
                 Thread.Sleep(100);
-                strAll += sp.ReadExisting();
+                // ReadExisting with nothing pending throws on Mono.
+                if ( sp.BytesToRead > 0 )
+                {
+                    strAll += sp.ReadExisting();
+                }
             }
 
             buf = strAll;

@@ -1,0 +1,123 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace G6S.Tests
+{
+    /// <summary>
+    /// The program as a user starts it: the device stand-in on a pty, Main on its own UI thread,
+    /// and the port opened on the stand-in through Main's port box and Open button.
+    /// </summary>
+    internal sealed class App : IDisposable
+    {
+        public static readonly string Root = FindRoot();
+        public Main Main;
+        public readonly string Port;
+        private readonly Process device;
+        private readonly Thread ui;
+
+        public App()
+        {
+            device = Process.Start(new ProcessStartInfo("python3", "\"" + Path.Combine(Root, "stubs", "device.py") + "\"")
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+            });
+            Port = device.StandardOutput.ReadLine();
+
+            ManualResetEvent shown = new ManualResetEvent(false);
+            ui = new Thread(() =>
+            {
+                Main = new Main();
+                Main.Shown += (s, e) => shown.Set();
+                Application.Run(Main);
+            });
+            ui.SetApartmentState(ApartmentState.STA);
+            ui.Start();
+            Assert.True(shown.WaitOne(60000), "the main window did not show");
+
+            OnUi(() =>
+            {
+                Find<ComboBox>(Main, "cbbPort").Text = Port;
+                Find<Button>(Main, "btOpen").PerformClick();
+            });
+            Assert.True(Main.sp_Serial.IsOpen, "the port did not open on the stand-in");
+        }
+
+        public void OnUi(Action a)
+        {
+            Main.Invoke(a);
+        }
+
+        public T OnUi<T>(Func<T> f)
+        {
+            return (T)Main.Invoke(f);
+        }
+
+        /// <summary>
+        /// Selects the main tab page and hands back the user control on it.
+        /// </summary>
+        public Control Page(TabPageEnum page)
+        {
+            return OnUi(() =>
+            {
+                TabControl tc = Find<TabControl>(Main, "tcMain");
+                tc.SelectedIndex = (int)page;
+                return tc.TabPages[(int)page].Controls[0];
+            });
+        }
+
+        /// <summary>
+        /// Clicks a button of a page and waits until the page's worker has let the port go.
+        /// </summary>
+        public void Click(Control page, string button)
+        {
+            OnUi(() => Find<Button>(page, button).PerformClick());
+            DateTime end = DateTime.Now.AddSeconds(60);
+            while (Main.SerialCommThread)
+            {
+                Assert.True(DateTime.Now < end, button + " did not finish");
+                Thread.Sleep(50);
+            }
+            // Let the last Invoke calls of the worker land.
+            OnUi(() => { });
+        }
+
+        public static T Find<T>(Control root, string name) where T : Control
+        {
+            Control[] found = root.Controls.Find(name, true);
+            Assert.True(found.Length == 1, name + " found " + found.Length + " times");
+            return (T)found[0];
+        }
+
+        public void Dispose()
+        {
+            try
+            {
+                OnUi(() => Main.Close());
+                ui.Join(10000);
+            }
+            finally
+            {
+                device.Kill();
+                device.Dispose();
+            }
+        }
+
+        private static string FindRoot()
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(dir, "G6S.sln")))
+            {
+                dir = Path.GetDirectoryName(dir.TrimEnd(Path.DirectorySeparatorChar));
+            }
+            return dir;
+        }
+    }
+}
