@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using G6SComm.Src;
-using G6S.Forms;
 using G6S.Src.Common;
 
 namespace G6S.Src.UserControls
@@ -85,6 +84,24 @@ namespace G6S.Src.UserControls
                 ptbDOR.Location = new Point(ptbDOR.Location.X, chbDOR.Location.Y);
         }
 
+        /// <summary>
+        /// Sends the three speeds, shown in the display unit, to the device in km/h.
+        /// </summary>
+        private bool WriteDOPPara()
+        {
+            long para1 = 0, para2 = 0, para3 = 0;
+            if (this.IsHandleCreated)
+                this.Invoke((MethodInvoker)(() =>
+                {
+                    para1 = System.Convert.ToInt64(nudDOPPara1.Text);
+                    para2 = System.Convert.ToInt64(nudDOPPara2.Text);
+                    para3 = System.Convert.ToInt64(nudDOPPara3.Text);
+                }));
+            mainForm.WriteToUart(OEM_DOP + mainForm.OEM_SEMICOLON + mainForm.MphToKmph(para1) + mainForm.OEM_SEMICOLON + mainForm.MphToKmph(para2)
+                                 + mainForm.OEM_SEMICOLON + mainForm.MphToKmph(para3) + mainForm.OEM_ENTER);
+            DOPParaParse();
+            return true;
+        }
         /// <summary>
         /// The reply holds up to three fields. Each must be digits no greater than 65535, otherwise
         /// nothing is updated. Each value passes through KmphToMph before display.

@@ -1,9 +1,7 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using G6S.Src.Log;
 using System.Threading;
 using G6S.Properties;
-using G6S.Src.OP;
 
 namespace G6S.Src.UserControls
 {

@@ -1967,6 +1967,7 @@ namespace G6S.Src.UserControls
       this.ptbFAL1.TabIndex = 23;
       this.ptbFAL1.TabStop = false;
       this.ptbFAL1.Visible = false;
+      this.ptbFAL1.VisibleChanged += new System.EventHandler(this.ptbFAL1_VisibleChanged);
       // 
       // txtFAL1
       // 

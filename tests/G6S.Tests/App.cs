@@ -22,9 +22,11 @@ namespace G6S.Tests
         private readonly Process device;
         private readonly Thread ui;
 
-        public App()
+        /// <param name="settings">device settings that start from other values, as CODE=VALUE</param>
+        public App(params string[] settings)
         {
-            device = Process.Start(new ProcessStartInfo("python3", "\"" + Path.Combine(Root, "stubs", "device.py") + "\"")
+            string args = string.Concat(settings.Select(s => " --set \"" + s + "\""));
+            device = Process.Start(new ProcessStartInfo("python3", "\"" + Path.Combine(Root, "stubs", "device.py") + "\"" + args)
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true,
@@ -79,6 +81,12 @@ namespace G6S.Tests
         public void Click(Control page, string button)
         {
             OnUi(() => Find<Button>(page, button).PerformClick());
+            // Some pages set the busy flag in their worker, so give it time to start.
+            DateTime start = DateTime.Now.AddSeconds(2);
+            while (!Main.SerialCommThread && DateTime.Now < start)
+            {
+                Thread.Sleep(10);
+            }
             DateTime end = DateTime.Now.AddSeconds(60);
             while (Main.SerialCommThread)
             {
@@ -87,6 +95,31 @@ namespace G6S.Tests
             }
             // Let the last Invoke calls of the worker land.
             OnUi(() => { });
+        }
+
+        public void Tick(Control page, params string[] boxes)
+        {
+            OnUi(() =>
+            {
+                foreach (string b in boxes)
+                {
+                    Find<CheckBox>(page, b).Checked = true;
+                }
+            });
+        }
+
+        /// <summary>
+        /// The tick marks of a page that show after a read or write.
+        /// </summary>
+        public void AssertShown(Control page, params string[] ptbs)
+        {
+            OnUi(() =>
+            {
+                foreach (string p in ptbs)
+                {
+                    Assert.True(Find<PictureBox>(page, p).Visible, p + " is hidden");
+                }
+            });
         }
 
         public static T Find<T>(Control root, string name) where T : Control

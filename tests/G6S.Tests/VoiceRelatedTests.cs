@@ -11,24 +11,13 @@ namespace G6S.Tests
             "chbMWL", "chbHWL", "chbQWL", "chbSWL", "chbVOE", "chbAGN",
         };
 
-        private static void Tick(App app, Control page, params string[] boxes)
-        {
-            app.OnUi(() =>
-            {
-                foreach (string b in boxes)
-                {
-                    App.Find<CheckBox>(page, b).Checked = true;
-                }
-            });
-        }
-
         [Fact]
         public void ReadFillsTheTickedSettingsFromTheDevice()
         {
             using (App app = new App())
             {
                 Control page = app.Page(TabPageEnum.VoiceRelatedTabPage);
-                Tick(app, page, "chbPWL1", "chbFAL2", "chbFMF", "chbTON", "chbMWL", "chbVOE", "chbAGN");
+                app.Tick(page, "chbPWL1", "chbFAL2", "chbFMF", "chbTON", "chbMWL", "chbVOE", "chbAGN");
                 app.Click(page, "btRead");
 
                 app.OnUi(() =>
@@ -43,12 +32,9 @@ namespace G6S.Tests
                     Assert.Equal(1, App.Find<ComboBox>(page, "cbbVOEMode").SelectedIndex);
                     Assert.Equal(4m, App.Find<NumericUpDown>(page, "nudAGNMic").Value);
                     Assert.Equal(5m, App.Find<NumericUpDown>(page, "nudAGNSpk").Value);
-                    foreach (string ptb in new[] { "ptbPWL1", "ptbFAL2", "ptbFMF", "ptbTON", "ptbMWL", "ptbVOE", "ptbAGN" })
-                    {
-                        Assert.True(App.Find<PictureBox>(page, ptb).Visible, ptb);
-                    }
                     Assert.False(App.Find<PictureBox>(page, "ptbHWL").Visible);
                 });
+                app.AssertShown(page, "ptbPWL1", "ptbFAL2", "ptbFMF", "ptbTON", "ptbMWL", "ptbVOE", "ptbAGN");
             }
         }
 
@@ -58,7 +44,7 @@ namespace G6S.Tests
             using (App app = new App())
             {
                 Control page = app.Page(TabPageEnum.VoiceRelatedTabPage);
-                Tick(app, page, "chbPWL2", "chbFAL3", "chbTON", "chbMWL", "chbAGN");
+                app.Tick(page, "chbPWL2", "chbFAL3", "chbTON", "chbMWL", "chbAGN");
                 app.OnUi(() =>
                 {
                     App.Find<TextBox>(page, "txtPWL2").Text = "5551234";
@@ -69,7 +55,7 @@ namespace G6S.Tests
                     App.Find<NumericUpDown>(page, "nudAGNSpk").Value = 2;
                 });
                 app.Click(page, "btWrite");
-                Assert.True(app.OnUi(() => App.Find<PictureBox>(page, "ptbAGN").Visible));
+                app.AssertShown(page, "ptbPWL2", "ptbFAL3", "ptbTON", "ptbMWL", "ptbAGN");
 
                 // What the device now holds comes back on a read over other values.
                 app.OnUi(() =>

@@ -22,6 +22,7 @@ namespace G6S
         private MultiLanguage multiLanguage = new MultiLanguage(null);
         private string deviceModel = DeviceModel.G6S.ToString();
         private bool imperial = false;
+        private ucIOPort ucIOPort;
         private ucVoiceRelated ucVoiceRelated;
 
         public Main()
@@ -32,6 +33,8 @@ namespace G6S
             sp_Serial.ReadTimeout = 100;
             cbbPort.Items.AddRange(SerialPort.GetPortNames());
 
+            ucIOPort = new ucIOPort(this);
+            AddPage(TabPageEnum.IOPortTabPage, ucIOPort);
             ucVoiceRelated = new ucVoiceRelated(this);
             AddPage(TabPageEnum.VoiceRelatedTabPage, ucVoiceRelated);
         }
@@ -135,22 +138,22 @@ namespace G6S
         #region Protocol text
         public string OEM_ENTER
         {
-            get { return Common.OEM_ENTER; }
+            get { return G6SComm.Src.Common.OEM_ENTER; }
         }
 
         public string OEM_COLON
         {
-            get { return Common.OEM_COLON; }
+            get { return G6SComm.Src.Common.OEM_COLON; }
         }
 
         public string OEM_SEMICOLON
         {
-            get { return Common.OEM_SEMICOLON; }
+            get { return G6SComm.Src.Common.OEM_SEMICOLON; }
         }
 
         public bool IsDigits(string strText)
         {
-            return Common.IsDigits(strText);
+            return G6SComm.Src.Common.IsDigits(strText);
         }
 
         /// <summary>
