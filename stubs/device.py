@@ -6,11 +6,14 @@ It echoes each command line, then answers it: a query `CODE` with `CODE:<setting
 `CODE;a;b` by storing the settings and answering `CODE:a;b`. The settings live in memory and
 start from the defaults below.
 
-Usage: python3 stubs/device.py [--link PATH] [--set CODE=VALUE ...]
+While a log type is set (UGP;n, n > 0) it streams log lines. After FWU and a "1" it takes a
+firmware file over YModem and keeps it in the --files folder under the name it was sent with.
+
+Usage: python3 stubs/device.py [--link PATH] [--files DIR] [--set CODE=VALUE ...]
 Prints the pty's path (and makes PATH a link to it), then serves until killed. --set starts a
 setting from another value.
 """
-import os, select, sys, tty
+import os, select, sys, time, tty
 
 # The device's settings at start, by command code (with its channel or slot digit, if any).
 DEFAULTS = {
@@ -26,6 +29,8 @@ DEFAULTS = {
     "ADS0": "60;3", "ADS1": "30;2", "ATH0": "10;90;5", "ATH1": "20;80;6",
     "IBO": "3;1", "IBP": "1;1;2;1", "TMP": "25.5;10.0;30", "IBE": "1",
     "IBS": "1;2;3;4;200", "IBI0": "123456789012",
+    # Debug/Upgrade page: the log type (0 none, 1 GSM AT, 2 GPS NMEA, 3 tracker)
+    "UGP": "0",
 }
 for n in range(1, 16):
     DEFAULTS["IBI%d" % n] = ""
@@ -33,9 +38,131 @@ for n in range(1, 17):
     DEFAULTS["PWL%d" % n] = "1390000%04d" % n if n <= 2 else ""
 
 
+SOH, STX, EOT, ACK, NAK, C = 0x01, 0x02, 0x04, 0x06, 0x15, 0x43
+LOG_SOURCES = ["", "GSM", "GPS", "TRK"]
+
+
+def crc16(data):
+    """CRC-16/XMODEM: polynomial 0x1021, start 0."""
+    crc = 0
+    for b in data:
+        crc ^= b << 8
+        for _ in range(8):
+            crc = ((crc << 1) ^ 0x1021) if crc & 0x8000 else crc << 1
+            crc &= 0xFFFF
+    return crc
+
+
+def frame(buf):
+    """The length of the YModem frame at the start of buf, 0 if it is not complete yet."""
+    size = {SOH: 133, STX: 1029}[buf[0]]
+    return size if len(buf) >= size else 0
+
+
+def frame_ok(buf, size, seq):
+    return (buf[1] == seq & 0xFF and buf[2] == 0xFF - buf[1]
+            and crc16(buf[3:size - 2]) == (buf[size - 2] << 8 | buf[size - 1]))
+
+
+class Receiver:
+    """Takes one file over YModem: header, data packets, EOT, then the empty header."""
+
+    def __init__(self, done):
+        self.done = done
+        self.state = "header"
+        self.data = bytearray()
+        self.seq = 1
+        self.resend = time.monotonic() + 0.5
+
+    def tick(self, now):
+        # Asks for the header with 'C' until one comes.
+        if self.state == "header" and now >= self.resend:
+            self.resend = now + 3
+            return bytes([C])
+        return b""
+
+    def feed(self, buf):
+        """Takes the bytes it can from buf; gives back (bytes used, reply)."""
+        if buf[0] == EOT and self.state == "data":
+            self.state = "end"
+            return 1, bytes([ACK, C])
+        if buf[0] not in (SOH, STX):
+            return 1, b""
+        size = frame(buf)
+        if not size:
+            return 0, b""
+        self.resend = time.monotonic() + 3
+        if self.state == "header":
+            if not frame_ok(buf, size, 0):
+                return size, bytes([NAK])
+            name, length = bytes(buf[3:size - 2]).split(b"\0")[:2]
+            self.name, self.size = name.decode("ascii"), int(length)
+            self.state = "data"
+            return size, bytes([ACK, C])
+        if self.state == "data":
+            if frame_ok(buf, size, self.seq):
+                self.data += buf[3:size - 2]
+                self.seq += 1
+                return size, bytes([ACK])
+            return size, bytes([ACK if frame_ok(buf, size, self.seq - 1) else NAK])
+        # The empty header ends the batch.
+        self.done(self.name, bytes(self.data[:self.size]))
+        return size, bytes([ACK])
+
+
 class Device:
-    def __init__(self):
+    def __init__(self, files):
         self.settings = dict(DEFAULTS)
+        self.files = files
+        self.pending = b""
+        self.mode = "line"
+        self.receiver = None
+        self.log_next = None
+        self.log_count = 0
+
+    def feed(self, data):
+        """Takes bytes from the program; gives back the bytes to send it."""
+        self.pending += data
+        out = b""
+        while self.pending:
+            if self.mode == "line":
+                if b"\n" not in self.pending:
+                    break
+                raw, self.pending = self.pending.split(b"\n", 1)
+                line = raw.decode("ascii", "replace").strip("\r")
+                if line:
+                    lines = [line] + self.answer(line)
+                    out += "".join(l + "\r\n" for l in lines).encode("ascii", "replace")
+            elif self.mode == "loader":
+                # The loader starts a YModem receive on "1".
+                if self.pending[:1] == b"1":
+                    self.mode = "ymodem"
+                    self.receiver = Receiver(self.received)
+                self.pending = self.pending[1:]
+            else:
+                used, reply = self.receiver.feed(self.pending)
+                if not used:
+                    break
+                self.pending = self.pending[used:]
+                out += reply
+        return out
+
+    def tick(self, now):
+        """What the device sends on its own: YModem's 'C' and the log lines."""
+        if self.mode == "ymodem":
+            return self.receiver.tick(now)
+        if self.log_next is not None and now >= self.log_next:
+            self.log_next = now + 0.3
+            self.log_count += 1
+            t = int(self.settings["UGP"])
+            return ("%s:%d\r\n" % (LOG_SOURCES[t], self.log_count)).encode("ascii")
+        return b""
+
+    def received(self, name, data):
+        os.makedirs(self.files, exist_ok=True)
+        with open(os.path.join(self.files, name), "wb") as f:
+            f.write(data)
+        self.mode = "line"
 
     def answer(self, line):
         """The reply lines (without line ends) to one command line."""
@@ -57,6 +184,18 @@ class Device:
             self.settings[key] = ";".join(args)
         return [code + ":" + self.settings[key]]
 
+    def cmd_UGP(self, args, code):
+        # Sets the log type; the log lines start a moment after the answer.
+        if args:
+            self.settings["UGP"] = args[0]
+            self.log_next = time.monotonic() + 0.5 if args[0] != "0" else None
+        return ["UGP:" + self.settings["UGP"]]
+
+    def cmd_FWU(self, args, code):
+        # Enters the loader, which waits for "1" and then the firmware over YModem.
+        self.mode = "loader"
+        return ["FWU:OK"]
+
     def cmd_IBC(self, args, code):
         # Calibrates the iButton input.
         return ["IBC:OK"]
@@ -74,21 +213,17 @@ class Device:
 
 
 def serve(master, device):
-    pending = b""
     while True:
-        select.select([master], [], [])
-        try:
-            data = os.read(master, 4096)
-        except OSError:
-            continue
-        pending += data
-        while b"\n" in pending:
-            raw, pending = pending.split(b"\n", 1)
-            line = raw.decode("ascii", "replace").strip("\r")
-            if not line:
-                continue
-            out = [line] + device.answer(line)
-            os.write(master, "".join(l + "\r\n" for l in out).encode("ascii", "replace"))
+        ready, _, _ = select.select([master], [], [], 0.05)
+        out = b""
+        if ready:
+            try:
+                out += device.feed(os.read(master, 4096))
+            except OSError:
+                pass
+        out += device.tick(time.monotonic())
+        if out:
+            os.write(master, out)
 
 
 def main():
@@ -100,7 +235,8 @@ def main():
         if os.path.lexists(link):
             os.remove(link)
         os.symlink(path, link)
-    device = Device()
+    files = sys.argv[sys.argv.index("--files") + 1] if "--files" in sys.argv else "received"
+    device = Device(files)
     for i, arg in enumerate(sys.argv):
         if arg == "--set":
             code, value = sys.argv[i + 1].split("=", 1)

@@ -19,13 +19,17 @@ namespace G6S.Tests
         public static readonly string Root = FindRoot();
         public Main Main;
         public readonly string Port;
+        /// <summary>
+        /// The folder where the stand-in keeps the files it receives.
+        /// </summary>
+        public readonly string Files = Path.Combine(Path.GetTempPath(), "g6s-" + Guid.NewGuid());
         private readonly Process device;
         private readonly Thread ui;
 
         /// <param name="settings">device settings that start from other values, as CODE=VALUE</param>
         public App(params string[] settings)
         {
-            string args = string.Concat(settings.Select(s => " --set \"" + s + "\""));
+            string args = " --files \"" + Files + "\"" + string.Concat(settings.Select(s => " --set \"" + s + "\""));
             device = Process.Start(new ProcessStartInfo("python3", "\"" + Path.Combine(Root, "stubs", "device.py") + "\"" + args)
             {
                 UseShellExecute = false,
@@ -76,6 +80,18 @@ namespace G6S.Tests
         }
 
         /// <summary>
+        /// Selects a tab page inside a page, as a user does before using its buttons.
+        /// </summary>
+        public void SelectTab(Control page, string tabPage)
+        {
+            OnUi(() =>
+            {
+                TabPage tp = Find<TabPage>(page, tabPage);
+                ((TabControl)tp.Parent).SelectedTab = tp;
+            });
+        }
+
+        /// <summary>
         /// Clicks a button of a page and waits until the page's worker has let the port go.
         /// </summary>
         public void Click(Control page, string button)
@@ -122,6 +138,40 @@ namespace G6S.Tests
             });
         }
 
+        /// <summary>
+        /// Waits for a window beside Main (a message box or a file dialog), lets act do its part
+        /// on the window's own thread, and hands back the window's caption.
+        /// </summary>
+        public string Dialog(Action<Form> act)
+        {
+            DateTime end = DateTime.Now.AddSeconds(60);
+            Form dialog;
+            while ((dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != Main && f.Visible)) == null)
+            {
+                Assert.True(DateTime.Now < end, "no dialog showed");
+                Thread.Sleep(50);
+            }
+            string text = null;
+            dialog.Invoke((Action)(() =>
+            {
+                text = dialog.Text;
+                act(dialog);
+            }));
+            return text;
+        }
+
+        /// <summary>
+        /// Answers a file dialog with a file's path, as a user types it.
+        /// </summary>
+        public void ChooseFile(string path)
+        {
+            Dialog(f =>
+            {
+                f.ActiveControl.Text = path;
+                ((Button)f.AcceptButton).PerformClick();
+            });
+        }
+
         public static T Find<T>(Control root, string name) where T : Control
         {
             Control[] found = root.Controls.Find(name, true);
@@ -140,6 +190,10 @@ namespace G6S.Tests
             {
                 device.Kill();
                 device.Dispose();
+                if (Directory.Exists(Files))
+                {
+                    Directory.Delete(Files, true);
+                }
             }
         }
 

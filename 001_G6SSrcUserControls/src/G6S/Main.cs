@@ -24,6 +24,7 @@ namespace G6S
         private bool imperial = false;
         private ucIOPort ucIOPort;
         private ucVoiceRelated ucVoiceRelated;
+        private ucDebugUpgrade ucDebugUpgrade;
 
         public Main()
         {
@@ -37,6 +38,8 @@ namespace G6S
             AddPage(TabPageEnum.IOPortTabPage, ucIOPort);
             ucVoiceRelated = new ucVoiceRelated(this);
             AddPage(TabPageEnum.VoiceRelatedTabPage, ucVoiceRelated);
+            ucDebugUpgrade = new ucDebugUpgrade(this);
+            AddPage(TabPageEnum.DebugUpgradeTabPage, ucDebugUpgrade);
         }
 
         /// <summary>

@@ -155,15 +155,12 @@ namespace Garnolix.G6S.Comm
             }
             int ret = 0;
             int timeout = 0;
-            int thresh = 0;
             try
             {
                 timeout = serialPort.ReadTimeout;
-                thresh = serialPort.ReceivedBytesThreshold;
-                // Each read waits up to 10 s for data. The caller's timeout and threshold are
-                // restored in finally, even on exception.
+                // Each read waits up to 10 s for data. The caller's timeout is restored in
+                // finally, even on exception.
                 serialPort.ReadTimeout = 10000;
-                serialPort.ReceivedBytesThreshold = 1;
                 ret = serialPort.Read(buf, offset, size);
             }
             catch (Exception e)
@@ -174,7 +171,6 @@ namespace Garnolix.G6S.Comm
             finally
             {
                 serialPort.ReadTimeout = timeout;
-                serialPort.ReceivedBytesThreshold = thresh;
             }
             return ret;
         }
@@ -220,9 +216,9 @@ namespace Garnolix.G6S.Comm
             }
             try
             {
-                // Only the part after the last backslash is sent, so a path with no backslash is
-                // rejected.
-                int pos = fileName.LastIndexOf('\\');
+                // Only the part after the last backslash or slash is sent, so a path with neither
+                // is rejected.
+                int pos = fileName.LastIndexOfAny(new char[] { '\\', '/' });
                 if (pos < 0 || (fileName.Length - pos - 1) <= 0)
                 {
                     return YMODEM_MODE.YM_MODE_ERROR;
@@ -270,7 +266,7 @@ namespace Garnolix.G6S.Comm
                     {
                         // Leftover 'C' bytes are discarded so they are not taken as the reply to
                         // the header.
-                        serialPort.ReadExisting();
+                        serialPort.DiscardInBuffer();
                         serialPort.Write(sendBuf, 0, 133);
                         Byte[] b = new Byte[8];
                         ret = ReadFromUart(b, 0, 1);

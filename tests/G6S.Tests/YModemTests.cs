@@ -1,0 +1,41 @@
+using System.IO;
+using System.Threading;
+using Garnolix.G6S.Comm;
+using Xunit;
+
+namespace G6S.Tests
+{
+    public class YModemTests
+    {
+        /// <summary>
+        /// A file that fills its last block exactly is followed by one block of padding alone,
+        /// which the size in the header cuts off again.
+        /// </summary>
+        [Theory]
+        [InlineData(YModem.PacketType.YMODEM_STX, 2048)]
+        [InlineData(YModem.PacketType.YMODEM_SOH, 256)]
+        public void SizesThatFillTheirLastBlockArriveWhole(YModem.PacketType type, int size)
+        {
+            using (App app = new App())
+            {
+                string file = Path.Combine(Path.GetTempPath(), "blocks" + size + ".bin");
+                byte[] data = new byte[size];
+                for (int i = 0; i < size; i++)
+                {
+                    data[i] = (byte)(i * 7);
+                }
+                File.WriteAllBytes(file, data);
+
+                app.Main.WriteToUart("FWU\r\n");
+                string reply = "";
+                app.Main.ReadFromUart(ref reply, 30, ":", "\r\n");
+                app.Main.WriteToUart("1");
+                Thread.Sleep(1000);
+                YModem ym = new YModem(app.Main.sp_Serial, null) { YModemPacketType = type };
+                Assert.True(ym.SendFile(file));
+                Assert.Equal(data, File.ReadAllBytes(Path.Combine(app.Files, Path.GetFileName(file))));
+                File.Delete(file);
+            }
+        }
+    }
+}
