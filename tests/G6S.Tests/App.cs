@@ -172,6 +172,19 @@ namespace G6S.Tests
             });
         }
 
+        /// <summary>
+        /// Waits until the UI shows what a handler that is still running will leave.
+        /// </summary>
+        public void WaitFor(Func<bool> done, string what)
+        {
+            DateTime end = DateTime.Now.AddSeconds(30);
+            while (!OnUi(done))
+            {
+                Assert.True(DateTime.Now < end, what);
+                Thread.Sleep(50);
+            }
+        }
+
         public static T Find<T>(Control root, string name) where T : Control
         {
             Control[] found = root.Controls.Find(name, true);

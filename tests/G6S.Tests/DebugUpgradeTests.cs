@@ -45,18 +45,12 @@ namespace G6S.Tests
                 app.OnUi(() => App.Find<Button>(page, "btWrite").PerformClick());
                 app.AssertShown(page, "ptbUGP");
                 TextBox log = app.OnUi(() => App.Find<TextBox>(page, "txtDebug"));
-                DateTime end = DateTime.Now.AddSeconds(30);
-                while (!app.OnUi(() => log.Text).Contains("GPS:3"))
-                {
-                    Assert.True(DateTime.Now < end, "no log lines came");
-                    Thread.Sleep(100);
-                }
+                app.WaitFor(() => log.Text.Contains("GPS:3"), "no log lines came");
                 Assert.True(app.Main.SerialCommThread);
 
                 app.Main.BeginInvoke((Action)(() => App.Find<Button>(page, "btExit").PerformClick()));
                 app.Dialog(f => f.Close());
-                app.OnUi(() => { });
-                Assert.False(app.Main.SerialCommThread);
+                app.WaitFor(() => !app.Main.SerialCommThread, "Exit did not free the port");
                 Assert.Equal(0, app.OnUi(() => App.Find<ComboBox>(page, "cbbUGP").SelectedIndex));
                 string stopped = app.OnUi(() => log.Text);
                 Thread.Sleep(1000);
@@ -95,7 +89,7 @@ namespace G6S.Tests
 
                 app.Main.BeginInvoke((Action)(() => App.Find<Button>(page, "btFWUFile").PerformClick()));
                 app.ChooseFile(file);
-                Assert.Equal(file, app.OnUi(() => App.Find<TextBox>(page, "txtFWUPath").Text));
+                app.WaitFor(() => App.Find<TextBox>(page, "txtFWUPath").Text == file, "the chosen file is not shown");
                 app.OnUi(() => App.Find<Button>(page, "btFWUUpgrade").PerformClick());
                 app.Dialog(f => f.Close());
 
