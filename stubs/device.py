@@ -31,7 +31,28 @@ DEFAULTS = {
     "IBS": "1;2;3;4;200", "IBI0": "123456789012",
     # Debug/Upgrade page: the log type (0 none, 1 GSM AT, 2 GPS NMEA, 3 tracker)
     "UGP": "0",
+    # Device page: software
+    "NAM": "Tracker01", "OPW": "0000000000", "TZN": "8:00", "STO": "1",
+    "DST": "03.F0;10.F0;02:00", "MGE": "0", "BTN": "1", "SOS": "1;0", "BUZ": "1",
+    "LCM": "50;1", "ETO": "1", "MGS": "100", "ETS": "120:30:15;1", "SPO": "2",
+    "SPS": "120;10;30", "PSS0": "1;60;120;300", "PSS1": "1;30;600", "PSS2": "1;60;120",
+    "PST": "1;A", "PVM": "3;1F;08:00-17:00", "POB": "1;1;3;600",
+    "ECL0": "0;Hello", "ECL1": "1;World", "ECL2": "2;2A",
+    # Device page: hardware
+    "STP": "30", "PTH": "10;20;30", "BMO": "1;0;1;0", "BMS": "1;2;3;4;5;6", "AMO": "1;0",
+    "AMS": "100;150", "BDS": "2", "AGP": "1", "ILO": "0", "ILS": "300;600", "GPO": "1;0;1",
+    "HOP": "1;5", "JAM": "1", "JMP": "30;60;100", "TOW": "0", "EPM": "2;60",
+    "ITS0": "10;20;1;Alarm", "ITS1": "11;21;0;Exit", "ITS2": "12;22;1;Enter", "ITS3": "13;23;0;Stop",
+    "PKI": "1;0;1", "EPT": "1000;2000", "EPS": "5;1;0;2", "BMT": "3;4",
+    # Device page: command list (the command files sit in slots 0-5)
+    "SCF": "1", "RCF": "0",
 }
+for n in range(1, 6):
+    DEFAULTS["FRL%d" % n] = "7FFF;0F0F"
+    DEFAULTS["FRS%d" % n] = "00FF;0003"
+for n in range(1, 7):
+    DEFAULTS["FNM%d" % n] = "Name%d" % n
+SLOTS = ["NAM\r\nTZN\r\n"] + ["STO\r\n"] * 5
 for n in range(1, 16):
     DEFAULTS["IBI%d" % n] = ""
 for n in range(1, 17):
@@ -106,8 +127,46 @@ class Receiver:
                 return size, bytes([ACK])
             return size, bytes([ACK if frame_ok(buf, size, self.seq - 1) else NAK])
         # The empty header ends the batch.
-        self.done(self.name, bytes(self.data[:self.size]))
-        return size, bytes([ACK])
+        return size, bytes([ACK]) + self.done(self.name, bytes(self.data[:self.size]))
+
+
+class Sender:
+    """Sends one file over YModem: header, 1024-byte packets, EOT, then the empty header."""
+
+    def __init__(self, name, data, done):
+        header = bytearray(128)
+        text = name.encode("ascii") + b"\0" + str(len(data)).encode("ascii")
+        header[:len(text)] = text
+        packets = [self.frame(STX, i // 1024 + 1, data[i:i + 1024].ljust(1024, b"\x1a"))
+                   for i in range(0, len(data), 1024)]
+        # (the byte the receiver sends, what follows it): 'C' asks for the header, the first
+        # packet and the empty header; ACK takes each frame.
+        self.steps = ([(C, self.frame(SOH, 0, bytes(header))), (ACK, b""), (C, packets[0])]
+                      + [(ACK, p) for p in packets[1:]]
+                      + [(ACK, bytes([EOT])), (ACK, b""), (C, self.frame(SOH, 0, bytes(128))), (ACK, None)])
+        self.last = b""
+        self.done = done
+
+    @staticmethod
+    def frame(kind, seq, block):
+        c = crc16(block)
+        return bytes([kind, seq & 0xFF, 0xFF - (seq & 0xFF)]) + block + bytes([c >> 8, c & 0xFF])
+
+    def tick(self, now):
+        return b""
+
+    def feed(self, buf):
+        if buf[0] == NAK:
+            return 1, self.last
+        if buf[0] != self.steps[0][0]:
+            return 1, b""
+        out = self.steps.pop(0)[1]
+        if out is None:
+            self.done()
+            return 1, b""
+        if out:
+            self.last = out
+        return 1, out
 
 
 class Device:
@@ -116,7 +175,8 @@ class Device:
         self.files = files
         self.pending = b""
         self.mode = "line"
-        self.receiver = None
+        self.transfer = None
+        self.slots = list(SLOTS)
         self.log_next = None
         self.log_count = 0
 
@@ -136,11 +196,10 @@ class Device:
             elif self.mode == "loader":
                 # The loader starts a YModem receive on "1".
                 if self.pending[:1] == b"1":
-                    self.mode = "ymodem"
-                    self.receiver = Receiver(self.received)
+                    self.start(Receiver(self.received))
                 self.pending = self.pending[1:]
             else:
-                used, reply = self.receiver.feed(self.pending)
+                used, reply = self.transfer.feed(self.pending)
                 if not used:
                     break
                 self.pending = self.pending[used:]
@@ -150,7 +209,7 @@ class Device:
     def tick(self, now):
         """What the device sends on its own: YModem's 'C' and the log lines."""
         if self.mode == "ymodem":
-            return self.receiver.tick(now)
+            return self.transfer.tick(now)
         if self.log_next is not None and now >= self.log_next:
             self.log_next = now + 0.3
             self.log_count += 1
@@ -158,10 +217,18 @@ class Device:
             return ("%s:%d\r\n" % (LOG_SOURCES[t], self.log_count)).encode("ascii")
         return b""
 
+    def start(self, transfer):
+        self.mode = "ymodem"
+        self.transfer = transfer
+
     def received(self, name, data):
         os.makedirs(self.files, exist_ok=True)
         with open(os.path.join(self.files, name), "wb") as f:
             f.write(data)
+        self.mode = "line"
+        return b""
+
+    def sent(self):
         self.mode = "line"
 
     def answer(self, line):
@@ -172,7 +239,7 @@ class Device:
             return special(args.split(";") if sep else [], code)
         key = code if code in self.settings else code + "0"
         if key not in self.settings:
-            return [code + ":ERROR"]
+            return [code + ":error"]
         if sep:
             self.settings[key] = args
         return [code + ":" + self.settings[key]]
@@ -196,6 +263,56 @@ class Device:
         self.mode = "loader"
         return ["FWU:OK"]
 
+    def cmd_ECL(self, args, code):
+        # ECL;<n> reads text n (n = 2: the hex mask); more fields set it.
+        key = "ECL" + (args[0] if args else "")
+        if key not in self.settings:
+            return ["ECL:error"]
+        if len(args) > 1:
+            self.settings[key] = ";".join(args)
+        return ["ECL:" + self.settings[key]]
+
+    def cmd_FNM(self, args, code):
+        # FNM<i>;<name> names entry i + 1, which the answer carries.
+        key = "FNM%d" % (int(code[3:] or 0) + 1)
+        if key not in self.settings:
+            return ["FNM:error"]
+        if args:
+            self.settings[key] = ";".join(args)
+        return ["FNM:%s;%s;%s" % ("S" if args else "R", key[3:], self.settings[key])]
+
+    def cmd_YSF(self, args, code):
+        # Takes a command file into slot n over YModem, then asks to wait.
+        slot = int(args[0])
+        self.start(Receiver(lambda name, data: self.slot_received(slot, data)))
+        return ["YSF:%d" % slot]
+
+    def slot_received(self, slot, data):
+        self.slots[slot] = data.decode("ascii", "replace")
+        self.mode = "line"
+        return b"Pls wait\r\n"
+
+    def cmd_YGF(self, args, code):
+        # Sends the command file of slot n over YModem.
+        slot = int(args[0])
+        self.start(Sender("slot%d.txt" % slot, self.slots[slot].encode("ascii"), self.sent))
+        return ["YGF:%d" % slot, ""]
+
+    def cmd_YCF(self, args, code):
+        # Runs the commands of the file in slot n and lists their answers, then a blank line.
+        slot = int(args[0])
+        out = []
+        for line in self.slots[slot].splitlines():
+            if line.strip():
+                out += self.answer(line.strip())
+        return ["YCF:%d\n%s" % (slot, "\r\n".join(out)), ""]
+
+    def cmd_CCH(self, args, code):
+        # Switches to the file channel (wireless models); DCH switches back.
+        return [code + ":1"]
+
+    cmd_DCH = cmd_CCH
+
     def cmd_IBC(self, args, code):
         # Calibrates the iButton input.
         return ["IBC:OK"]
@@ -203,12 +320,12 @@ class Device:
     def cmd_PWL(self, args, code):
         # PWL;R;<n> reads slot n, PWL;S;<n>;<number> writes it.
         if len(args) < 2 or "PWL%s" % args[1] not in self.settings:
-            return ["PWL:ERROR"]
+            return ["PWL:error"]
         key = "PWL" + args[1]
         if args[0] == "S" and len(args) == 3:
             self.settings[key] = args[2]
         elif args[0] != "R":
-            return ["PWL:ERROR"]
+            return ["PWL:error"]
         return ["PWL:%s;%s;%s" % (args[0], args[1], self.settings[key])]
 
 

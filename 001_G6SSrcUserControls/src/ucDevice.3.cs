@@ -271,7 +271,7 @@ namespace G6S.Src.UserControls {
                         if (chbFNM.Checked) {
                             for (int index = 0; index < 6; index++) {
                                 if (fnmChbs[index] != null && fnmChbs[index].Checked && fnmTxts[index] != null) {
-                                    mainForm.WriteToUart((object)(OEM_FNM + index.ToString() + mainForm.OEM_SEMICOLON + fnmTxts[index].Text + mainForm.OEM_ENTER));
+                                    mainForm.WriteToUart((object)(OEM_FNM + index.ToString() + mainForm.OEM_ENTER));
                                     FnmParaParse(index);
                                 }
                             }

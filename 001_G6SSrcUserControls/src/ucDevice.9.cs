@@ -6,8 +6,6 @@ using System.Data;
 using System.Threading;
 using System.IO.Ports;
 using System.Reflection;
-using Garnolix.G6S.ComponentLib;
-using G6S.Src.CommLayer;
 using G6S.Src;
 using Garnolix.G6S.Comm;
 
@@ -397,7 +395,7 @@ namespace G6S.Src.UserControls
             }
 
             YModem ymodem = new YModem(mainForm.sp_Serial, pgbYSF);
-            ymodem.YModemPacketType = YModem.PacketType.ONE_KILO;
+            ymodem.YModemPacketType = YModem.PacketType.YMODEM_STX;
             // A negative size means the file could not be read. The device accepts files of at
             // most 4096 bytes.
             int flen = ymodem.GetFileSize(txtYSFPath.Text);

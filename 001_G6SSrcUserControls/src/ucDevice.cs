@@ -1,9 +1,6 @@
 using System.ComponentModel;
 using System.Threading;
 using System.Windows.Forms;
-using G6S.Src.Properties;
-using G6SComm.Predefine;
-using G6S.Src.Forms;
 using G6SComm;
 
 namespace G6S.Src.UserControls

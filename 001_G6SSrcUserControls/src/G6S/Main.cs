@@ -22,6 +22,7 @@ namespace G6S
         private MultiLanguage multiLanguage = new MultiLanguage(null);
         private string deviceModel = DeviceModel.G6S.ToString();
         private bool imperial = false;
+        private ucDevice ucDevice;
         private ucIOPort ucIOPort;
         private ucVoiceRelated ucVoiceRelated;
         private ucDebugUpgrade ucDebugUpgrade;
@@ -34,6 +35,8 @@ namespace G6S
             sp_Serial.ReadTimeout = 100;
             cbbPort.Items.AddRange(SerialPort.GetPortNames());
 
+            ucDevice = new ucDevice(this);
+            AddPage(TabPageEnum.DeviceTabPage, ucDevice);
             ucIOPort = new ucIOPort(this);
             AddPage(TabPageEnum.IOPortTabPage, ucIOPort);
             ucVoiceRelated = new ucVoiceRelated(this);
@@ -44,7 +47,8 @@ namespace G6S
 
         /// <summary>
         /// Puts a user control on its page and creates its window handles here, on the UI thread,
-        /// so that the pages' worker threads can Invoke on any of its controls.
+        /// so that the pages' worker threads can Invoke on any of its controls (Mono creates a
+        /// missing handle on the calling thread).
         /// </summary>
         private void AddPage(TabPageEnum page, UserControl uc)
         {
@@ -55,6 +59,20 @@ namespace G6S
         private static void CreateHandles(Control ctl)
         {
             IntPtr handle = ctl.Handle;
+            NumericUpDown nud = ctl as NumericUpDown;
+            if (nud != null)
+            {
+                // Mono's NumericUpDown keeps its Value when the pages set its Text, and some
+                // writers send Value.
+                nud.TextChanged += delegate
+                {
+                    decimal value;
+                    if (decimal.TryParse(nud.Text, out value) && value >= nud.Minimum && value <= nud.Maximum)
+                    {
+                        nud.Value = value;
+                    }
+                };
+            }
             foreach (Control c in ctl.Controls)
             {
                 CreateHandles(c);
