@@ -46,7 +46,22 @@ DEFAULTS = {
     "PKI": "1;0;1", "EPT": "1000;2000", "EPS": "5;1;0;2", "BMT": "3;4",
     # Device page: command list (the command files sit in slots 0-5)
     "SCF": "1", "RCF": "0",
+    # Connectivity page (SVP, SSP, SUP, USP0/1 and BSP hold two slots each, asked as CODE;<slot>)
+    "DNU": "15", "SDM0": "5", "SDM1": "7F", "SDM2": "A5", "SDM3": "3F", "SDM4": "9", "SDM5": "21",
+    "HBI": "60", "HTM": "1;300", "DIS": "100;10;5000", "EFM": "1;0;1", "DUO": "1;1;0", "SPT": "60S",
+    "APN": "cmnet;user;pass", "SVR": "1.2.3.4;5000;5001;0;1", "SVT": "30;60",
+    "BSV": "5.6.7.8;6000;6001;1;2", "BDU": "10", "BDU1": "20",
+    "SVP;0": "0;60S;G;B", "SVP;1": "1;120M;A;T", "SSN": "13800138000",
+    "SSP;0": "0;60S;G;T", "SSP;1": "1;2H;L;O", "ACM": "38", "SUR": "*100#",
+    "SUP;0": "0;30M;A;O", "SUP;1": "1;45S;G;T", "PIN": "1234", "SIM": "89860012345678901234",
+    "BLS": "*101#;1D;50", "TSP": "1", "URL0": "http://maps.example/?q=", "URL1": "http://map.example/",
+    "SCN": "Tracker", "UCM": "7", "UNO0": "13800000001", "UPW0": "1234", "UNO1": "13800000002",
+    "UPW1": "5678", "USP0;0": "0;10M;L;W", "USP0;1": "1;20M;G;T", "USP1;0": "0;30S;O;O",
+    "USP1;1": "1;40S;L;T", "SMT0": "13900000000;U;1", "SMT1": "13900000001;A", "SMT2": "13900000002;G",
+    "BLE": "100;200", "BSP;0": "0;90S;G;T", "BSP;1": "1;5M;O;O", "BTB": "8000", "BFM": "1;0;1",
 }
+for n in range(8):
+    DEFAULTS["ADM%d" % n] = "0107"
 for n in range(1, 6):
     DEFAULTS["FRL%d" % n] = "7FFF;0F0F"
     DEFAULTS["FRS%d" % n] = "00FF;0003"
@@ -312,6 +327,24 @@ class Device:
         return [code + ":1"]
 
     cmd_DCH = cmd_CCH
+
+    def cmd_SVP(self, args, code):
+        # CODE;<slot> asks for a slot; more fields set it.
+        key = "%s;%s" % (code, args[0] if args else "")
+        if key not in self.settings:
+            return [code + ":error"]
+        if len(args) > 1:
+            self.settings[key] = ";".join(args)
+        return [code + ":" + self.settings[key]]
+
+    cmd_SSP = cmd_SUP = cmd_USP = cmd_BSP = cmd_SVP
+
+    def cmd_APL(self, args, code):
+        # Keeps one access point per operator (MCC;MNC;APN;user;password).
+        if len(args) != 5:
+            return ["APL:error"]
+        self.settings["APL%s%s" % (args[0], args[1])] = ";".join(args)
+        return ["APL:" + ";".join(args)]
 
     def cmd_IBC(self, args, code):
         # Calibrates the iButton input.

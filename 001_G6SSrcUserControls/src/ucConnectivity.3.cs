@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Design;
 using System.Windows.Forms;
-using DefParams;
 using G6S.Properties;
 
 namespace G6S.Src.UserControls
@@ -486,6 +485,7 @@ namespace G6S.Src.UserControls
             ptbSVT.TabIndex = 339;
             ptbSVT.TabStop = false;
             ptbSVT.Visible = false;
+            ptbSVT.VisibleChanged += new System.EventHandler(ptbSVT_VisibleChanged);
             //
             // nudSVTPara1
             //

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using G6S.Src.Config;
 using G6SComm.Src;
 using System.Globalization;
 

@@ -23,6 +23,7 @@ namespace G6S
         private string deviceModel = DeviceModel.G6S.ToString();
         private bool imperial = false;
         private ucDevice ucDevice;
+        private ucConnectivity ucConnectivity;
         private ucIOPort ucIOPort;
         private ucVoiceRelated ucVoiceRelated;
         private ucDebugUpgrade ucDebugUpgrade;
@@ -37,6 +38,8 @@ namespace G6S
 
             ucDevice = new ucDevice(this);
             AddPage(TabPageEnum.DeviceTabPage, ucDevice);
+            ucConnectivity = new ucConnectivity(this);
+            AddPage(TabPageEnum.ConnectivityTabPage, ucConnectivity);
             ucIOPort = new ucIOPort(this);
             AddPage(TabPageEnum.IOPortTabPage, ucIOPort);
             ucVoiceRelated = new ucVoiceRelated(this);
