@@ -62,6 +62,15 @@ DEFAULTS = {
 }
 for n in range(8):
     DEFAULTS["ADM%d" % n] = "0107"
+# Event page: masks, combinations (ERL1-8 answer as ERL<n>, ERL0 as ERL), and per event id the
+# output port reaction (EOB) and names (ENM); EUP holds one reaction per id and action.
+DEFAULTS.update({"ESM0": "AF;01;DA;8F", "ESM1": "0F;E0;0C;03", "ESM2": "81;42;24;18", "ESM3": "3F;21;12;05",
+                 "ESM7": "C3;00;00;81", "ERL0": "120;3;1;5;0;17;0"})
+for n in range(1, 8):
+    DEFAULTS["ERL%d" % n] = "%d;%d;1" % (60 * n, n)
+for n in range(64):
+    DEFAULTS["EOB%d" % n] = "1;2;3"
+    DEFAULTS["ENM%d" % n] = "Name%dA;Name%dB" % (n, n)
 for n in range(1, 6):
     DEFAULTS["FRL%d" % n] = "7FFF;0F0F"
     DEFAULTS["FRS%d" % n] = "00FF;0003"
@@ -338,6 +347,30 @@ class Device:
         return [code + ":" + self.settings[key]]
 
     cmd_SSP = cmd_SUP = cmd_USP = cmd_BSP = cmd_SVP
+
+    def cmd_ERL(self, args, code):
+        n = code[3:] or "0"
+        if "ERL" + n not in self.settings:
+            return ["ERL:error"]
+        if args:
+            self.settings["ERL" + n] = ";".join(args)
+        return ["%s:%s" % ("ERL" if n == "0" else code, self.settings["ERL" + n])]
+
+    def cmd_EUP(self, args, code):
+        # EUP<id>;<action> asks for the reaction of one action; more fields set it. Actions 3-5
+        # carry a data mask.
+        if not args or not args[0].isdigit():
+            return ["EUP:error"]
+        key = "EUP%s;%s" % (code[3:] or "0", args[0])
+        if len(args) > 1:
+            self.settings[key] = ";".join(args)
+        default = args[0] + (";10;2;3" if int(args[0]) >= 3 else ";10;2")
+        return [code + ":" + self.settings.get(key, default)]
+
+    def cmd_EUC(self, args, code):
+        # Clears every event reaction.
+        self.settings = {k: v for k, v in self.settings.items() if not k.startswith("EUP")}
+        return ["EUC:OK"]
 
     def cmd_APL(self, args, code):
         # Keeps one access point per operator (MCC;MNC;APN;user;password).

@@ -2,9 +2,6 @@
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using G6S.Src.Device;
-using G6S.Src.Logic;
-using G6S.Src.XmlConfig;
 
 namespace G6S.Src.UserControls
 {

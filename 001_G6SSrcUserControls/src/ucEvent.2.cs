@@ -1,4 +1,3 @@
-using G6S.Src.forms;
 using System;
 using System.Windows.Forms;
 using System.Xml;

@@ -1,7 +1,4 @@
 using G6S.Properties;
-using G6S.Src.Forms.Bases;
-using G6S.Src.Functions;
-using G6S.Src.GCommon;
 using System.ComponentModel;
 using System.Threading;
 using System.Windows.Forms;
@@ -721,21 +718,6 @@ namespace G6S.Src.UserControls
         private Panel panel96;
         private RadioButton rdbESM350;
         private RadioButton rdbESM351;
-        #endregion
-
-        #region Constructor
-        /// <summary>
-        /// Constructor.
-        /// </summary>
-        /// <param name="main">main form.</param>
-        public ucEvent(Main main)
-        {
-            // InitializeComponent must run first so that every designer control exists before
-            // anything else touches it. mainForm is assigned only afterwards, so any handler that
-            // fires during InitializeComponent still sees mainForm as null.
-            InitializeComponent();
-            mainForm = main;
-        }
         #endregion
     }
 }

@@ -24,6 +24,7 @@ namespace G6S
         private bool imperial = false;
         private ucDevice ucDevice;
         private ucConnectivity ucConnectivity;
+        private ucEvent ucEvent;
         private ucIOPort ucIOPort;
         private ucVoiceRelated ucVoiceRelated;
         private ucDebugUpgrade ucDebugUpgrade;
@@ -40,6 +41,8 @@ namespace G6S
             AddPage(TabPageEnum.DeviceTabPage, ucDevice);
             ucConnectivity = new ucConnectivity(this);
             AddPage(TabPageEnum.ConnectivityTabPage, ucConnectivity);
+            ucEvent = new ucEvent(this);
+            AddPage(TabPageEnum.EventTabPage, ucEvent);
             ucIOPort = new ucIOPort(this);
             AddPage(TabPageEnum.IOPortTabPage, ucIOPort);
             ucVoiceRelated = new ucVoiceRelated(this);

@@ -2,28 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using ALMEDEX.ALBEZOLib.Command.ST4G;
-using ALMEDEX.ALBEZOLib.FileUtil;
-using ALMEDEX.ALBEZOLib.Command;
 using System.Xml.Schema;
-using ALMEDEX.Src.UserClass;
-using ALMEDEX.ALBEZOLib.Xml;
-using ALMEDEX.Properties;
-using ALMEDEX.ALBEZOLib.Parser;
-using ALMEDEX.ALBEZOLib.Parser.ST300;
-using ALMEDEX.ALBEZOLib.Notify;
-using ALMEDEX.ALBEZOLib;
-using ALMEDEX.ALBEZOLib.Parser.ST4G;
-using ALMEDEX.ALBEZOLib.Parser.ST500;
-using ALMEDEX.ALBEZOLib.Command.ST300;
-using ALMEDEX.ALBEZOLib.Merge.ST4G;
-using ALMEDEX.ALBEZOLib.Command.ST500;
-using ALMEDEX.VIP.UserControls;
-using ALMEDEX.ALBEZOLib.vConfig.Command;
-using ALMEDEX.V10.src.Command;
-using ALMEDEX.VIP2.src.help;
 
-namespace ALMEDEX.Src.UserControls
+namespace G6S.Src.UserControls
 {
     public partial class ucEvent : UserControl
     {
@@ -313,7 +294,7 @@ namespace ALMEDEX.Src.UserControls
             // 
             // ptbERL
             // 
-            this.ptbERL.Image = global::ALMEDEX.Properties.Resources.OK;
+            this.ptbERL.Image = global::G6S.Properties.Resources.OK;
             this.ptbERL.Location = new System.Drawing.Point(0, Event13);
             this.ptbERL.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.ptbERL.Name = "ptbERL";
@@ -619,7 +600,7 @@ namespace ALMEDEX.Src.UserControls
             // 
             // ptbERLTip
             // 
-            this.ptbERLTip.Image = global::ALMEDEX.Properties.Resources.Tip1;
+            this.ptbERLTip.Image = global::G6S.Properties.Resources.Tip1;
             this.ptbERLTip.Location = new System.Drawing.Point(Event20, Event13);
             this.ptbERLTip.Name = "ptbERLTip";
             this.ptbERLTip.Size = new System.Drawing.Size(Event17, Event18);
