@@ -68,6 +68,23 @@ DEFAULTS.update({"ESM0": "AF;01;DA;8F", "ESM1": "0F;E0;0C;03", "ESM2": "81;42;24
                  "ESM7": "C3;00;00;81", "ERL0": "120;3;1;5;0;17;0"})
 for n in range(1, 8):
     DEFAULTS["ERL%d" % n] = "%d;%d;1" % (60 * n, n)
+# Exclusive page (an id the program names gets the first value of its family below)
+DEFAULTS.update({"SCS": "5", "DSS": "1", "LCK": "1", "FOC": "0", "CFO": "08:00-18:00;5;10;15",
+                 "PMC": "10;20;30", "TBT": "25;7", "TTC": "09:00-17:00", "BME": "1;0", "BMT": "100;10;200;20",
+                 "OBO": "0", "CAN": "1", "SPC": "1", "MGC": "2", "OBA0": "5;30", "OBA1": "90;20",
+                 "OBA2": "1000;500", "OBA3": "2000;600", "OBA4": "3000;700", "GCD": "1;2;3", "FCI": "50",
+                 "EGT": "100;200", "ESM": "3FF", "BMC": "10", "GTO": "60", "PSS": "1;10;20", "LED": "1;0",
+                 "SEN": "300;1", "AET": "08:00-12:00;13:00-18:00",
+                 "ATP;0": "0;08:00:00;18:00:00;G;T", "ATP;1": "1;09:00:00;17:00:00;A;B",
+                 "ATP;2": "2;10:00:00;16:00:00;O;W", "CTG;0": "0;Home;Base", "CTG;1": "1;Prison;Cell"})
+for n in range(17):
+    DEFAULTS["OBP%d" % n] = "01%02X" % (n + 4)
+for n in range(8):
+    DEFAULTS["PGN%d" % n] = "F00%d" % n
+FAMILIES = {"MTC": "10;20;30", "GFS": "1;5;10;15"}
+# The PIDs the vehicle supports, by support request: a 32-bit mask, PID 1 in the highest bit.
+OBD_SUPPORT = {"0100": "4100BE1FA813", "0120": "4120A0000001", "0140": "414040000000",
+               "0160": "416000000000", "0180": "418000000000", "0900": "490054000000"}
 for n in range(64):
     DEFAULTS["EOB%d" % n] = "1;2;3"
     DEFAULTS["ENM%d" % n] = "Name%dA;Name%dB" % (n, n)
@@ -262,6 +279,9 @@ class Device:
         if special:
             return special(args.split(";") if sep else [], code)
         key = code if code in self.settings else code + "0"
+        if key not in self.settings and code.rstrip("0123456789") in FAMILIES:
+            key = code
+            self.settings[key] = FAMILIES[code.rstrip("0123456789")]
         if key not in self.settings:
             return [code + ":error"]
         if sep:
@@ -346,7 +366,34 @@ class Device:
             self.settings[key] = ";".join(args)
         return [code + ":" + self.settings[key]]
 
-    cmd_SSP = cmd_SUP = cmd_USP = cmd_BSP = cmd_SVP
+    cmd_SSP = cmd_SUP = cmd_USP = cmd_BSP = cmd_ATP = cmd_CTG = cmd_SVP
+
+    def cmd_TAG(self, args, code):
+        # TAG<id>;<type> asks for a tag; TAG<id>;<type>;<number>;<0/1> sets it.
+        key = "%s;%s" % (code, args[0] if args else "0")
+        if len(args) > 1:
+            self.settings[key] = ";".join(args)
+        return [code + ":" + self.settings.get(key, "%s;1234;1" % (args[0] if args else "0"))]
+
+    def cmd_WTP(self, args, code):
+        # WTP;<id>;<type> asks; more fields set it.
+        if len(args) < 2:
+            return ["WTP:error"]
+        key = "WTP;%s;%s" % (args[0], args[1])
+        if len(args) > 2:
+            self.settings[key] = ";".join(args)
+        default = "%s;%s;10" % (args[0], args[1]) + (";20;30" if args[1] == "2" else "")
+        return ["WTP:" + self.settings.get(key, default)]
+
+    def cmd_CTA(self, args, code):
+        # Clears the tags.
+        return ["CTA:0"]
+
+    def cmd_OBC(self, args, code):
+        # OBC;<request> answers the vehicle's support mask, one module a line.
+        if not args or args[0] not in OBD_SUPPORT:
+            return ["OBC:error"]
+        return ["OBC:%s\n%s" % (args[0], OBD_SUPPORT[args[0]])]
 
     def cmd_ERL(self, args, code):
         n = code[3:] or "0"

@@ -1,9 +1,7 @@
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using G6SComm;
-using G6S.Src.Frames.PDF;
 using System.Security.Cryptography;
-using Microsoft.VisualBasic.PowerPacks;
 
 namespace G6S.Src.UserControls
 {

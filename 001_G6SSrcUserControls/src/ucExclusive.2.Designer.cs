@@ -1447,6 +1447,7 @@ namespace G6S.Src.UserControls
             this.ptbGCD.TabIndex = 547;
             this.ptbGCD.TabStop = false;
             this.ptbGCD.Visible = false;
+            this.ptbGCD.VisibleChanged += new System.EventHandler(this.ptbGCD_VisibleChanged);
             // 
             // lbGCDPara1
             // 

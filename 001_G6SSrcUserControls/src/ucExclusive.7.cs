@@ -1,5 +1,4 @@
 using G6SComm.Src;
-using G6SComm.Src.Device;
 using System;
 using System.Linq;
 using System.Windows.Forms;

@@ -206,6 +206,7 @@ namespace G6S.Src.UserControls
             this.ptbCAN.TabIndex = 449;
             this.ptbCAN.TabStop = false;
             this.ptbCAN.Visible = false;
+            this.ptbCAN.VisibleChanged += new System.EventHandler(this.ptbCAN_VisibleChanged);
             // 
             // panel11
             // 
@@ -316,6 +317,7 @@ namespace G6S.Src.UserControls
             this.ptbEGT.TabIndex = 547;
             this.ptbEGT.TabStop = false;
             this.ptbEGT.Visible = false;
+            this.ptbEGT.VisibleChanged += new System.EventHandler(this.ptbEGT_VisibleChanged);
             // 
             // lbEGTPara0
             // 

@@ -526,6 +526,7 @@ namespace G6S.Src.UserControls
             ptbGFS.TabIndex = 469;
             ptbGFS.TabStop = false;
             ptbGFS.Visible = false;
+            ptbGFS.VisibleChanged += new System.EventHandler(ptbGFS_VisibleChanged);
             // 
             // chbGFS
             // 
@@ -1437,6 +1438,7 @@ namespace G6S.Src.UserControls
             ptbSEN.TabIndex = 529;
             ptbSEN.TabStop = false;
             ptbSEN.Visible = false;
+            ptbSEN.VisibleChanged += new System.EventHandler(ptbSEN_VisibleChanged);
             // 
             // lbLCMPara2
             // 

@@ -776,6 +776,7 @@ namespace G6S.Src.UserControls
             this.ptbFAL.TabIndex = 426;
             this.ptbFAL.TabStop = false;
             this.ptbFAL.Visible = false;
+            this.ptbFAL.VisibleChanged += new System.EventHandler(this.ptbFAL_VisibleChanged);
             // 
             // chbFAL
             // 

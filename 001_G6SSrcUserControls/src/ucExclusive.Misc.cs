@@ -78,11 +78,6 @@ namespace G6S.Src.UserControls
         }
         
         /// <summary>
-        /// Starts true and is flipped before use, so the first click unchecks the boxes, the second
-        /// checks them, and so on.
-        /// </summary>
-        private bool checkAll = true;
-        /// <summary>
         /// Sets every enabled box on all tabs to one value, not only the boxes on the current tab.
         /// Disabled boxes keep their state, so a parameter the unit does not support stays as it
         /// was.

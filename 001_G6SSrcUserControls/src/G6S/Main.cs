@@ -27,6 +27,7 @@ namespace G6S
         private ucEvent ucEvent;
         private ucIOPort ucIOPort;
         private ucVoiceRelated ucVoiceRelated;
+        private ucExclusive ucExclusive;
         private ucDebugUpgrade ucDebugUpgrade;
 
         public Main()
@@ -47,6 +48,8 @@ namespace G6S
             AddPage(TabPageEnum.IOPortTabPage, ucIOPort);
             ucVoiceRelated = new ucVoiceRelated(this);
             AddPage(TabPageEnum.VoiceRelatedTabPage, ucVoiceRelated);
+            ucExclusive = new ucExclusive(this);
+            AddPage(TabPageEnum.ExclusivePage, ucExclusive);
             ucDebugUpgrade = new ucDebugUpgrade(this);
             AddPage(TabPageEnum.DebugUpgradeTabPage, ucDebugUpgrade);
         }
