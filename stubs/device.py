@@ -68,9 +68,10 @@ DEFAULTS.update({"ESM0": "AF;01;DA;8F", "ESM1": "0F;E0;0C;03", "ESM2": "81;42;24
                  "ESM7": "C3;00;00;81", "ERL0": "120;3;1;5;0;17;0"})
 for n in range(1, 8):
     DEFAULTS["ERL%d" % n] = "%d;%d;1" % (60 * n, n)
-# Exclusive page (an id the program names gets the first value of its family below)
+# Exclusive page (an id the program names gets the first value of its family below; FAL and BMT
+# keep the meaning the Voice and Device pages give them)
 DEFAULTS.update({"SCS": "5", "DSS": "1", "LCK": "1", "FOC": "0", "CFO": "08:00-18:00;5;10;15",
-                 "PMC": "10;20;30", "TBT": "25;7", "TTC": "09:00-17:00", "BME": "1;0", "BMT": "100;10;200;20",
+                 "PMC": "10;20;30", "TBT": "25;7", "TTC": "09:00-17:00", "BME": "1;0",
                  "OBO": "0", "CAN": "1", "SPC": "1", "MGC": "2", "OBA0": "5;30", "OBA1": "90;20",
                  "OBA2": "1000;500", "OBA3": "2000;600", "OBA4": "3000;700", "GCD": "1;2;3", "FCI": "50",
                  "EGT": "100;200", "ESM": "3FF", "BMC": "10", "GTO": "60", "PSS": "1;10;20", "LED": "1;0",
