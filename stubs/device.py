@@ -86,6 +86,15 @@ FAMILIES = {"MTC": "10;20;30", "GFS": "1;5;10;15"}
 # The PIDs the vehicle supports, by support request: a 32-bit mask, PID 1 in the highest bit.
 OBD_SUPPORT = {"0100": "4100BE1FA813", "0120": "4120A0000001", "0140": "414040000000",
                "0160": "416000000000", "0180": "418000000000", "0900": "490054000000"}
+# GeoFence page: zone masks (hex, bit 0 = zone 1), fence shapes GFS0-155 (0 empty, 1 round,
+# 2 rectangle, 3-32 a polygon's point count; then the flags), polygon points and fence options.
+DEFAULTS.update({"GOF": "80000000000000018000001", "UFM": "5", "GFS0": "1;11;22.543210;114.012345;500",
+                 "GFS1": "2;2;22.500000;114.000000;114.100000;22.400000", "GFS2": "3;3",
+                 "GFS2;P0": "22.500000;114.000000", "GFS2;P1": "22.600000;114.100000",
+                 "GFS2;P2": "22.400000;114.200000", "GFS0;T": "T;7F;08:00-17:30", "GFS0;S": "S;10;120",
+                 "GFS0;D": "D;24:01:02-24:12:31", "GFS0;H": "H;10;20"})
+for n in range(3, 156):
+    DEFAULTS["GFS%d" % n] = "0"
 for n in range(64):
     DEFAULTS["EOB%d" % n] = "1;2;3"
     DEFAULTS["ENM%d" % n] = "Name%dA;Name%dB" % (n, n)
@@ -385,6 +394,46 @@ class Device:
             self.settings[key] = ";".join(args)
         default = "%s;%s;10" % (args[0], args[1]) + (";20;30" if args[1] == "2" else "")
         return ["WTP:" + self.settings.get(key, default)]
+
+    def cmd_GFS(self, args, code):
+        # GFS<n> asks for fence n's shape; GFS<n>;0 deletes it; GFS<n>;1|2;<io>;... sets a round or
+        # rectangular fence; GFS<n>;<type or count>;<flags> sets a polygon's count or new flags;
+        # GFS<n>;P;... sets (i;lat;lng) or asks (i) polygon points; T, S, D and H are the options.
+        n = code[3:] or "0"
+        key = "GFS" + n
+        if key not in self.settings:
+            return [code + ":error"]
+        if not args:
+            return [code + ":" + self.settings[key]]
+        if args[0] == "P":
+            rest = args[1:]
+            if all(a.isdigit() for a in rest):
+                got = ["%s;%s" % (i, self.settings[key + ";P" + i]) for i in rest if key + ";P" + i in self.settings]
+                return [code + ":" + ";".join(["P"] + got)]
+            for i in range(0, len(rest) - 2, 3):
+                self.settings["%s;P%s" % (key, rest[i])] = "%s;%s" % (rest[i + 1], rest[i + 2])
+            return [code + ":" + ";".join(args)]
+        if args[0] in ("T", "S", "D", "H"):
+            if len(args) > 1:
+                self.settings[key + ";" + args[0]] = ";".join(args)
+            return [code + ":" + self.settings.get(key + ";" + args[0], args[0])]
+        shape = self.settings[key].split(";")
+        if args[0] == "0":
+            self.settings[key] = "0"
+        elif len(args) == 2 and shape[0] == args[0]:
+            shape[1] = args[1]
+            self.settings[key] = ";".join(shape)
+        else:
+            self.settings[key] = ";".join(args)
+            for k in [k for k in self.settings if k.startswith(key + ";P")]:
+                del self.settings[k]
+        return [code + ":" + self.settings[key]]
+
+    def cmd_GFC(self, args, code):
+        # Resets every fence.
+        for n in range(156):
+            self.settings["GFS%d" % n] = "0"
+        return ["GFC:OK"]
 
     def cmd_CTA(self, args, code):
         # Clears the tags.

@@ -33,9 +33,9 @@ namespace G6S.Src.UserControls
             {
                 return false;
             }
-            // Before the handle exists, Invoke cannot marshal to the UI thread, so the value is
-            // dropped but the method still reports success.
-            if (IsHandleCreated)
+            // Before the picker's handle exists, Invoke cannot marshal to the UI thread, so the
+            // value is dropped but the method still reports success.
+            if (dtp.IsHandleCreated)
             {
                 dtp.Invoke(new MethodInvoker(
                     delegate() {dtp.Text = strTime;}));

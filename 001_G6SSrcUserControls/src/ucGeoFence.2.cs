@@ -713,9 +713,6 @@ namespace G6S.Src.UserControls
 
         #region Geo Fencesing Function
 
-        [DllImport("wininet")]
-        private extern static bool InternetGetConnectedState(out int dwFlags, int dwReserved);
-
         //load the map into webbrowser
         private void InitializeGOFMap()
         {

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Text;
 using System.Drawing;
 
-using G6SCommPort;
 
 namespace G6S.Src.UserControls
 {

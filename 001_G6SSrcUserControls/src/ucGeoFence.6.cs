@@ -1,8 +1,5 @@
-using G6S.Src.BasicData;
 using System.Windows.Forms;
 using G6S.Src.Common;
-using G6S.Src.Comm;
-using G6SComm.Common;
 using G6S;
 
 namespace G6S.Src.UserControls

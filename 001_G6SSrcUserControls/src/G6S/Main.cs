@@ -26,6 +26,7 @@ namespace G6S
         private ucConnectivity ucConnectivity;
         private ucEvent ucEvent;
         private ucIOPort ucIOPort;
+        private ucGeoFence ucGeoFence;
         private ucVoiceRelated ucVoiceRelated;
         private ucExclusive ucExclusive;
         private ucDebugUpgrade ucDebugUpgrade;
@@ -46,6 +47,8 @@ namespace G6S
             AddPage(TabPageEnum.EventTabPage, ucEvent);
             ucIOPort = new ucIOPort(this);
             AddPage(TabPageEnum.IOPortTabPage, ucIOPort);
+            ucGeoFence = new ucGeoFence(this);
+            AddPage(TabPageEnum.GeoFenceTabPage, ucGeoFence);
             ucVoiceRelated = new ucVoiceRelated(this);
             AddPage(TabPageEnum.VoiceRelatedTabPage, ucVoiceRelated);
             ucExclusive = new ucExclusive(this);
