@@ -354,12 +354,24 @@ class Device:
 
     def cmd_YCF(self, args, code):
         # Runs the commands of the file in slot n and lists their answers, then a blank line.
+        # A settings file (CTF) holds KEY=VALUE lines, a file saved command by command holds
+        # the replies (CODE:VALUE), which set what they show.
         slot = int(args[0])
         out = []
         for line in self.slots[slot].splitlines():
-            if line.strip():
-                out += self.answer(line.strip())
+            line = line.strip()
+            if "=" in line and (":" not in line or line.index("=") < line.index(":")):
+                key, value = line.split("=", 1)
+                self.settings[key] = value
+            elif line:
+                out += self.answer(line.replace(":", ";", 1))
         return ["YCF:%d\n%s" % (slot, "\r\n".join(out)), ""]
+
+    def cmd_CTF(self, args, code):
+        # Sends the device's settings as one file over YModem, a line KEY=VALUE each.
+        data = "".join("%s=%s\r\n" % kv for kv in sorted(self.settings.items()))
+        self.start(Sender("settings.txt", data.encode("ascii", "replace"), self.sent))
+        return ["CTF:OK"]
 
     def cmd_CCH(self, args, code):
         # Switches to the file channel (wireless models); DCH switches back.

@@ -84,10 +84,18 @@ namespace G6S.Src.UserControls
         {
             // Indicators are hidden first so that only values read in this pass show.
             SetPtbVisible(false);
-            ReadThread();
-            if (!mainForm.CheckReadWriteAll(6, 0, tcExclusive))
+            for (int i = 0; i < tcExclusive.TabCount; i++)
             {
-                return false;
+                // ReadThread works on the selected tab, so each tab is selected in turn.
+                if (IsHandleCreated)
+                {
+                    tcExclusive.Invoke(new MethodInvoker(() => { tcExclusive.SelectedIndex = i; }));
+                }
+                ReadThread();
+                if (!mainForm.CheckReadWriteAll(6, i, tcExclusive))
+                {
+                    return false;
+                }
             }
             return true;
         }
@@ -97,10 +105,18 @@ namespace G6S.Src.UserControls
         public bool WriteAllParameter()
         {
             SetPtbVisible(false);
-            WriteThread();
-            if (!mainForm.CheckReadWriteAll(6, 0, tcExclusive))
+            for (int i = 0; i < tcExclusive.TabCount; i++)
             {
-                return false;
+                // WriteThread works on the selected tab, so each tab is selected in turn.
+                if (IsHandleCreated)
+                {
+                    tcExclusive.Invoke(new MethodInvoker(() => { tcExclusive.SelectedIndex = i; }));
+                }
+                WriteThread();
+                if (!mainForm.CheckReadWriteAll(6, i, tcExclusive))
+                {
+                    return false;
+                }
             }
             return true;
         }

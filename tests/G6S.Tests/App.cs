@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -140,7 +141,7 @@ namespace G6S.Tests
 
         /// <summary>
         /// Waits for a window beside Main (a message box or a file dialog), lets act do its part
-        /// on the window's own thread, and hands back the window's caption.
+        /// on the window's own thread, and hands back the message (of a message box) or caption.
         /// </summary>
         public string Dialog(Action<Form> act)
         {
@@ -154,7 +155,9 @@ namespace G6S.Tests
             string text = null;
             dialog.Invoke((Action)(() =>
             {
-                text = dialog.Text;
+                // A message box keeps its message in a field of Mono's own form.
+                FieldInfo message = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                text = message != null ? (string)message.GetValue(dialog) : dialog.Text;
                 act(dialog);
             }));
             return text;

@@ -1,3 +1,6 @@
+using System;
+using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using G6S.Src.UserControls;
 using Xunit;
@@ -6,6 +9,15 @@ namespace G6S.Tests
 {
     public class MainTests
     {
+        private static void Choose(App app, string combo, string item)
+        {
+            app.OnUi(() =>
+            {
+                ComboBox cbb = App.Find<ComboBox>(app.Main, combo);
+                cbb.SelectedIndex = cbb.Items.IndexOf(item);
+            });
+        }
+
         [Fact]
         public void StartsWithItsPagesInTabOrder()
         {
@@ -15,8 +27,132 @@ namespace G6S.Tests
                 {
                     TabControl tc = App.Find<TabControl>(app.Main, "tcMain");
                     Assert.Equal(8, tc.TabPages.Count);
-                    Assert.Equal("tpMainVoiceRelated", tc.TabPages[(int)TabPageEnum.VoiceRelatedTabPage].Name);
+                    Assert.IsType<ucDevice>(tc.TabPages[(int)TabPageEnum.DeviceTabPage].Controls[0]);
+                    Assert.IsType<ucConnectivity>(tc.TabPages[(int)TabPageEnum.ConnectivityTabPage].Controls[0]);
+                    Assert.IsType<ucEvent>(tc.TabPages[(int)TabPageEnum.EventTabPage].Controls[0]);
+                    Assert.IsType<ucIOPort>(tc.TabPages[(int)TabPageEnum.IOPortTabPage].Controls[0]);
+                    Assert.IsType<ucGeoFence>(tc.TabPages[(int)TabPageEnum.GeoFenceTabPage].Controls[0]);
                     Assert.IsType<ucVoiceRelated>(tc.TabPages[(int)TabPageEnum.VoiceRelatedTabPage].Controls[0]);
+                    Assert.IsType<ucExclusive>(tc.TabPages[(int)TabPageEnum.ExclusivePage].Controls[0]);
+                    Assert.IsType<ucDebugUpgrade>(tc.TabPages[(int)TabPageEnum.DebugUpgradeTabPage].Controls[0]);
+                });
+            }
+        }
+
+        [Fact]
+        public void LanguageChangesTheWindowThePagesAndTheMessages()
+        {
+            using (App app = new App())
+            {
+                Control device = app.Page(TabPageEnum.DeviceTabPage);
+                Choose(app, "cbbLanguage", "Русский");
+                app.OnUi(() =>
+                {
+                    Assert.Equal("Порт", App.Find<Label>(app.Main, "lbPort").Text);
+                    Assert.Equal("Связь", App.Find<TabPage>(app.Main, "tpMainConnectivity").Text);
+                    Assert.Equal("Считать", App.Find<Button>(device, "btRead").Text);
+                    Assert.Equal("Оборудование", App.Find<TabPage>(device, "tpHardware").Text);
+                });
+                Assert.Equal("Сохранено.", app.Main.GetLanguageMessage("msgInfoSave", "Save Successfully."));
+
+                Choose(app, "cbbLanguage", "English");
+                Assert.Equal("Read", app.OnUi(() => App.Find<Button>(device, "btRead").Text));
+                Assert.Equal("Save Successfully.", app.Main.GetLanguageMessage("msgInfoSave", "-"));
+            }
+        }
+
+        [Fact]
+        public void ModelShowsItsGroupsAndHidesTheOthers()
+        {
+            using (App app = new App())
+            {
+                Control page = app.Page(TabPageEnum.ExclusivePage);
+                Choose(app, "cbbModel", "G2P");
+                app.OnUi(() =>
+                {
+                    Assert.False(App.Find<GroupBox>(page, "gbTAG").Visible);
+                    Assert.False(App.Find<CheckBox>(page, "chbTAG").Enabled);
+                    App.Find<TabControl>(page, "tcExclusive").SelectedIndex = 2;
+                    Assert.True(App.Find<GroupBox>(page, "gbBMC").Visible);
+                    Assert.True(App.Find<CheckBox>(page, "chbBMC").Enabled);
+                });
+                Assert.Equal("G2P", app.Main.GetDeviceModel());
+                Assert.False(app.Main.IsWirelessDevice());
+
+                Choose(app, "cbbModel", "G737IC_WL");
+                Assert.True(app.Main.IsWirelessDevice());
+                app.OnUi(() =>
+                {
+                    App.Find<TabControl>(page, "tcExclusive").SelectedIndex = 0;
+                    Assert.True(App.Find<GroupBox>(page, "gbTAG").Visible);
+                    Assert.False(App.Find<CheckBox>(page, "chbBMC").Enabled);
+                });
+            }
+        }
+
+        [Fact]
+        public void ImperialChangesTheUnitLabelsAndTheValuesSent()
+        {
+            using (App app = new App())
+            {
+                Control page = app.Page(TabPageEnum.IOPortTabPage);
+                Choose(app, "cbbUnit", "Imperial");
+                Assert.Equal("mph", app.OnUi(() => App.Find<Label>(page, "lbDOPNote1").Text));
+                app.Tick(page, "chbDOP");
+                app.OnUi(() => App.Find<NumericUpDown>(page, "nudDOPPara1").Value = 50);
+                app.Click(page, "btWrite");
+
+                // The device holds km/h: 50 mph went out as 80.
+                Choose(app, "cbbUnit", "Metric");
+                Assert.Equal("km/h", app.OnUi(() => App.Find<Label>(page, "lbDOPNote1").Text));
+                app.Click(page, "btRead");
+                Assert.Equal("80", app.OnUi(() => App.Find<NumericUpDown>(page, "nudDOPPara1").Text));
+            }
+        }
+
+        [Fact]
+        public void SelectAllTicksEveryPageAndAgainClearsThem()
+        {
+            using (App app = new App())
+            {
+                Tuple<TabPageEnum, string>[] boxes =
+                {
+                    Tuple.Create(TabPageEnum.DeviceTabPage, "chbNAM"), Tuple.Create(TabPageEnum.ConnectivityTabPage, "chbDIS"),
+                    Tuple.Create(TabPageEnum.EventTabPage, "chbESM0"), Tuple.Create(TabPageEnum.IOPortTabPage, "chbAIM"),
+                    Tuple.Create(TabPageEnum.GeoFenceTabPage, "chbGOF"), Tuple.Create(TabPageEnum.VoiceRelatedTabPage, "chbTON"),
+                    Tuple.Create(TabPageEnum.ExclusivePage, "chbTAG"),
+                };
+                Func<bool, string> wrong = ticked => app.OnUi(() => string.Join(",", boxes
+                    .Where(b => App.Find<CheckBox>(App.Find<TabControl>(app.Main, "tcMain").TabPages[(int)b.Item1], b.Item2).Checked != ticked)
+                    .Select(b => b.Item2)));
+                app.OnUi(() => App.Find<Button>(app.Main, "btSelectAll").PerformClick());
+                Assert.Equal("", wrong(true));
+                app.OnUi(() => App.Find<Button>(app.Main, "btSelectAll").PerformClick());
+                Assert.Equal("", wrong(false));
+            }
+        }
+
+        [Fact]
+        public void ReadAllCoversEveryPage()
+        {
+            using (App app = new App())
+            {
+                // The model keeps the Exclusive page to the G1S groups.
+                Choose(app, "cbbModel", "G1S");
+                app.OnUi(() => App.Find<Button>(app.Main, "btSelectAll").PerformClick());
+                app.OnUi(() => App.Find<Button>(app.Main, "btReadAll").PerformClick());
+                Assert.Equal("Read all parameters successfully.", app.Dialog(f => f.Close()));
+                app.OnUi(() =>
+                {
+                    TabControl tc = App.Find<TabControl>(app.Main, "tcMain");
+                    Func<TabPageEnum, string, string> text = (p, n) => App.Find<Control>(tc.TabPages[(int)p], n).Text;
+                    Assert.Equal("Tracker01", text(TabPageEnum.DeviceTabPage, "txtNAM"));
+                    Assert.Equal("cmnet", text(TabPageEnum.ConnectivityTabPage, "txtAPN"));
+                    Assert.Equal("120", text(TabPageEnum.EventTabPage, "nudERLPer"));
+                    Assert.Equal("60", text(TabPageEnum.IOPortTabPage, "nudDOPPara1"));
+                    Assert.True(App.Find<CheckBox>(tc.TabPages[(int)TabPageEnum.GeoFenceTabPage], "chbGOF29").Checked);
+                    Assert.Equal(3, App.Find<ComboBox>(tc.TabPages[(int)TabPageEnum.VoiceRelatedTabPage], "cbbTON").SelectedIndex);
+                    Assert.Equal("300", text(TabPageEnum.ExclusivePage, "nudSENPara1"));
                 });
             }
         }

@@ -1,6 +1,7 @@
 using System;
 using System.IO.Ports;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
 using G6S.Src.UserControls;
@@ -19,9 +20,21 @@ namespace G6S
         /// </summary>
         public SerialPort sp_Serial = new SerialPort();
 
+        /// <summary>
+        /// The language files in the Language folder, in the order of cbbLanguage's items.
+        /// </summary>
+        private static readonly string[] LanguageFiles = { "English.xml", "Russian.xml" };
+
+        /// <summary>
+        /// The commands whose replies Save all writes to the file, for the models that are saved
+        /// command by command.
+        /// </summary>
+        private const string CmdListFile = "CmdList.txt";
+
         private MultiLanguage multiLanguage = new MultiLanguage(null);
         private string deviceModel = DeviceModel.G6S.ToString();
         private bool imperial = false;
+        private bool selectAll = false;
         private ucDevice ucDevice;
         private ucConnectivity ucConnectivity;
         private ucEvent ucEvent;
@@ -38,6 +51,7 @@ namespace G6S
             // MySerialPort sleeps ReadTimeout ms per idle pass, so it must be finite.
             sp_Serial.ReadTimeout = 100;
             cbbPort.Items.AddRange(SerialPort.GetPortNames());
+            cbbModel.Items.AddRange(Enum.GetNames(typeof(DeviceModel)));
 
             ucDevice = new ucDevice(this);
             AddPage(TabPageEnum.DeviceTabPage, ucDevice);
@@ -90,6 +104,197 @@ namespace G6S
                 CreateHandles(c);
             }
         }
+
+        #region Language, model and unit system
+        /// <summary>
+        /// Applies the chosen language file to the window, to every page and to the messages.
+        /// </summary>
+        private void cbbLanguage_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            string file = "Language\\" + LanguageFiles[cbbLanguage.SelectedIndex];
+            try
+            {
+                XmlDocument doc = new XmlDocument();
+                doc.XmlResolver = null;
+                doc.Load(Application.StartupPath + "\\" + file);
+                multiLanguage = new MultiLanguage(file);
+                multiLanguage.LoadFormLanguage(this, doc.SelectNodes("root/Main/node"));
+                ucDevice.LoadLanguage(doc.SelectNodes("root/ucDevice/node"));
+                ucConnectivity.LoadLanguage(doc.SelectNodes("root/ucConnectivity/node"));
+                ucEvent.LoadLanguage(doc.SelectNodes("root/ucEvent/node"));
+                ucIOPort.LoadLanguage(doc.SelectNodes("root/ucIOPort/node"));
+                ucGeoFence.LoadLanguage(doc.SelectNodes("root/ucGeoFence/node"));
+                ucVoiceRelated.LoadLanguage(doc.SelectNodes("root/ucVoiceRelated/node"));
+                ucExclusive.LoadLanguage(doc.SelectNodes("root/ucExclusive/node"));
+                ucDebugUpgrade.LoadLanguage(doc.SelectNodes("root/ucDebugUpgrade/node"));
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            ResetPages();
+        }
+
+        /// <summary>
+        /// Shows the groups of the chosen model and hides the others.
+        /// </summary>
+        private void cbbModel_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            deviceModel = cbbModel.Text;
+            ModelSwitch.UpdateDeviceModel(Application.StartupPath + "\\Model\\" + deviceModel + ".xml", tcMain);
+            ResetPages();
+        }
+
+        /// <summary>
+        /// Changes the unit labels; the unit conversions follow the choice.
+        /// </summary>
+        private void cbbUnit_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            imperial = cbbUnit.SelectedIndex == 1;
+            UnitSwitch.UpdateUnitSystem(Application.StartupPath + "\\Unit\\" + (imperial ? "Imperial" : "Metric") + ".xml", tcMain);
+        }
+
+        private void ResetPages()
+        {
+            ucDevice.ResetTabPage();
+            ucConnectivity.ResetTabPage();
+            ucEvent.ResetTabPage();
+            ucIOPort.ResetTabPage();
+            ucGeoFence.ResetTabPage();
+            ucVoiceRelated.ResetTabPage();
+            ucExclusive.ResetTabPage();
+        }
+        #endregion
+
+        #region Every page at once
+        /// <summary>
+        /// Ticks every enabled box of every page; the next click clears them.
+        /// </summary>
+        private void btSelectAll_Click(object sender, EventArgs e)
+        {
+            selectAll = !selectAll;
+            // A page's SelectAllParameters(x) leaves its boxes at !x.
+            ucDevice.SelectAllParameters(!selectAll);
+            ucConnectivity.SelectAllParameters(!selectAll);
+            ucEvent.SelectAllParameters(!selectAll);
+            ucIOPort.SelectAllParameters(!selectAll);
+            ucGeoFence.SelectAllParameters(!selectAll);
+            ucVoiceRelated.SelectAllParameters(!selectAll);
+            ucExclusive.SelectAllParameters(!selectAll);
+        }
+
+        private void btReadAll_Click(object sender, EventArgs e)
+        {
+            RunOnPort(ReadAll, "msgInfoReadAll", "Read all parameters successfully.", "msgErrorReadAll", "Read all parameters fail.");
+        }
+
+        private void btWriteAll_Click(object sender, EventArgs e)
+        {
+            RunOnPort(WriteAll, "msgInfoWriteAll", "Write all parameters successfully.", "msgErrorWriteAll", "Write all parameters fail.");
+        }
+
+        /// <summary>
+        /// Reads the ticked settings of every page.
+        /// </summary>
+        private bool ReadAll()
+        {
+            bool ok = true;
+            ok &= ShowPage(TabPageEnum.DeviceTabPage) && ucDevice.ReadAllParameter();
+            ok &= ShowPage(TabPageEnum.ConnectivityTabPage) && ucConnectivity.ReadAllParameter();
+            ok &= ShowPage(TabPageEnum.EventTabPage) && ucEvent.ReadAllParameter();
+            ok &= ShowPage(TabPageEnum.IOPortTabPage) && ucIOPort.ReadAllParameter();
+            ok &= ShowPage(TabPageEnum.GeoFenceTabPage) && ucGeoFence.ReadAllParameter();
+            ok &= ShowPage(TabPageEnum.VoiceRelatedTabPage) && ucVoiceRelated.ReadAllParameter();
+            ok &= ShowPage(TabPageEnum.ExclusivePage) && ucExclusive.ReadAllParameter();
+            return ok;
+        }
+
+        private bool WriteAll()
+        {
+            bool ok = true;
+            ok &= ShowPage(TabPageEnum.DeviceTabPage) && ucDevice.WriteAllParameter();
+            ok &= ShowPage(TabPageEnum.ConnectivityTabPage) && ucConnectivity.WriteAllParameter();
+            ok &= ShowPage(TabPageEnum.EventTabPage) && ucEvent.WriteAllParameter();
+            ok &= ShowPage(TabPageEnum.IOPortTabPage) && ucIOPort.WriteAllParameter();
+            ok &= ShowPage(TabPageEnum.GeoFenceTabPage) && ucGeoFence.WriteAllParameter();
+            ok &= ShowPage(TabPageEnum.VoiceRelatedTabPage) && ucVoiceRelated.WriteAllParameter();
+            ok &= ShowPage(TabPageEnum.ExclusivePage) && ucExclusive.WriteAllParameter();
+            return ok;
+        }
+
+        /// <summary>
+        /// Shows a page before it is read or written: its ticks count only while they are shown.
+        /// Each page's thread frees the port when it ends, so the port is marked busy again.
+        /// </summary>
+        private bool ShowPage(TabPageEnum page)
+        {
+            SerialCommThread = true;
+            Invoke((MethodInvoker)delegate { tcMain.SelectedIndex = (int)page; });
+            return true;
+        }
+
+        /// <summary>
+        /// Saves the device's settings to a file: command by command for the models that need it,
+        /// else as one file over YModem. Progress shows on the Debug/Upgrade page.
+        /// </summary>
+        private void btSaveAll_Click(object sender, EventArgs e)
+        {
+            if (sfdSaveAll.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
+            tcMain.SelectedIndex = (int)TabPageEnum.DebugUpgradeTabPage;
+            SaveSendAllParas sap = new SaveSendAllParas(sp_Serial, ucDebugUpgrade.GetProgressBar(), Application.StartupPath + "\\" + CmdListFile, sfdSaveAll.FileName);
+            sap.Model = deviceModel;
+            sap.DebugBox = rtbLog;
+            RunOnPort(sap.SaveAllParameters, "msgInfoSaveAll", "Save all parameters successfully.", "msgErrorSaveAll", "Save all parameters fail.");
+        }
+
+        /// <summary>
+        /// Sends a saved settings file to the device, which then applies it.
+        /// </summary>
+        private void btSendAll_Click(object sender, EventArgs e)
+        {
+            if (ofdSendAll.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
+            tcMain.SelectedIndex = (int)TabPageEnum.DebugUpgradeTabPage;
+            SaveSendAllParas sap = new SaveSendAllParas(sp_Serial, ucDebugUpgrade.GetProgressBar(), ofdSendAll.FileName, null);
+            sap.DebugBox = rtbLog;
+            RunOnPort(sap.SendAllParameters, "msgInfoSendAll", "Send all parameters successfully.", "msgErrorSendAll", "Send all parameters fail.");
+        }
+
+        /// <summary>
+        /// Runs a job off the UI thread while the port is marked busy, then tells how it ended.
+        /// </summary>
+        private void RunOnPort(Func<bool> job, string okKey, string okText, string failKey, string failText)
+        {
+            if (SerialCommThread)
+            {
+                MessageBox.Show(SerialEngrossTip);
+                return;
+            }
+            SerialCommThread = true;
+            new Thread(() =>
+            {
+                bool ok = false;
+                try
+                {
+                    ok = job();
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
+                }
+                finally
+                {
+                    SerialCommThread = false;
+                }
+                MessageBox.Show(ok ? GetLanguageMessage(okKey, okText) : GetLanguageMessage(failKey, failText));
+            }).Start();
+        }
+        #endregion
 
         #region Serial port
         /// <summary>

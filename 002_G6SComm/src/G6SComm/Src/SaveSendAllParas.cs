@@ -373,7 +373,7 @@ namespace G6SComm.Src
 
                 // Stale input is discarded first so that the key search cannot match output from
                 // an earlier command.
-                serialPort.ReadExisting();
+                serialPort.DiscardInBuffer();
                 serialPort.Write( cmd + Common.OEM_ENTER );
 
                 string buf = "";
