@@ -156,5 +156,107 @@ namespace G6S.Tests
                 });
             }
         }
+
+        [Fact]
+        public void WriteAllCoversEveryPage()
+        {
+            using (App app = new App())
+            {
+                TabControl tc = app.OnUi(() => App.Find<TabControl>(app.Main, "tcMain"));
+                Func<TabPageEnum, Control> page = p => tc.TabPages[(int)p];
+                app.Tick(page(TabPageEnum.DeviceTabPage), "chbNAM");
+                app.Tick(page(TabPageEnum.ConnectivityTabPage), "chbSSN");
+                app.Tick(page(TabPageEnum.IOPortTabPage), "chbAIR");
+                app.Tick(page(TabPageEnum.VoiceRelatedTabPage), "chbTON");
+                app.OnUi(() =>
+                {
+                    App.Find<TextBox>(page(TabPageEnum.DeviceTabPage), "txtNAM").Text = "AllPages";
+                    App.Find<TextBox>(page(TabPageEnum.ConnectivityTabPage), "txtSSN").Text = "5550100";
+                    App.Find<ComboBox>(page(TabPageEnum.IOPortTabPage), "cbbAIR").SelectedIndex = 0;
+                    App.Find<ComboBox>(page(TabPageEnum.VoiceRelatedTabPage), "cbbTON").SelectedIndex = 7;
+                });
+                app.OnUi(() => App.Find<Button>(app.Main, "btWriteAll").PerformClick());
+                Assert.Equal("Write all parameters successfully.", app.Dialog(f => f.Close()));
+
+                app.OnUi(() =>
+                {
+                    App.Find<TextBox>(page(TabPageEnum.DeviceTabPage), "txtNAM").Text = "";
+                    App.Find<TextBox>(page(TabPageEnum.ConnectivityTabPage), "txtSSN").Text = "";
+                    App.Find<ComboBox>(page(TabPageEnum.IOPortTabPage), "cbbAIR").SelectedIndex = 1;
+                    App.Find<ComboBox>(page(TabPageEnum.VoiceRelatedTabPage), "cbbTON").SelectedIndex = 0;
+                });
+                app.OnUi(() => App.Find<Button>(app.Main, "btReadAll").PerformClick());
+                Assert.Equal("Read all parameters successfully.", app.Dialog(f => f.Close()));
+                app.OnUi(() =>
+                {
+                    Assert.Equal("AllPages", App.Find<TextBox>(page(TabPageEnum.DeviceTabPage), "txtNAM").Text);
+                    Assert.Equal("5550100", App.Find<TextBox>(page(TabPageEnum.ConnectivityTabPage), "txtSSN").Text);
+                    Assert.Equal(0, App.Find<ComboBox>(page(TabPageEnum.IOPortTabPage), "cbbAIR").SelectedIndex);
+                    Assert.Equal(7, App.Find<ComboBox>(page(TabPageEnum.VoiceRelatedTabPage), "cbbTON").SelectedIndex);
+                });
+            }
+        }
+
+        private static string SaveAll(App app)
+        {
+            string file = Path.Combine(Path.GetTempPath(), "settings-" + Guid.NewGuid().ToString("N") + ".txt");
+            app.Main.BeginInvoke((Action)(() => App.Find<Button>(app.Main, "btSaveAll").PerformClick()));
+            app.ChooseFile(file);
+            Assert.Equal("Save all parameters successfully.", app.Dialog(f => f.Close()));
+            return file;
+        }
+
+        [Fact]
+        public void SaveAllWritesTheDeviceSettingsAsOneFile()
+        {
+            using (App app = new App("NAM=FromDevice"))
+            {
+                string file = SaveAll(app);
+                string[] lines = File.ReadAllLines(file);
+                Assert.Contains("NAM=FromDevice", lines);
+                Assert.Contains("TZN=8:00", lines);
+                Assert.Equal(100, app.OnUi(() => App.Find<ProgressBar>(app.Main, "pgbProcess").Value));
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void SaveAllWritesCommandByCommandForTheModelsThatNeedIt()
+        {
+            using (App app = new App("NAM=FromDevice"))
+            {
+                Choose(app, "cbbModel", "G2P");
+                string file = SaveAll(app);
+                string[] lines = File.ReadAllLines(file);
+                Assert.Equal(File.ReadAllLines(Path.Combine(Application.StartupPath, "CmdList.txt")).Length, lines.Length);
+                Assert.Equal("NAM:FromDevice", lines[0]);
+                Assert.Contains("ECL:0;Hello", lines);
+                Assert.Contains("NAM:FromDevice", app.OnUi(() => App.Find<RichTextBox>(app.Main, "rtbMainLog").Text));
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void SendPutsASavedFilesSettingsOnTheDevice()
+        {
+            using (App app = new App())
+            {
+                string file = Path.Combine(Path.GetTempPath(), "send-" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".txt");
+                File.WriteAllText(file, "NAM=Restored\r\nTON=6\r\n");
+                app.Main.BeginInvoke((Action)(() => App.Find<Button>(app.Main, "btSendAll").PerformClick()));
+                app.ChooseFile(file);
+                Assert.Equal("Send all parameters successfully.", app.Dialog(f => f.Close()));
+                File.Delete(file);
+
+                Control device = app.Page(TabPageEnum.DeviceTabPage);
+                app.Tick(device, "chbNAM");
+                app.Click(device, "btRead");
+                Assert.Equal("Restored", app.OnUi(() => App.Find<TextBox>(device, "txtNAM").Text));
+                Control voice = app.Page(TabPageEnum.VoiceRelatedTabPage);
+                app.Tick(voice, "chbTON");
+                app.Click(voice, "btRead");
+                Assert.Equal(6, app.OnUi(() => App.Find<ComboBox>(voice, "cbbTON").SelectedIndex));
+            }
+        }
     }
 }

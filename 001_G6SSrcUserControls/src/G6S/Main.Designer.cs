@@ -42,7 +42,7 @@ namespace G6S
             this.btWriteAll = new System.Windows.Forms.Button();
             this.btSaveAll = new System.Windows.Forms.Button();
             this.btSendAll = new System.Windows.Forms.Button();
-            this.rtbLog = new System.Windows.Forms.RichTextBox();
+            this.rtbMainLog = new System.Windows.Forms.RichTextBox();
             this.sfdSaveAll = new System.Windows.Forms.SaveFileDialog();
             this.ofdSendAll = new System.Windows.Forms.OpenFileDialog();
             this.tcMain = new System.Windows.Forms.TabControl();
@@ -196,12 +196,12 @@ namespace G6S
             this.btSendAll.UseVisualStyleBackColor = true;
             this.btSendAll.Click += new System.EventHandler(this.btSendAll_Click);
             // 
-            // rtbLog
+            // rtbMainLog
             // 
-            this.rtbLog.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.rtbLog.Name = "rtbLog";
-            this.rtbLog.ReadOnly = true;
-            this.rtbLog.Size = new System.Drawing.Size(960, 80);
+            this.rtbMainLog.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.rtbMainLog.Name = "rtbMainLog";
+            this.rtbMainLog.ReadOnly = true;
+            this.rtbMainLog.Size = new System.Drawing.Size(960, 80);
             // 
             // sfdSaveAll
             // 
@@ -275,7 +275,7 @@ namespace G6S
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(960, 800);
             this.Controls.Add(this.tcMain);
-            this.Controls.Add(this.rtbLog);
+            this.Controls.Add(this.rtbMainLog);
             this.Controls.Add(this.pnTop);
             this.Name = "Main";
             this.Text = "G6S";
@@ -304,7 +304,7 @@ namespace G6S
         private System.Windows.Forms.Button btWriteAll;
         private System.Windows.Forms.Button btSaveAll;
         private System.Windows.Forms.Button btSendAll;
-        private System.Windows.Forms.RichTextBox rtbLog;
+        private System.Windows.Forms.RichTextBox rtbMainLog;
         private System.Windows.Forms.SaveFileDialog sfdSaveAll;
         private System.Windows.Forms.OpenFileDialog ofdSendAll;
         private System.Windows.Forms.TabControl tcMain;

@@ -246,7 +246,7 @@ namespace G6S
             tcMain.SelectedIndex = (int)TabPageEnum.DebugUpgradeTabPage;
             SaveSendAllParas sap = new SaveSendAllParas(sp_Serial, ucDebugUpgrade.GetProgressBar(), Application.StartupPath + "\\" + CmdListFile, sfdSaveAll.FileName);
             sap.Model = deviceModel;
-            sap.DebugBox = rtbLog;
+            sap.DebugBox = rtbMainLog;
             RunOnPort(sap.SaveAllParameters, "msgInfoSaveAll", "Save all parameters successfully.", "msgErrorSaveAll", "Save all parameters fail.");
         }
 
@@ -261,7 +261,7 @@ namespace G6S
             }
             tcMain.SelectedIndex = (int)TabPageEnum.DebugUpgradeTabPage;
             SaveSendAllParas sap = new SaveSendAllParas(sp_Serial, ucDebugUpgrade.GetProgressBar(), ofdSendAll.FileName, null);
-            sap.DebugBox = rtbLog;
+            sap.DebugBox = rtbMainLog;
             RunOnPort(sap.SendAllParameters, "msgInfoSendAll", "Send all parameters successfully.", "msgErrorSendAll", "Send all parameters fail.");
         }
 
