@@ -9,9 +9,10 @@ start from the defaults below.
 While a log type is set (UGP;n, n > 0) it streams log lines. After FWU and a "1" it takes a
 firmware file over YModem and keeps it in the --files folder under the name it was sent with.
 
-Usage: python3 stubs/device.py [--link PATH] [--files DIR] [--set CODE=VALUE ...]
+Usage: python3 stubs/device.py [--link PATH] [--files DIR] [--corrupt] [--set CODE=VALUE ...]
 Prints the pty's path (and makes PATH a link to it), then serves until killed. --set starts a
-setting from another value.
+setting from another value; --corrupt sends the first packet of each file once with a byte its CRC
+does not cover.
 """
 import os, select, sys, time, tty
 
@@ -184,7 +185,7 @@ class Receiver:
 class Sender:
     """Sends one file over YModem: header, 1024-byte packets, EOT, then the empty header."""
 
-    def __init__(self, name, data, done):
+    def __init__(self, name, data, done, corrupt=False):
         header = bytearray(128)
         text = name.encode("ascii") + b"\0" + str(len(data)).encode("ascii")
         header[:len(text)] = text
@@ -197,6 +198,7 @@ class Sender:
                       + [(ACK, bytes([EOT])), (ACK, b""), (C, self.frame(SOH, 0, bytes(128))), (ACK, None)])
         self.last = b""
         self.done = done
+        self.corrupt = corrupt
 
     @staticmethod
     def frame(kind, seq, block):
@@ -217,12 +219,18 @@ class Sender:
             return 1, b""
         if out:
             self.last = out
+        if self.corrupt and out[:1] == bytes([STX]):
+            # The first packet goes out once with a byte that its CRC does not cover; a NAK
+            # gets the right one.
+            self.corrupt = False
+            out = out[:3] + bytes([out[3] ^ 0xFF]) + out[4:]
         return 1, out
 
 
 class Device:
-    def __init__(self, files):
+    def __init__(self, files, corrupt=False):
         self.settings = dict(DEFAULTS)
+        self.corrupt = corrupt
         self.files = files
         self.pending = b""
         self.mode = "line"
@@ -349,7 +357,7 @@ class Device:
     def cmd_YGF(self, args, code):
         # Sends the command file of slot n over YModem.
         slot = int(args[0])
-        self.start(Sender("slot%d.txt" % slot, self.slots[slot].encode("ascii"), self.sent))
+        self.start(Sender("slot%d.txt" % slot, self.slots[slot].encode("ascii"), self.sent, self.corrupt))
         return ["YGF:%d" % slot, ""]
 
     def cmd_YCF(self, args, code):
@@ -370,7 +378,7 @@ class Device:
     def cmd_CTF(self, args, code):
         # Sends the device's settings as one file over YModem, a line KEY=VALUE each.
         data = "".join("%s=%s\r\n" % kv for kv in sorted(self.settings.items()))
-        self.start(Sender("settings.txt", data.encode("ascii", "replace"), self.sent))
+        self.start(Sender("settings.txt", data.encode("ascii", "replace"), self.sent, self.corrupt))
         return ["CTF:OK"]
 
     def cmd_CCH(self, args, code):
@@ -528,7 +536,7 @@ def main():
             os.remove(link)
         os.symlink(path, link)
     files = sys.argv[sys.argv.index("--files") + 1] if "--files" in sys.argv else "received"
-    device = Device(files)
+    device = Device(files, "--corrupt" in sys.argv)
     for i, arg in enumerate(sys.argv):
         if arg == "--set":
             code, value = sys.argv[i + 1].split("=", 1)

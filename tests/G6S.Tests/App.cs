@@ -27,10 +27,11 @@ namespace G6S.Tests
         private readonly Process device;
         private readonly Thread ui;
 
-        /// <param name="settings">device settings that start from other values, as CODE=VALUE</param>
+        /// <param name="settings">device settings that start from other values, as CODE=VALUE, or
+        /// other options of the stand-in</param>
         public App(params string[] settings)
         {
-            string args = " --files \"" + Files + "\"" + string.Concat(settings.Select(s => " --set \"" + s + "\""));
+            string args = " --files \"" + Files + "\"" + string.Concat(settings.Select(s => s.StartsWith("--") ? " " + s : " --set \"" + s + "\""));
             device = Process.Start(new ProcessStartInfo("python3", "\"" + Path.Combine(Root, "stubs", "device.py") + "\"" + args)
             {
                 UseShellExecute = false,
@@ -77,6 +78,18 @@ namespace G6S.Tests
                 TabControl tc = Find<TabControl>(Main, "tcMain");
                 tc.SelectedIndex = (int)page;
                 return tc.TabPages[(int)page].Controls[0];
+            });
+        }
+
+        /// <summary>
+        /// Chooses an item of one of Main's lists (model, language, unit system).
+        /// </summary>
+        public void Choose(string combo, string item)
+        {
+            OnUi(() =>
+            {
+                ComboBox cbb = Find<ComboBox>(Main, combo);
+                cbb.SelectedIndex = cbb.Items.IndexOf(item);
             });
         }
 

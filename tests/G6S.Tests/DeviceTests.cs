@@ -165,6 +165,8 @@ namespace G6S.Tests
         {
             using (App app = new App())
             {
+                // A wireless model switches the channel around each transfer.
+                app.Choose("cbbModel", "G737IC_WL");
                 Control page = app.Page(TabPageEnum.DeviceTabPage);
                 app.SelectTab(page, "tpCmdList");
                 string send = Path.Combine(Path.GetTempPath(), "cmds-" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".txt");

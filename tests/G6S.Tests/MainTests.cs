@@ -9,15 +9,6 @@ namespace G6S.Tests
 {
     public class MainTests
     {
-        private static void Choose(App app, string combo, string item)
-        {
-            app.OnUi(() =>
-            {
-                ComboBox cbb = App.Find<ComboBox>(app.Main, combo);
-                cbb.SelectedIndex = cbb.Items.IndexOf(item);
-            });
-        }
-
         [Fact]
         public void StartsWithItsPagesInTabOrder()
         {
@@ -45,7 +36,7 @@ namespace G6S.Tests
             using (App app = new App())
             {
                 Control device = app.Page(TabPageEnum.DeviceTabPage);
-                Choose(app, "cbbLanguage", "Русский");
+                app.Choose("cbbLanguage", "Русский");
                 app.OnUi(() =>
                 {
                     Assert.Equal("Порт", App.Find<Label>(app.Main, "lbPort").Text);
@@ -55,7 +46,7 @@ namespace G6S.Tests
                 });
                 Assert.Equal("Сохранено.", app.Main.GetLanguageMessage("msgInfoSave", "Save Successfully."));
 
-                Choose(app, "cbbLanguage", "English");
+                app.Choose("cbbLanguage", "English");
                 Assert.Equal("Read", app.OnUi(() => App.Find<Button>(device, "btRead").Text));
                 Assert.Equal("Save Successfully.", app.Main.GetLanguageMessage("msgInfoSave", "-"));
             }
@@ -67,7 +58,7 @@ namespace G6S.Tests
             using (App app = new App())
             {
                 Control page = app.Page(TabPageEnum.ExclusivePage);
-                Choose(app, "cbbModel", "G2P");
+                app.Choose("cbbModel", "G2P");
                 app.OnUi(() =>
                 {
                     Assert.False(App.Find<GroupBox>(page, "gbTAG").Visible);
@@ -79,7 +70,7 @@ namespace G6S.Tests
                 Assert.Equal("G2P", app.Main.GetDeviceModel());
                 Assert.False(app.Main.IsWirelessDevice());
 
-                Choose(app, "cbbModel", "G737IC_WL");
+                app.Choose("cbbModel", "G737IC_WL");
                 Assert.True(app.Main.IsWirelessDevice());
                 app.OnUi(() =>
                 {
@@ -96,14 +87,14 @@ namespace G6S.Tests
             using (App app = new App())
             {
                 Control page = app.Page(TabPageEnum.IOPortTabPage);
-                Choose(app, "cbbUnit", "Imperial");
+                app.Choose("cbbUnit", "Imperial");
                 Assert.Equal("mph", app.OnUi(() => App.Find<Label>(page, "lbDOPNote1").Text));
                 app.Tick(page, "chbDOP");
                 app.OnUi(() => App.Find<NumericUpDown>(page, "nudDOPPara1").Value = 50);
                 app.Click(page, "btWrite");
 
                 // The device holds km/h: 50 mph went out as 80.
-                Choose(app, "cbbUnit", "Metric");
+                app.Choose("cbbUnit", "Metric");
                 Assert.Equal("km/h", app.OnUi(() => App.Find<Label>(page, "lbDOPNote1").Text));
                 app.Click(page, "btRead");
                 Assert.Equal("80", app.OnUi(() => App.Find<NumericUpDown>(page, "nudDOPPara1").Text));
@@ -138,7 +129,7 @@ namespace G6S.Tests
             using (App app = new App())
             {
                 // The model keeps the Exclusive page to the G1S groups.
-                Choose(app, "cbbModel", "G1S");
+                app.Choose("cbbModel", "G1S");
                 app.OnUi(() => App.Find<Button>(app.Main, "btSelectAll").PerformClick());
                 app.OnUi(() => App.Find<Button>(app.Main, "btReadAll").PerformClick());
                 Assert.Equal("Read all parameters successfully.", app.Dialog(f => f.Close()));
@@ -199,7 +190,7 @@ namespace G6S.Tests
 
         private static string SaveAll(App app)
         {
-            string file = Path.Combine(Path.GetTempPath(), "settings-" + Guid.NewGuid().ToString("N") + ".txt");
+            string file = Path.Combine(Path.GetTempPath(), "set-" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".txt");
             app.Main.BeginInvoke((Action)(() => App.Find<Button>(app.Main, "btSaveAll").PerformClick()));
             app.ChooseFile(file);
             Assert.Equal("Save all parameters successfully.", app.Dialog(f => f.Close()));
@@ -225,7 +216,7 @@ namespace G6S.Tests
         {
             using (App app = new App("NAM=FromDevice"))
             {
-                Choose(app, "cbbModel", "G2P");
+                app.Choose("cbbModel", "G2P");
                 string file = SaveAll(app);
                 string[] lines = File.ReadAllLines(file);
                 Assert.Equal(File.ReadAllLines(Path.Combine(Application.StartupPath, "CmdList.txt")).Length, lines.Length);
@@ -239,23 +230,22 @@ namespace G6S.Tests
         [Fact]
         public void SendPutsASavedFilesSettingsOnTheDevice()
         {
-            using (App app = new App())
+            using (App app = new App("NAM=Original"))
             {
-                string file = Path.Combine(Path.GetTempPath(), "send-" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".txt");
-                File.WriteAllText(file, "NAM=Restored\r\nTON=6\r\n");
+                string file = SaveAll(app);
+                Control device = app.Page(TabPageEnum.DeviceTabPage);
+                app.Tick(device, "chbNAM");
+                app.OnUi(() => App.Find<TextBox>(device, "txtNAM").Text = "Changed");
+                app.Click(device, "btWrite");
+
                 app.Main.BeginInvoke((Action)(() => App.Find<Button>(app.Main, "btSendAll").PerformClick()));
                 app.ChooseFile(file);
                 Assert.Equal("Send all parameters successfully.", app.Dialog(f => f.Close()));
                 File.Delete(file);
 
-                Control device = app.Page(TabPageEnum.DeviceTabPage);
-                app.Tick(device, "chbNAM");
+                app.Page(TabPageEnum.DeviceTabPage);
                 app.Click(device, "btRead");
-                Assert.Equal("Restored", app.OnUi(() => App.Find<TextBox>(device, "txtNAM").Text));
-                Control voice = app.Page(TabPageEnum.VoiceRelatedTabPage);
-                app.Tick(voice, "chbTON");
-                app.Click(voice, "btRead");
-                Assert.Equal(6, app.OnUi(() => App.Find<ComboBox>(voice, "cbbTON").SelectedIndex));
+                Assert.Equal("Original", app.OnUi(() => App.Find<TextBox>(device, "txtNAM").Text));
             }
         }
     }

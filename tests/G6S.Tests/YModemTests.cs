@@ -37,5 +37,20 @@ namespace G6S.Tests
                 File.Delete(file);
             }
         }
+
+        [Fact]
+        public void APacketWithABadCrcIsAskedForAgain()
+        {
+            using (App app = new App("--corrupt"))
+            {
+                string file = Path.Combine(app.Files, "slot.txt");
+                Directory.CreateDirectory(app.Files);
+                app.Main.WriteToUart("YGF;0\r\n");
+                string reply = "";
+                app.Main.ReadFromUart(ref reply, 30, ":", "\r\n\r\n");
+                Assert.True(new YModem(app.Main.sp_Serial, null).RecvFile(file));
+                Assert.Equal("NAM\r\nTZN\r\n", File.ReadAllText(file));
+            }
+        }
     }
 }
