@@ -211,6 +211,8 @@ namespace G6S.Src.UserControls
                 cbbUnit.Invoke((MethodInvoker)delegate
                 {
                     cbbUnit.SelectedIndex = i_unit;
+                    // The unit sets the number's range, so the number is shown again within it.
+                    nudInt.Text = strInt;
                 });
             }
             if (IsHandleCreated)

@@ -240,5 +240,27 @@ namespace G6S.Tests
                 });
             }
         }
+
+        [Fact]
+        public void SptUnitSetsTheRangeOfItsNumber()
+        {
+            // Hours run from 1 to 720, seconds from 30; the unit's texts come with the language.
+            using (App app = new App("SPT=2H"))
+            {
+                app.Choose("cbbLanguage", "English");
+                Control page = app.Page(TabPageEnum.ConnectivityTabPage);
+                app.SelectTab(page, "tpGeneralSet");
+                app.Tick(page, "chbSPT");
+                app.Click(page, "btRead");
+                app.OnUi(() =>
+                {
+                    Assert.Equal("Hour", Text(page, "cbbSPTPara1"));
+                    Assert.Equal("2", Text(page, "nudSPTPara0"));
+                });
+                app.Click(page, "btWrite");
+                app.AssertShown(page, "ptbSPT");
+                Assert.Equal("2", app.OnUi(() => Text(page, "nudSPTPara0")));
+            }
+        }
     }
 }
