@@ -201,6 +201,53 @@ namespace G6S.Tests
             }
         }
 
+        public static string Text(Control root, string name)
+        {
+            return Find<Control>(root, name).Text;
+        }
+
+        public static int Index(Control root, string name)
+        {
+            return Find<ComboBox>(root, name).SelectedIndex;
+        }
+
+        public static bool Checked(Control root, string name)
+        {
+            Control c = Find<Control>(root, name);
+            return c is CheckBox ? ((CheckBox)c).Checked : ((RadioButton)c).Checked;
+        }
+
+        /// <summary>
+        /// The command boxes of a page: one per group box on the tab pages of its tab control.
+        /// </summary>
+        public string[] GroupBoxes(Control page, string tabControl)
+        {
+            return OnUi(() => Find<TabControl>(page, tabControl).TabPages.Cast<TabPage>()
+                .SelectMany(tp => tp.Controls.OfType<GroupBox>()).Select(gb => "chb" + gb.Name.Substring(2))
+                .Where(b => page.Controls.Find(b, true).Length == 1).ToArray());
+        }
+
+        /// <summary>
+        /// A page's All button ticks every enabled box of the list, and a second click clears them.
+        /// </summary>
+        public void AssertAllTicksAndClears(Control page, string[] boxes)
+        {
+            OnUi(() => Find<Button>(page, "btAll").PerformClick());
+            OnUi(() =>
+            {
+                foreach (string b in boxes)
+                {
+                    CheckBox chb = Find<CheckBox>(page, b);
+                    Assert.True(chb.Checked || !chb.Enabled, b);
+                }
+                Find<Button>(page, "btAll").PerformClick();
+                foreach (string b in boxes)
+                {
+                    Assert.False(Find<CheckBox>(page, b).Checked, b);
+                }
+            });
+        }
+
         public static T Find<T>(Control root, string name) where T : Control
         {
             Control[] found = root.Controls.Find(name, true);

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static G6S.Tests.App;
 
 namespace G6S.Tests
 {
@@ -13,17 +14,6 @@ namespace G6S.Tests
         {
             "tpGeneralSet", "tpGPRSServer", "tpSMSServer", "tpUSSDServer", "tpUserSMS", "tpSMSFor", "tpBluetooth",
         };
-
-        private static string Text(Control page, string name)
-        {
-            return App.Find<Control>(page, name).Text;
-        }
-
-        private static bool Checked(Control page, string name)
-        {
-            Control c = App.Find<Control>(page, name);
-            return c is CheckBox ? ((CheckBox)c).Checked : ((RadioButton)c).Checked;
-        }
 
         private static void ReadOrWriteEachTab(App app, Control page, string button)
         {
@@ -146,23 +136,9 @@ namespace G6S.Tests
             using (App app = new App())
             {
                 Control page = app.Page(TabPageEnum.ConnectivityTabPage);
-                string[] boxes = app.OnUi(() => App.Find<TabControl>(page, "tcConnectivity").TabPages.Cast<TabPage>()
-                    .SelectMany(tp => tp.Controls.OfType<GroupBox>()).Select(gb => "chb" + gb.Name.Substring(2)).ToArray());
+                string[] boxes = app.GroupBoxes(page, "tcConnectivity");
                 Assert.Contains("chbDIS", boxes);
-                app.OnUi(() => App.Find<Button>(page, "btAll").PerformClick());
-                app.OnUi(() =>
-                {
-                    foreach (string b in boxes)
-                    {
-                        CheckBox chb = App.Find<CheckBox>(page, b);
-                        Assert.True(chb.Checked || !chb.Enabled, b);
-                    }
-                    App.Find<Button>(page, "btAll").PerformClick();
-                    foreach (string b in boxes)
-                    {
-                        Assert.False(App.Find<CheckBox>(page, b).Checked, b);
-                    }
-                });
+                app.AssertAllTicksAndClears(page, boxes);
             }
         }
 

@@ -3,27 +3,12 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
+using static G6S.Tests.App;
 
 namespace G6S.Tests
 {
     public class DeviceTests
     {
-        private static string Text(Control page, string name)
-        {
-            return App.Find<Control>(page, name).Text;
-        }
-
-        private static int Index(Control page, string name)
-        {
-            return App.Find<ComboBox>(page, name).SelectedIndex;
-        }
-
-        private static bool Checked(Control page, string name)
-        {
-            Control c = App.Find<Control>(page, name);
-            return c is CheckBox ? ((CheckBox)c).Checked : ((RadioButton)c).Checked;
-        }
-
         [Fact]
         public void ReadFillsTheTickedSettingsOfEachTab()
         {
@@ -141,22 +126,8 @@ namespace G6S.Tests
             using (App app = new App())
             {
                 Control page = app.Page(TabPageEnum.DeviceTabPage);
-                string[] boxes = app.OnUi(() => App.Find<TabControl>(page, "tcDevice").TabPages.Cast<TabPage>()
-                    .SelectMany(tp => tp.Controls.OfType<GroupBox>()).Select(gb => "chb" + gb.Name.Substring(2)).ToArray());
-                app.OnUi(() => App.Find<Button>(page, "btAll").PerformClick());
-                app.OnUi(() =>
-                {
-                    foreach (string b in boxes)
-                    {
-                        CheckBox chb = App.Find<CheckBox>(page, b);
-                        Assert.True(chb.Checked || !chb.Enabled, b);
-                    }
-                    App.Find<Button>(page, "btAll").PerformClick();
-                    foreach (string b in boxes)
-                    {
-                        Assert.False(App.Find<CheckBox>(page, b).Checked, b);
-                    }
-                });
+                string[] boxes = app.GroupBoxes(page, "tcDevice");
+                app.AssertAllTicksAndClears(page, boxes);
             }
         }
 

@@ -2,21 +2,12 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
+using static G6S.Tests.App;
 
 namespace G6S.Tests
 {
     public class ExclusiveTests
     {
-        private static string Text(Control page, string name)
-        {
-            return App.Find<Control>(page, name).Text;
-        }
-
-        private static int Index(Control page, string name)
-        {
-            return App.Find<ComboBox>(page, name).SelectedIndex;
-        }
-
         [Fact]
         public void ReadFillsTheTickedSettingsOfEachTab()
         {
@@ -107,24 +98,9 @@ namespace G6S.Tests
             using (App app = new App())
             {
                 Control page = app.Page(TabPageEnum.ExclusivePage);
-                string[] boxes = app.OnUi(() => App.Find<TabControl>(page, "tcExclusive").TabPages.Cast<TabPage>()
-                    .SelectMany(tp => tp.Controls.OfType<GroupBox>()).Select(gb => "chb" + gb.Name.Substring(2))
-                    .Where(b => page.Controls.Find(b, true).Length == 1).ToArray());
+                string[] boxes = app.GroupBoxes(page, "tcExclusive");
                 Assert.Contains("chbTAG", boxes);
-                app.OnUi(() => App.Find<Button>(page, "btAll").PerformClick());
-                app.OnUi(() =>
-                {
-                    foreach (string b in boxes)
-                    {
-                        CheckBox chb = App.Find<CheckBox>(page, b);
-                        Assert.True(chb.Checked || !chb.Enabled, b);
-                    }
-                    App.Find<Button>(page, "btAll").PerformClick();
-                    foreach (string b in boxes)
-                    {
-                        Assert.False(App.Find<CheckBox>(page, b).Checked, b);
-                    }
-                });
+                app.AssertAllTicksAndClears(page, boxes);
             }
         }
 

@@ -2,21 +2,12 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
+using static G6S.Tests.App;
 
 namespace G6S.Tests
 {
     public class GeoFenceTests
     {
-        private static bool Checked(Control page, string name)
-        {
-            return App.Find<CheckBox>(page, name).Checked;
-        }
-
-        private static string Text(Control page, string name)
-        {
-            return App.Find<Control>(page, name).Text;
-        }
-
         [Fact]
         public void ReadFillsTheTickedZonesAndFenceOptions()
         {
@@ -113,20 +104,7 @@ namespace G6S.Tests
             {
                 Control page = app.Page(TabPageEnum.GeoFenceTabPage);
                 string[] boxes = { "chbGOF", "chbUFM", "chbGFSEblT", "chbGFSSetT", "chbGFSEblS", "chbGFSSetS", "chbGFSSetD", "chbGFSSetH", "chbGFC" };
-                app.OnUi(() => App.Find<Button>(page, "btAll").PerformClick());
-                app.OnUi(() =>
-                {
-                    foreach (string b in boxes)
-                    {
-                        CheckBox chb = App.Find<CheckBox>(page, b);
-                        Assert.True(chb.Checked || !chb.Enabled, b);
-                    }
-                    App.Find<Button>(page, "btAll").PerformClick();
-                    foreach (string b in boxes)
-                    {
-                        Assert.False(App.Find<CheckBox>(page, b).Checked, b);
-                    }
-                });
+                app.AssertAllTicksAndClears(page, boxes);
             }
         }
 

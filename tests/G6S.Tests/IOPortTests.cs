@@ -1,5 +1,6 @@
 using System.Windows.Forms;
 using Xunit;
+using static G6S.Tests.App;
 
 namespace G6S.Tests
 {
@@ -10,21 +11,6 @@ namespace G6S.Tests
             "chbAIM", "chbAIR", "chbDOM", "chbDOO", "chbDOR", "chbDOP", "chbDIM", "chbADS", "chbATH",
             "chbIBO", "chbIBP", "chbTMP", "chbIBE", "chbIBS", "chbIBI0", "chbIBI15", "chbIBC",
         };
-
-        private static string Text(Control page, string name)
-        {
-            return App.Find<Control>(page, name).Text;
-        }
-
-        private static int Index(Control page, string name)
-        {
-            return App.Find<ComboBox>(page, name).SelectedIndex;
-        }
-
-        private static bool Checked(Control page, string name)
-        {
-            return App.Find<RadioButton>(page, name).Checked;
-        }
 
         [Fact]
         public void ReadFillsTheTickedSettingsFromTheDevice()
@@ -125,20 +111,7 @@ namespace G6S.Tests
             using (App app = new App())
             {
                 Control page = app.Page(TabPageEnum.IOPortTabPage);
-                app.OnUi(() => App.Find<Button>(page, "btAll").PerformClick());
-                app.OnUi(() =>
-                {
-                    foreach (string b in SelectBoxes)
-                    {
-                        CheckBox chb = App.Find<CheckBox>(page, b);
-                        Assert.True(chb.Checked || !chb.Enabled, b);
-                    }
-                    App.Find<Button>(page, "btAll").PerformClick();
-                    foreach (string b in SelectBoxes)
-                    {
-                        Assert.False(App.Find<CheckBox>(page, b).Checked, b);
-                    }
-                });
+                app.AssertAllTicksAndClears(page, SelectBoxes);
             }
         }
 

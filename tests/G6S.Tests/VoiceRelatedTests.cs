@@ -88,19 +88,7 @@ namespace G6S.Tests
             using (App app = new App())
             {
                 Control page = app.Page(TabPageEnum.VoiceRelatedTabPage);
-                app.OnUi(() => App.Find<Button>(page, "btAll").PerformClick());
-                app.OnUi(() =>
-                {
-                    foreach (string b in SelectBoxes)
-                    {
-                        Assert.True(App.Find<CheckBox>(page, b).Checked, b);
-                    }
-                    App.Find<Button>(page, "btAll").PerformClick();
-                    foreach (string b in SelectBoxes)
-                    {
-                        Assert.False(App.Find<CheckBox>(page, b).Checked, b);
-                    }
-                });
+                app.AssertAllTicksAndClears(page, SelectBoxes);
             }
         }
     }
