@@ -384,9 +384,9 @@ namespace G6S.Src.UserControls
         {
             if (txtYSFPath.Text.Length > 0)
             {
-                // This is the length of the file name after the last backslash. For
+                // This is the length of the file name after the last backslash or slash. For
                 // "C:\a\script.txt" it gives 10. Names longer than 31 characters are refused.
-                int ysfLen = txtYSFPath.Text.Length - txtYSFPath.Text.LastIndexOf("\\") - 1;
+                int ysfLen = txtYSFPath.Text.Length - txtYSFPath.Text.LastIndexOfAny(new char[] { '\\', '/' }) - 1;
                 if (ysfLen > 31)
                 {
                     MessageBox.Show(mainForm.GetLanguageMessage("msgErrFileNameLen", "The length of file name is less than 31 bytes."));

@@ -140,8 +140,11 @@ namespace G6S.Tests
                 app.Choose("cbbModel", "G737IC_WL");
                 Control page = app.Page(TabPageEnum.DeviceTabPage);
                 app.SelectTab(page, "tpCmdList");
-                string send = Path.Combine(Path.GetTempPath(), "cmds-" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".txt");
-                string fetch = send.Replace("cmds-", "back-");
+                // The folder's path is longer than a file name may be; the names are short.
+                string folder = Path.Combine(Path.GetTempPath(), "g6s-" + Guid.NewGuid().ToString("N"));
+                Directory.CreateDirectory(folder);
+                string send = Path.Combine(folder, "cmds.txt");
+                string fetch = Path.Combine(folder, "back.txt");
                 File.WriteAllText(send, "NAM\r\nBDS\r\n");
 
                 app.Main.BeginInvoke((Action)(() => App.Find<Button>(page, "btYSFFile").PerformClick()));
@@ -163,8 +166,7 @@ namespace G6S.Tests
 
                 app.AssertShown(page, "ptbYSF", "ptbYGF", "ptbYCF");
                 Assert.Equal("NAM\r\nBDS\r\n", File.ReadAllText(fetch));
-                File.Delete(send);
-                File.Delete(fetch);
+                Directory.Delete(folder, true);
             }
         }
     
