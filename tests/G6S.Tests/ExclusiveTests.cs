@@ -8,15 +8,24 @@ namespace G6S.Tests
 {
     public class ExclusiveTests
     {
+        /// <summary>
+        /// Chooses the model whose groups a sub-tab holds, ticks some and clicks a button there.
+        /// </summary>
+        private static void OnTab(App app, Control page, string model, string button, params string[] boxes)
+        {
+            app.Choose("cbbModel", model);
+            app.Tick(page, boxes);
+            app.SelectTab(page, "tp" + model);
+            app.Click(page, button);
+        }
+
         [Fact]
         public void ReadFillsTheTickedSettingsOfEachTab()
         {
             using (App app = new App("FAL=1"))
             {
                 Control page = app.Page(TabPageEnum.ExclusivePage);
-                app.Tick(page, "chbTBT", "chbFAL", "chbSCS", "chbTTC", "chbSPC", "chbOBP3", "chbGCD", "chbBMC", "chbGTO", "chbSEN");
-                app.SelectTab(page, "tpG737IC");
-                app.Click(page, "btRead");
+                OnTab(app, page, "G737IC", "btRead", "chbTBT", "chbFAL", "chbSCS", "chbTTC");
                 app.AssertShown(page, "ptbTBT", "ptbFAL", "ptbSCS", "ptbTTC");
                 app.OnUi(() =>
                 {
@@ -27,8 +36,7 @@ namespace G6S.Tests
                     Assert.Equal("09:00", App.Find<DateTimePicker>(page, "dtpTTC0").Value.ToString("HH:mm"));
                 });
 
-                app.SelectTab(page, "tpG79W");
-                app.Click(page, "btRead");
+                OnTab(app, page, "G79W", "btRead", "chbSPC", "chbOBP3", "chbGCD");
                 app.AssertShown(page, "ptbSPC", "ptbOBP3", "ptbGCD");
                 app.OnUi(() =>
                 {
@@ -36,13 +44,11 @@ namespace G6S.Tests
                     Assert.Equal("0107", Text(page, "txtOBP3"));
                 });
 
-                app.SelectTab(page, "tpG2P");
-                app.Click(page, "btRead");
+                OnTab(app, page, "G2P", "btRead", "chbBMC");
                 app.AssertShown(page, "ptbBMC");
                 Assert.Equal("10", app.OnUi(() => Text(page, "nudBMC")));
 
-                app.SelectTab(page, "tpG1S");
-                app.Click(page, "btRead");
+                OnTab(app, page, "G1S", "btRead", "chbGTO", "chbSEN");
                 app.AssertShown(page, "ptbGTO", "ptbSEN");
                 Assert.Equal("300", app.OnUi(() => Text(page, "nudSENPara1")));
             }
@@ -54,7 +60,7 @@ namespace G6S.Tests
             using (App app = new App())
             {
                 Control page = app.Page(TabPageEnum.ExclusivePage);
-                app.Tick(page, "chbTBT", "chbOBP5", "chbMGC", "chbBMC", "chbGTO");
+                string[][] tabs = { new[] { "G737IC", "chbTBT" }, new[] { "G79W", "chbOBP5", "chbMGC" }, new[] { "G2P", "chbBMC" }, new[] { "G1S", "chbGTO" } };
                 app.OnUi(() =>
                 {
                     App.Find<NumericUpDown>(page, "nudTBTPara1").Value = 30;
@@ -63,10 +69,9 @@ namespace G6S.Tests
                     App.Find<NumericUpDown>(page, "nudBMC").Value = 42;
                     App.Find<NumericUpDown>(page, "nudGTO").Value = 80;
                 });
-                foreach (string tab in new[] { "tpG737IC", "tpG79W", "tpG2P", "tpG1S" })
+                foreach (string[] tab in tabs)
                 {
-                    app.SelectTab(page, tab);
-                    app.Click(page, "btWrite");
+                    OnTab(app, page, tab[0], "btWrite", tab.Skip(1).ToArray());
                 }
                 app.OnUi(() =>
                 {
@@ -76,10 +81,9 @@ namespace G6S.Tests
                     App.Find<NumericUpDown>(page, "nudBMC").Value = 5;
                     App.Find<NumericUpDown>(page, "nudGTO").Value = 0;
                 });
-                foreach (string tab in new[] { "tpG737IC", "tpG79W", "tpG2P", "tpG1S" })
+                foreach (string[] tab in tabs)
                 {
-                    app.SelectTab(page, tab);
-                    app.Click(page, "btRead");
+                    OnTab(app, page, tab[0], "btRead", tab.Skip(1).ToArray());
                 }
                 app.OnUi(() =>
                 {
@@ -98,6 +102,7 @@ namespace G6S.Tests
             using (App app = new App())
             {
                 Control page = app.Page(TabPageEnum.ExclusivePage);
+                app.Choose("cbbModel", "G737IC");
                 string[] boxes = app.GroupBoxes(page, "tcExclusive");
                 Assert.Contains("chbTAG", boxes);
                 app.AssertAllTicksAndClears(page, boxes);
@@ -110,6 +115,7 @@ namespace G6S.Tests
             using (App app = new App())
             {
                 Control page = app.Page(TabPageEnum.ExclusivePage);
+                app.Choose("cbbModel", "G79W");
                 app.SelectTab(page, "tpG79W");
                 app.OnUi(() => App.Find<Button>(page, "btOBPSel").PerformClick());
                 app.Dialog(f => f.Close());
@@ -139,13 +145,10 @@ namespace G6S.Tests
             using (App app = new App("OBP1=0123456789ABCDEFGH", "TBT=40;7"))
             {
                 Control page = app.Page(TabPageEnum.ExclusivePage);
-                app.Tick(page, "chbTBT", "chbOBP1", "chbOBP2");
-                app.SelectTab(page, "tpG737IC");
-                app.Click(page, "btRead");
+                OnTab(app, page, "G737IC", "btRead", "chbTBT");
                 Assert.False(app.OnUi(() => App.Find<PictureBox>(page, "ptbTBT").Visible));
 
-                app.SelectTab(page, "tpG79W");
-                app.Click(page, "btRead");
+                OnTab(app, page, "G79W", "btRead", "chbOBP1", "chbOBP2");
                 app.AssertShown(page, "ptbOBP2");
                 app.OnUi(() =>
                 {

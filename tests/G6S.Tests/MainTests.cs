@@ -26,7 +26,14 @@ namespace G6S.Tests
                     Assert.IsType<ucVoiceRelated>(tc.TabPages[(int)TabPageEnum.VoiceRelatedTabPage].Controls[0]);
                     Assert.IsType<ucExclusive>(tc.TabPages[(int)TabPageEnum.ExclusivePage].Controls[0]);
                     Assert.IsType<ucDebugUpgrade>(tc.TabPages[(int)TabPageEnum.DebugUpgradeTabPage].Controls[0]);
+
+                    // What Main assumes is applied: G6S has no Exclusive groups; English names SPT's units.
+                    Assert.Equal("G6S English Metric", string.Join(" ", new[] { "cbbModel", "cbbLanguage", "cbbUnit" }.Select(c => App.Text(app.Main, c))));
+                    Assert.False(App.Find<CheckBox>(tc.TabPages[(int)TabPageEnum.ExclusivePage], "chbTAG").Enabled);
+                    Assert.Equal("Second", App.Find<ComboBox>(tc.TabPages[(int)TabPageEnum.ConnectivityTabPage], "cbbSPTPara1").Items[0]);
                 });
+                Control exclusive = app.Page(TabPageEnum.ExclusivePage);
+                Assert.False(app.OnUi(() => App.Find<GroupBox>(exclusive, "gbTAG").Visible));
             }
         }
 
@@ -113,6 +120,7 @@ namespace G6S.Tests
                     Tuple.Create(TabPageEnum.GeoFenceTabPage, "chbGOF"), Tuple.Create(TabPageEnum.VoiceRelatedTabPage, "chbTON"),
                     Tuple.Create(TabPageEnum.ExclusivePage, "chbTAG"),
                 };
+                app.Choose("cbbModel", "G737IC");
                 Func<bool, string> wrong = ticked => app.OnUi(() => string.Join(",", boxes
                     .Where(b => App.Find<CheckBox>(App.Find<TabControl>(app.Main, "tcMain").TabPages[(int)b.Item1], b.Item2).Checked != ticked)
                     .Select(b => b.Item2)));

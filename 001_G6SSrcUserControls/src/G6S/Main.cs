@@ -69,6 +69,11 @@ namespace G6S
             AddPage(TabPageEnum.ExclusivePage, ucExclusive);
             ucDebugUpgrade = new ucDebugUpgrade(this);
             AddPage(TabPageEnum.DebugUpgradeTabPage, ucDebugUpgrade);
+
+            // Applies what Main assumes at start: the model, the first language, metric units.
+            cbbModel.SelectedItem = deviceModel;
+            cbbLanguage.SelectedIndex = 0;
+            cbbUnit.SelectedIndex = 0;
         }
 
         /// <summary>
