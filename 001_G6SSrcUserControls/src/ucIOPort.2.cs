@@ -318,10 +318,11 @@ namespace G6S.Src.UserControls
             int para1 = 0;
             string para = "";
             if (IsHandleCreated) cbbAIMPara0.Invoke(new MethodInvoker(() => { para0 = cbbAIMPara0.SelectedIndex; }));
-            // The device takes 0 or 1 here, so no selection or the first entry sends 0 and any
-            // later entry sends 1. The second list value is read but not sent.
+            // The device takes 0 or 1 for each input, so no selection or the first entry sends 0
+            // and any later entry sends 1.
             para = para0 <= 0 ? "0" : "1";
             if (IsHandleCreated) cbbAIMPara1.Invoke(new MethodInvoker(() => { para1 = cbbAIMPara1.SelectedIndex; }));
+            para += mainForm.OEM_SEMICOLON + (para1 <= 0 ? "0" : "1");
             mainForm.WriteToUart(OEM_AIM + mainForm.OEM_SEMICOLON + para + mainForm.OEM_ENTER);
             AIMParaParse();
             return true;

@@ -261,9 +261,11 @@ namespace G6S.Src.UserControls
                 if (!mainForm.IsDigits(s))
                     return false;
             }
-            // The mode combo is still set at the end when the field count does not match the mode.
-            // In that case only the value boxes are left unchanged.
+            // The mode combo is set first, so that the boxes of the reply's mode are enabled. When
+            // the field count does not match the mode, only the value boxes are left unchanged.
             int mode = System.Convert.ToInt32(values1[0]);
+            if (this.IsHandleCreated)
+                cbbDIMMode.Invoke((MethodInvoker)(() => { cbbDIMMode.SelectedIndex = mode; }));
             if (!(values1.GetLength(0) == 1 && mode == (int)CModeDI.MD_DISABLE))//disable mode has no para
             {
                 if (values1.GetLength(0) == 3 && mode == (int)CModeDI.MD_STATE)
@@ -286,7 +288,7 @@ namespace G6S.Src.UserControls
                     if ((mode >= (int)CModeDI.MD_SPD_THD && mode <= (int)CModeDI.MD_SPD_END_THD) || mode == (int)CModeDI.MD_RPM_THD)
                     {
                         // Threshold values are applied only while their boxes are enabled, which
-                        // depends on the current mode selection and the labels' state.
+                        // depends on the mode just set and the labels' state.
                         if (nudDIMIni.Enabled && nudDIMThd.Enabled)
                         {
                             if (this.IsHandleCreated)
@@ -305,8 +307,7 @@ namespace G6S.Src.UserControls
                             }
                             else
                             {
-                                // A reset flag other than "0" or "1" rejects the reply before the
-                                // mode combo is updated.
+                                // A reset flag other than "0" or "1" rejects the reply.
                                 return false;
                             }
 
@@ -319,8 +320,6 @@ namespace G6S.Src.UserControls
                     }
                 }
             }
-            if (this.IsHandleCreated)
-                cbbDIMMode.Invoke((MethodInvoker)(() => { cbbDIMMode.SelectedIndex = mode; }));
             return true;
         }
         /// <summary>

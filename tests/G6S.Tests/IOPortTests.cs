@@ -63,6 +63,7 @@ namespace G6S.Tests
                 app.OnUi(() =>
                 {
                     App.Find<ComboBox>(page, "cbbAIMPara0").SelectedIndex = 0;
+                    App.Find<ComboBox>(page, "cbbAIMPara1").SelectedIndex = 1;
                     App.Find<NumericUpDown>(page, "nudDOPPara1").Value = 30;
                     App.Find<NumericUpDown>(page, "nudDOPPara2").Value = 40;
                     App.Find<NumericUpDown>(page, "nudDOPPara3").Value = 50;
@@ -85,6 +86,7 @@ namespace G6S.Tests
                 {
                     App.Find<CheckBox>(page, "chbIBC").Checked = false;
                     App.Find<ComboBox>(page, "cbbAIMPara0").SelectedIndex = 1;
+                    App.Find<ComboBox>(page, "cbbAIMPara1").SelectedIndex = 0;
                     App.Find<NumericUpDown>(page, "nudDOPPara2").Value = 1;
                     App.Find<ComboBox>(page, "cbbDIMMode").SelectedIndex = 0;
                     App.Find<ComboBox>(page, "cbbIBSPara2").SelectedIndex = 0;
@@ -94,6 +96,7 @@ namespace G6S.Tests
                 app.OnUi(() =>
                 {
                     Assert.Equal(0, Index(page, "cbbAIMPara0"));
+                    Assert.Equal(1, Index(page, "cbbAIMPara1"));
                     Assert.Equal("40", Text(page, "nudDOPPara2"));
                     Assert.Equal(1, Index(page, "cbbDIMChID"));
                     Assert.Equal(2, Index(page, "cbbDIMMode"));
@@ -118,7 +121,7 @@ namespace G6S.Tests
         [Fact]
         public void DimRepliesFillTheBoxesOfTheirMode()
         {
-            using (App app = new App("DIM1=2;500", "DIM2=0"))
+            using (App app = new App("DIM1=2;500", "DIM2=0", "DIM3=6;1500;4500;1"))
             {
                 Control page = app.Page(TabPageEnum.IOPortTabPage);
                 app.Tick(page, "chbDIM");
@@ -136,6 +139,17 @@ namespace G6S.Tests
                 app.Click(page, "btRead");
                 app.AssertShown(page, "ptbDIM");
                 Assert.Equal(0, app.OnUi(() => Index(page, "cbbDIMMode")));
+
+                // A threshold mode read over another mode fills its values at once.
+                app.OnUi(() => App.Find<ComboBox>(page, "cbbDIMChID").SelectedIndex = 3);
+                app.Click(page, "btRead");
+                app.OnUi(() =>
+                {
+                    Assert.Equal(6, Index(page, "cbbDIMMode"));
+                    Assert.Equal("1500", Text(page, "nudDIMIni"));
+                    Assert.Equal("4500", Text(page, "nudDIMThd"));
+                    Assert.True(Checked(page, "rdbDIMRetYes"));
+                });
             }
         }
 
