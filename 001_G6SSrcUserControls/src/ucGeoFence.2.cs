@@ -898,7 +898,7 @@ namespace G6S.Src.UserControls
             int longitudelen = longitude.IndexOf('.');
             int latitudelen = latitude.IndexOf('.');
             //At least a decimal point and six decimal places
-            if (longitudelen < 0 || latitudelen < 0 || longitudelen + 7 >= longitude.Length || latitudelen + 7 >= latitude.Length)
+            if (longitudelen < 0 || latitudelen < 0 || longitudelen + 7 > longitude.Length || latitudelen + 7 > latitude.Length)
                 return false;
 
             latitude = latitude.Substring(0, latitudelen + 7);
@@ -986,8 +986,8 @@ namespace G6S.Src.UserControls
             //At least a decimal point and six decimal places
             if (longitudelen < 0 || latitudelen < 0 ||
                 longitudelen1 < 0 || latitudelen1 < 0 ||
-                longitudelen + 7 >= longitude.Length || latitudelen + 7 >= latitude.Length ||
-                longitudelen1 + 7 >= latitude1.Length || latitudelen1 + 7 >= longitude1.Length)
+                longitudelen + 7 > longitude.Length || latitudelen + 7 > latitude.Length ||
+                longitudelen1 + 7 > latitude1.Length || latitudelen1 + 7 > longitude1.Length)
                 return false;
 
             latitude = latitude.Substring(0, latitudelen + 7);

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 using static G6S.Tests.App;
@@ -94,6 +95,32 @@ namespace G6S.Tests
                     Assert.False(Checked(page, "chbGFSSetTWeek0"));
                     Assert.Equal("07:15", App.Find<DateTimePicker>(page, "dtpGFSSetTT10").Value.ToString("HH:mm"));
                 });
+            }
+        }
+
+        [Fact]
+        public void RoundFenceInTheMapsFormReachesTheDevice()
+        {
+            using (App app = new App())
+            {
+                Control page = app.Page(TabPageEnum.GeoFenceTabPage);
+                // The save button hands what map.html's saveGeofence gives (six decimals) on to
+                // SetGFSPara. Mono's WebBrowser has no map, so showing the stored fence fails.
+                MethodInfo save = page.GetType().GetMethod("SetGFSPara", BindingFlags.NonPublic | BindingFlags.Instance);
+                app.OnUi(() =>
+                {
+                    try
+                    {
+                        save.Invoke(page, new object[] { 8, 1, "23.456789;113.987654;750" });
+                    }
+                    catch (Exception e) when (e.GetBaseException() is NullReferenceException)
+                    {
+                    }
+                });
+                string reply = "";
+                app.Main.WriteToUart("GFS8\r\n");
+                app.Main.ReadFromUart(ref reply, 30, ":", "\r\n");
+                Assert.EndsWith("GFS8:1;1;23.456789;113.987654;750", reply);
             }
         }
 
