@@ -363,7 +363,8 @@ class Device:
     def cmd_YCF(self, args, code):
         # Runs the commands of the file in slot n and lists their answers, then a blank line.
         # A settings file (CTF) holds KEY=VALUE lines, a file saved command by command holds
-        # the replies (CODE:VALUE), which set what they show.
+        # the replies (CODE:VALUE, the first colon before any semicolon), which set what they
+        # show; other lines are commands.
         slot = int(args[0])
         out = []
         for line in self.slots[slot].splitlines():
@@ -371,8 +372,10 @@ class Device:
             if "=" in line and (":" not in line or line.index("=") < line.index(":")):
                 key, value = line.split("=", 1)
                 self.settings[key] = value
-            elif line:
+            elif ":" in line and (";" not in line or line.index(":") < line.index(";")):
                 out += self.answer(line.replace(":", ";", 1))
+            elif line:
+                out += self.answer(line)
         return ["YCF:%d\n%s" % (slot, "\r\n".join(out)), ""]
 
     def cmd_CTF(self, args, code):

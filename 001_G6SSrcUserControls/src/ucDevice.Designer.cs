@@ -1073,6 +1073,7 @@ namespace G6S.Src.UserControls
             this.ptbNAM.Image = global::G6S.Properties.Resources.OK;
             this.ptbNAM.Location = new System.Drawing.Point(0, 13);
             this.ptbNAM.Name = "ptbNAM";
+            this.ptbNAM.Size = new System.Drawing.Size(20, 20);
             this.ptbNAM.TabStop = false;
             this.ptbNAM.Visible = false;
             this.ptbNAM.VisibleChanged += new System.EventHandler(this.ptbNAM_VisibleChanged);
@@ -1116,6 +1117,7 @@ namespace G6S.Src.UserControls
             this.ptbOPW.Image = global::G6S.Properties.Resources.OK;
             this.ptbOPW.Location = new System.Drawing.Point(0, 13);
             this.ptbOPW.Name = "ptbOPW";
+            this.ptbOPW.Size = new System.Drawing.Size(20, 20);
             this.ptbOPW.TabStop = false;
             this.ptbOPW.Visible = false;
             this.ptbOPW.VisibleChanged += new System.EventHandler(this.ptbOPW_VisibleChanged);
@@ -1161,6 +1163,7 @@ namespace G6S.Src.UserControls
             this.ptbTZN.Image = global::G6S.Properties.Resources.OK;
             this.ptbTZN.Location = new System.Drawing.Point(0, 13);
             this.ptbTZN.Name = "ptbTZN";
+            this.ptbTZN.Size = new System.Drawing.Size(20, 20);
             this.ptbTZN.TabStop = false;
             this.ptbTZN.Visible = false;
             this.ptbTZN.VisibleChanged += new System.EventHandler(this.ptbTZN_VisibleChanged);
@@ -1250,6 +1253,7 @@ namespace G6S.Src.UserControls
             this.ptbSTO.Image = global::G6S.Properties.Resources.OK;
             this.ptbSTO.Location = new System.Drawing.Point(0, 13);
             this.ptbSTO.Name = "ptbSTO";
+            this.ptbSTO.Size = new System.Drawing.Size(20, 20);
             this.ptbSTO.TabStop = false;
             this.ptbSTO.Visible = false;
             this.ptbSTO.VisibleChanged += new System.EventHandler(this.ptbSTO_VisibleChanged);
@@ -1320,6 +1324,7 @@ namespace G6S.Src.UserControls
             this.ptbDST.Image = global::G6S.Properties.Resources.OK;
             this.ptbDST.Location = new System.Drawing.Point(0, 13);
             this.ptbDST.Name = "ptbDST";
+            this.ptbDST.Size = new System.Drawing.Size(20, 20);
             this.ptbDST.TabStop = false;
             this.ptbDST.Visible = false;
             this.ptbDST.VisibleChanged += new System.EventHandler(this.ptbDST_VisibleChanged);
@@ -1565,6 +1570,7 @@ namespace G6S.Src.UserControls
             this.ptbMGE.Image = global::G6S.Properties.Resources.OK;
             this.ptbMGE.Location = new System.Drawing.Point(0, 13);
             this.ptbMGE.Name = "ptbMGE";
+            this.ptbMGE.Size = new System.Drawing.Size(20, 20);
             this.ptbMGE.TabStop = false;
             this.ptbMGE.Visible = false;
             this.ptbMGE.VisibleChanged += new System.EventHandler(this.ptbMGE_VisibleChanged);
@@ -1593,6 +1599,7 @@ namespace G6S.Src.UserControls
             this.ptbBTN.Image = global::G6S.Properties.Resources.OK;
             this.ptbBTN.Location = new System.Drawing.Point(0, 13);
             this.ptbBTN.Name = "ptbBTN";
+            this.ptbBTN.Size = new System.Drawing.Size(20, 20);
             this.ptbBTN.TabStop = false;
             this.ptbBTN.Visible = false;
             this.ptbBTN.VisibleChanged += new System.EventHandler(this.ptbBTN_VisibleChanged);
@@ -1660,6 +1667,7 @@ namespace G6S.Src.UserControls
             this.ptbSOS.Image = global::G6S.Properties.Resources.OK;
             this.ptbSOS.Location = new System.Drawing.Point(0, 13);
             this.ptbSOS.Name = "ptbSOS";
+            this.ptbSOS.Size = new System.Drawing.Size(20, 20);
             this.ptbSOS.TabStop = false;
             this.ptbSOS.Visible = false;
             this.ptbSOS.VisibleChanged += new System.EventHandler(this.ptbSOS_VisibleChanged);
@@ -1723,6 +1731,7 @@ namespace G6S.Src.UserControls
             this.ptbBUZ.Image = global::G6S.Properties.Resources.OK;
             this.ptbBUZ.Location = new System.Drawing.Point(0, 13);
             this.ptbBUZ.Name = "ptbBUZ";
+            this.ptbBUZ.Size = new System.Drawing.Size(20, 20);
             this.ptbBUZ.TabStop = false;
             this.ptbBUZ.Visible = false;
             this.ptbBUZ.VisibleChanged += new System.EventHandler(this.ptbBUZ_VisibleChanged);
@@ -1790,6 +1799,7 @@ namespace G6S.Src.UserControls
             this.ptbLCM.Image = global::G6S.Properties.Resources.OK;
             this.ptbLCM.Location = new System.Drawing.Point(0, 13);
             this.ptbLCM.Name = "ptbLCM";
+            this.ptbLCM.Size = new System.Drawing.Size(20, 20);
             this.ptbLCM.TabStop = false;
             this.ptbLCM.Visible = false;
             this.ptbLCM.VisibleChanged += new System.EventHandler(this.ptbLCM_VisibleChanged);
@@ -1898,6 +1908,7 @@ namespace G6S.Src.UserControls
             this.ptbETO.Image = global::G6S.Properties.Resources.OK;
             this.ptbETO.Location = new System.Drawing.Point(0, 13);
             this.ptbETO.Name = "ptbETO";
+            this.ptbETO.Size = new System.Drawing.Size(20, 20);
             this.ptbETO.TabStop = false;
             this.ptbETO.Visible = false;
             this.ptbETO.VisibleChanged += new System.EventHandler(this.ptbETO_VisibleChanged);
@@ -1927,6 +1938,7 @@ namespace G6S.Src.UserControls
             this.ptbMGS.Image = global::G6S.Properties.Resources.OK;
             this.ptbMGS.Location = new System.Drawing.Point(0, 13);
             this.ptbMGS.Name = "ptbMGS";
+            this.ptbMGS.Size = new System.Drawing.Size(20, 20);
             this.ptbMGS.TabStop = false;
             this.ptbMGS.Visible = false;
             this.ptbMGS.VisibleChanged += new System.EventHandler(this.ptbMGS_VisibleChanged);
@@ -1982,6 +1994,7 @@ namespace G6S.Src.UserControls
             this.ptbETS.Image = global::G6S.Properties.Resources.OK;
             this.ptbETS.Location = new System.Drawing.Point(0, 13);
             this.ptbETS.Name = "ptbETS";
+            this.ptbETS.Size = new System.Drawing.Size(20, 20);
             this.ptbETS.TabStop = false;
             this.ptbETS.Visible = false;
             this.ptbETS.VisibleChanged += new System.EventHandler(this.ptbETS_VisibleChanged);
@@ -2107,6 +2120,7 @@ namespace G6S.Src.UserControls
             this.ptbSPO.Image = global::G6S.Properties.Resources.OK;
             this.ptbSPO.Location = new System.Drawing.Point(0, 13);
             this.ptbSPO.Name = "ptbSPO";
+            this.ptbSPO.Size = new System.Drawing.Size(20, 20);
             this.ptbSPO.TabStop = false;
             this.ptbSPO.Visible = false;
             this.ptbSPO.VisibleChanged += new System.EventHandler(this.ptbSPO_VisibleChanged);
@@ -2144,6 +2158,7 @@ namespace G6S.Src.UserControls
             this.ptbSPS.Image = global::G6S.Properties.Resources.OK;
             this.ptbSPS.Location = new System.Drawing.Point(0, 13);
             this.ptbSPS.Name = "ptbSPS";
+            this.ptbSPS.Size = new System.Drawing.Size(20, 20);
             this.ptbSPS.TabStop = false;
             this.ptbSPS.Visible = false;
             this.ptbSPS.VisibleChanged += new System.EventHandler(this.ptbSPS_VisibleChanged);
@@ -2308,6 +2323,7 @@ namespace G6S.Src.UserControls
             this.ptbPSS0.Image = global::G6S.Properties.Resources.OK;
             this.ptbPSS0.Location = new System.Drawing.Point(0, 13);
             this.ptbPSS0.Name = "ptbPSS0";
+            this.ptbPSS0.Size = new System.Drawing.Size(20, 20);
             this.ptbPSS0.TabStop = false;
             this.ptbPSS0.Visible = false;
             this.ptbPSS0.VisibleChanged += new System.EventHandler(this.ptbPSS0_VisibleChanged);
@@ -2432,6 +2448,7 @@ namespace G6S.Src.UserControls
             this.ptbPSS1.Image = global::G6S.Properties.Resources.OK;
             this.ptbPSS1.Location = new System.Drawing.Point(0, 13);
             this.ptbPSS1.Name = "ptbPSS1";
+            this.ptbPSS1.Size = new System.Drawing.Size(20, 20);
             this.ptbPSS1.TabStop = false;
             this.ptbPSS1.Visible = false;
             this.ptbPSS1.VisibleChanged += new System.EventHandler(this.ptbPSS1_VisibleChanged);
@@ -2589,6 +2606,7 @@ namespace G6S.Src.UserControls
             this.ptbPSS2.Image = global::G6S.Properties.Resources.OK;
             this.ptbPSS2.Location = new System.Drawing.Point(0, 13);
             this.ptbPSS2.Name = "ptbPSS2";
+            this.ptbPSS2.Size = new System.Drawing.Size(20, 20);
             this.ptbPSS2.TabStop = false;
             this.ptbPSS2.Visible = false;
             this.ptbPSS2.VisibleChanged += new System.EventHandler(this.ptbPSS2_VisibleChanged);
@@ -2685,6 +2703,7 @@ namespace G6S.Src.UserControls
             this.ptbPST.Image = global::G6S.Properties.Resources.OK;
             this.ptbPST.Location = new System.Drawing.Point(0, 13);
             this.ptbPST.Name = "ptbPST";
+            this.ptbPST.Size = new System.Drawing.Size(20, 20);
             this.ptbPST.TabStop = false;
             this.ptbPST.Visible = false;
             this.ptbPST.VisibleChanged += new System.EventHandler(this.ptbPST_VisibleChanged);
@@ -2819,6 +2838,7 @@ namespace G6S.Src.UserControls
             this.ptbPVM.Image = global::G6S.Properties.Resources.OK;
             this.ptbPVM.Location = new System.Drawing.Point(0, 13);
             this.ptbPVM.Name = "ptbPVM";
+            this.ptbPVM.Size = new System.Drawing.Size(20, 20);
             this.ptbPVM.TabStop = false;
             this.ptbPVM.Visible = false;
             this.ptbPVM.VisibleChanged += new System.EventHandler(this.ptbPVM_VisibleChanged);
@@ -3190,6 +3210,7 @@ namespace G6S.Src.UserControls
             this.ptbPOB.Image = global::G6S.Properties.Resources.OK;
             this.ptbPOB.Location = new System.Drawing.Point(0, 13);
             this.ptbPOB.Name = "ptbPOB";
+            this.ptbPOB.Size = new System.Drawing.Size(20, 20);
             this.ptbPOB.TabStop = false;
             this.ptbPOB.Visible = false;
             this.ptbPOB.VisibleChanged += new System.EventHandler(this.ptbPOB_VisibleChanged);
@@ -3299,6 +3320,7 @@ namespace G6S.Src.UserControls
             this.ptbECL0.Image = global::G6S.Properties.Resources.OK;
             this.ptbECL0.Location = new System.Drawing.Point(0, 13);
             this.ptbECL0.Name = "ptbECL0";
+            this.ptbECL0.Size = new System.Drawing.Size(20, 20);
             this.ptbECL0.TabStop = false;
             this.ptbECL0.Visible = false;
             this.ptbECL0.VisibleChanged += new System.EventHandler(this.ptbECL0_VisibleChanged);
@@ -3342,6 +3364,7 @@ namespace G6S.Src.UserControls
             this.ptbECL1.Image = global::G6S.Properties.Resources.OK;
             this.ptbECL1.Location = new System.Drawing.Point(0, 13);
             this.ptbECL1.Name = "ptbECL1";
+            this.ptbECL1.Size = new System.Drawing.Size(20, 20);
             this.ptbECL1.TabStop = false;
             this.ptbECL1.Visible = false;
             this.ptbECL1.VisibleChanged += new System.EventHandler(this.ptbECL1_VisibleChanged);
@@ -3381,6 +3404,7 @@ namespace G6S.Src.UserControls
             this.ptbECL2.Image = global::G6S.Properties.Resources.OK;
             this.ptbECL2.Location = new System.Drawing.Point(0, 13);
             this.ptbECL2.Name = "ptbECL2";
+            this.ptbECL2.Size = new System.Drawing.Size(20, 20);
             this.ptbECL2.TabStop = false;
             this.ptbECL2.Visible = false;
             this.ptbECL2.VisibleChanged += new System.EventHandler(this.ptbECL2_VisibleChanged);
@@ -3484,6 +3508,7 @@ namespace G6S.Src.UserControls
             this.ptbSTP.Image = global::G6S.Properties.Resources.OK;
             this.ptbSTP.Location = new System.Drawing.Point(0, 13);
             this.ptbSTP.Name = "ptbSTP";
+            this.ptbSTP.Size = new System.Drawing.Size(20, 20);
             this.ptbSTP.TabStop = false;
             this.ptbSTP.Visible = false;
             this.ptbSTP.VisibleChanged += new System.EventHandler(this.ptbSTP_VisibleChanged);
@@ -3529,6 +3554,7 @@ namespace G6S.Src.UserControls
             this.ptbPTH.Image = global::G6S.Properties.Resources.OK;
             this.ptbPTH.Location = new System.Drawing.Point(0, 13);
             this.ptbPTH.Name = "ptbPTH";
+            this.ptbPTH.Size = new System.Drawing.Size(20, 20);
             this.ptbPTH.TabStop = false;
             this.ptbPTH.Visible = false;
             this.ptbPTH.VisibleChanged += new System.EventHandler(this.ptbPTH_VisibleChanged);
@@ -3653,6 +3679,7 @@ namespace G6S.Src.UserControls
             this.ptbBMO.Image = global::G6S.Properties.Resources.OK;
             this.ptbBMO.Location = new System.Drawing.Point(0, 13);
             this.ptbBMO.Name = "ptbBMO";
+            this.ptbBMO.Size = new System.Drawing.Size(20, 20);
             this.ptbBMO.TabStop = false;
             this.ptbBMO.Visible = false;
             this.ptbBMO.VisibleChanged += new System.EventHandler(this.ptbBMO_VisibleChanged);
@@ -3834,6 +3861,7 @@ namespace G6S.Src.UserControls
             this.ptbBMS.Image = global::G6S.Properties.Resources.OK;
             this.ptbBMS.Location = new System.Drawing.Point(0, 13);
             this.ptbBMS.Name = "ptbBMS";
+            this.ptbBMS.Size = new System.Drawing.Size(20, 20);
             this.ptbBMS.TabStop = false;
             this.ptbBMS.Visible = false;
             this.ptbBMS.VisibleChanged += new System.EventHandler(this.ptbBMS_VisibleChanged);
@@ -4027,6 +4055,7 @@ namespace G6S.Src.UserControls
             this.ptbAMO.Image = global::G6S.Properties.Resources.OK;
             this.ptbAMO.Location = new System.Drawing.Point(0, 13);
             this.ptbAMO.Name = "ptbAMO";
+            this.ptbAMO.Size = new System.Drawing.Size(20, 20);
             this.ptbAMO.TabStop = false;
             this.ptbAMO.Visible = false;
             this.ptbAMO.VisibleChanged += new System.EventHandler(this.ptbAMO_VisibleChanged);
@@ -4128,6 +4157,7 @@ namespace G6S.Src.UserControls
             this.ptbAMS.Image = global::G6S.Properties.Resources.OK;
             this.ptbAMS.Location = new System.Drawing.Point(0, 13);
             this.ptbAMS.Name = "ptbAMS";
+            this.ptbAMS.Size = new System.Drawing.Size(20, 20);
             this.ptbAMS.TabStop = false;
             this.ptbAMS.Visible = false;
             this.ptbAMS.VisibleChanged += new System.EventHandler(this.ptbAMS_VisibleChanged);
@@ -4211,6 +4241,7 @@ namespace G6S.Src.UserControls
             this.ptbBDS.Image = global::G6S.Properties.Resources.OK;
             this.ptbBDS.Location = new System.Drawing.Point(0, 13);
             this.ptbBDS.Name = "ptbBDS";
+            this.ptbBDS.Size = new System.Drawing.Size(20, 20);
             this.ptbBDS.TabStop = false;
             this.ptbBDS.Visible = false;
             this.ptbBDS.VisibleChanged += new System.EventHandler(this.ptbBDS_VisibleChanged);
@@ -4287,6 +4318,7 @@ namespace G6S.Src.UserControls
             this.ptbAGP.Image = global::G6S.Properties.Resources.OK;
             this.ptbAGP.Location = new System.Drawing.Point(0, 13);
             this.ptbAGP.Name = "ptbAGP";
+            this.ptbAGP.Size = new System.Drawing.Size(20, 20);
             this.ptbAGP.TabStop = false;
             this.ptbAGP.Visible = false;
             this.ptbAGP.VisibleChanged += new System.EventHandler(this.ptbAGP_VisibleChanged);
@@ -4349,6 +4381,7 @@ namespace G6S.Src.UserControls
             this.ptbILO.Image = global::G6S.Properties.Resources.OK;
             this.ptbILO.Location = new System.Drawing.Point(0, 13);
             this.ptbILO.Name = "ptbILO";
+            this.ptbILO.Size = new System.Drawing.Size(20, 20);
             this.ptbILO.TabStop = false;
             this.ptbILO.Visible = false;
             this.ptbILO.VisibleChanged += new System.EventHandler(this.ptbILO_VisibleChanged);
@@ -4384,6 +4417,7 @@ namespace G6S.Src.UserControls
             this.ptbILS.Image = global::G6S.Properties.Resources.OK;
             this.ptbILS.Location = new System.Drawing.Point(0, 13);
             this.ptbILS.Name = "ptbILS";
+            this.ptbILS.Size = new System.Drawing.Size(20, 20);
             this.ptbILS.TabStop = false;
             this.ptbILS.Visible = false;
             this.ptbILS.VisibleChanged += new System.EventHandler(this.ptbILS_VisibleChanged);
@@ -4492,6 +4526,7 @@ namespace G6S.Src.UserControls
             this.ptbGPO.Image = global::G6S.Properties.Resources.OK;
             this.ptbGPO.Location = new System.Drawing.Point(0, 13);
             this.ptbGPO.Name = "ptbGPO";
+            this.ptbGPO.Size = new System.Drawing.Size(20, 20);
             this.ptbGPO.TabStop = false;
             this.ptbGPO.Visible = false;
             this.ptbGPO.VisibleChanged += new System.EventHandler(this.ptbGPO_VisibleChanged);
@@ -4706,6 +4741,7 @@ namespace G6S.Src.UserControls
             this.ptbHOP.Image = global::G6S.Properties.Resources.OK;
             this.ptbHOP.Location = new System.Drawing.Point(0, 13);
             this.ptbHOP.Name = "ptbHOP";
+            this.ptbHOP.Size = new System.Drawing.Size(20, 20);
             this.ptbHOP.TabStop = false;
             this.ptbHOP.Visible = false;
             this.ptbHOP.VisibleChanged += new System.EventHandler(this.ptbHOP_VisibleChanged);
@@ -4833,6 +4869,7 @@ namespace G6S.Src.UserControls
             this.ptbJAM.Image = global::G6S.Properties.Resources.OK;
             this.ptbJAM.Location = new System.Drawing.Point(0, 13);
             this.ptbJAM.Name = "ptbJAM";
+            this.ptbJAM.Size = new System.Drawing.Size(20, 20);
             this.ptbJAM.TabStop = false;
             this.ptbJAM.Visible = false;
             this.ptbJAM.VisibleChanged += new System.EventHandler(this.ptbJAM_VisibleChanged);
@@ -4868,6 +4905,7 @@ namespace G6S.Src.UserControls
             this.ptbJMP.Image = global::G6S.Properties.Resources.OK;
             this.ptbJMP.Location = new System.Drawing.Point(0, 13);
             this.ptbJMP.Name = "ptbJMP";
+            this.ptbJMP.Size = new System.Drawing.Size(20, 20);
             this.ptbJMP.TabStop = false;
             this.ptbJMP.Visible = false;
             this.ptbJMP.VisibleChanged += new System.EventHandler(this.ptbJMP_VisibleChanged);
@@ -5025,6 +5063,7 @@ namespace G6S.Src.UserControls
             this.ptbTOW.Image = global::G6S.Properties.Resources.OK;
             this.ptbTOW.Location = new System.Drawing.Point(0, 13);
             this.ptbTOW.Name = "ptbTOW";
+            this.ptbTOW.Size = new System.Drawing.Size(20, 20);
             this.ptbTOW.TabStop = false;
             this.ptbTOW.Visible = false;
             this.ptbTOW.VisibleChanged += new System.EventHandler(this.ptbTOW_VisibleChanged);
@@ -5075,6 +5114,7 @@ namespace G6S.Src.UserControls
             this.ptbEPM.Image = global::G6S.Properties.Resources.OK;
             this.ptbEPM.Location = new System.Drawing.Point(0, 13);
             this.ptbEPM.Name = "ptbEPM";
+            this.ptbEPM.Size = new System.Drawing.Size(20, 20);
             this.ptbEPM.TabStop = false;
             this.ptbEPM.Visible = false;
             this.ptbEPM.VisibleChanged += new System.EventHandler(this.ptbEPM_VisibleChanged);
@@ -5166,6 +5206,7 @@ namespace G6S.Src.UserControls
             this.ptbITS.Image = global::G6S.Properties.Resources.OK;
             this.ptbITS.Location = new System.Drawing.Point(0, 13);
             this.ptbITS.Name = "ptbITS";
+            this.ptbITS.Size = new System.Drawing.Size(20, 20);
             this.ptbITS.TabStop = false;
             this.ptbITS.Visible = false;
             this.ptbITS.VisibleChanged += new System.EventHandler(this.ptbITS_VisibleChanged);
@@ -5299,6 +5340,7 @@ namespace G6S.Src.UserControls
             this.ptbPKI.Image = global::G6S.Properties.Resources.OK;
             this.ptbPKI.Location = new System.Drawing.Point(0, 13);
             this.ptbPKI.Name = "ptbPKI";
+            this.ptbPKI.Size = new System.Drawing.Size(20, 20);
             this.ptbPKI.TabStop = false;
             this.ptbPKI.Visible = false;
             this.ptbPKI.VisibleChanged += new System.EventHandler(this.ptbPKI_VisibleChanged);
@@ -5434,6 +5476,7 @@ namespace G6S.Src.UserControls
             this.ptbEPT.Image = global::G6S.Properties.Resources.OK;
             this.ptbEPT.Location = new System.Drawing.Point(0, 13);
             this.ptbEPT.Name = "ptbEPT";
+            this.ptbEPT.Size = new System.Drawing.Size(20, 20);
             this.ptbEPT.TabStop = false;
             this.ptbEPT.Visible = false;
             this.ptbEPT.VisibleChanged += new System.EventHandler(this.ptbEPT_VisibleChanged);
@@ -5523,6 +5566,7 @@ namespace G6S.Src.UserControls
             this.ptbEPS.Image = global::G6S.Properties.Resources.OK;
             this.ptbEPS.Location = new System.Drawing.Point(0, 13);
             this.ptbEPS.Name = "ptbEPS";
+            this.ptbEPS.Size = new System.Drawing.Size(20, 20);
             this.ptbEPS.TabStop = false;
             this.ptbEPS.Visible = false;
             this.ptbEPS.VisibleChanged += new System.EventHandler(this.ptbEPS_VisibleChanged);
@@ -5645,6 +5689,7 @@ namespace G6S.Src.UserControls
             this.ptbBMT.Image = global::G6S.Properties.Resources.OK;
             this.ptbBMT.Location = new System.Drawing.Point(0, 13);
             this.ptbBMT.Name = "ptbBMT";
+            this.ptbBMT.Size = new System.Drawing.Size(20, 20);
             this.ptbBMT.TabStop = false;
             this.ptbBMT.Visible = false;
             this.ptbBMT.VisibleChanged += new System.EventHandler(this.ptbBMT_VisibleChanged);
@@ -5739,6 +5784,7 @@ namespace G6S.Src.UserControls
             this.ptbYSF.Image = global::G6S.Properties.Resources.OK;
             this.ptbYSF.Location = new System.Drawing.Point(0, 13);
             this.ptbYSF.Name = "ptbYSF";
+            this.ptbYSF.Size = new System.Drawing.Size(20, 20);
             this.ptbYSF.TabStop = false;
             this.ptbYSF.Visible = false;
             this.ptbYSF.VisibleChanged += new System.EventHandler(this.ptbYSF_VisibleChanged);
@@ -5815,6 +5861,7 @@ namespace G6S.Src.UserControls
             this.ptbYGF.Image = global::G6S.Properties.Resources.OK;
             this.ptbYGF.Location = new System.Drawing.Point(0, 13);
             this.ptbYGF.Name = "ptbYGF";
+            this.ptbYGF.Size = new System.Drawing.Size(20, 20);
             this.ptbYGF.TabStop = false;
             this.ptbYGF.Visible = false;
             this.ptbYGF.VisibleChanged += new System.EventHandler(this.ptbYGF_VisibleChanged);
@@ -5889,6 +5936,7 @@ namespace G6S.Src.UserControls
             this.ptbYCF.Image = global::G6S.Properties.Resources.OK;
             this.ptbYCF.Location = new System.Drawing.Point(0, 13);
             this.ptbYCF.Name = "ptbYCF";
+            this.ptbYCF.Size = new System.Drawing.Size(20, 20);
             this.ptbYCF.TabStop = false;
             this.ptbYCF.Visible = false;
             this.ptbYCF.VisibleChanged += new System.EventHandler(this.ptbYCF_VisibleChanged);
@@ -5982,6 +6030,7 @@ namespace G6S.Src.UserControls
             this.ptbFRL.Image = global::G6S.Properties.Resources.OK;
             this.ptbFRL.Location = new System.Drawing.Point(0, 13);
             this.ptbFRL.Name = "ptbFRL";
+            this.ptbFRL.Size = new System.Drawing.Size(20, 20);
             this.ptbFRL.TabStop = false;
             this.ptbFRL.Visible = false;
             this.ptbFRL.VisibleChanged += new System.EventHandler(this.ptbFRL_VisibleChanged);
@@ -6606,6 +6655,7 @@ namespace G6S.Src.UserControls
             this.ptbFRS.Image = global::G6S.Properties.Resources.OK;
             this.ptbFRS.Location = new System.Drawing.Point(0, 13);
             this.ptbFRS.Name = "ptbFRS";
+            this.ptbFRS.Size = new System.Drawing.Size(20, 20);
             this.ptbFRS.TabStop = false;
             this.ptbFRS.Visible = false;
             this.ptbFRS.VisibleChanged += new System.EventHandler(this.ptbFRS_VisibleChanged);
@@ -7206,6 +7256,7 @@ namespace G6S.Src.UserControls
             this.ptbSCF.Image = global::G6S.Properties.Resources.OK;
             this.ptbSCF.Location = new System.Drawing.Point(0, 13);
             this.ptbSCF.Name = "ptbSCF";
+            this.ptbSCF.Size = new System.Drawing.Size(20, 20);
             this.ptbSCF.TabStop = false;
             this.ptbSCF.Visible = false;
             this.ptbSCF.VisibleChanged += new System.EventHandler(this.ptbSCF_VisibleChanged);
@@ -7255,6 +7306,7 @@ namespace G6S.Src.UserControls
             this.ptbRCF.Image = global::G6S.Properties.Resources.OK;
             this.ptbRCF.Location = new System.Drawing.Point(0, 13);
             this.ptbRCF.Name = "ptbRCF";
+            this.ptbRCF.Size = new System.Drawing.Size(20, 20);
             this.ptbRCF.TabStop = false;
             this.ptbRCF.Visible = false;
             this.ptbRCF.VisibleChanged += new System.EventHandler(this.ptbRCF_VisibleChanged);

@@ -145,7 +145,7 @@ namespace G6S.Tests
                 Directory.CreateDirectory(folder);
                 string send = Path.Combine(folder, "cmds.txt");
                 string fetch = Path.Combine(folder, "back.txt");
-                File.WriteAllText(send, "NAM\r\nBDS\r\n");
+                File.WriteAllText(send, "NAM\r\nTZN;-11:00\r\n");
 
                 app.Main.BeginInvoke((Action)(() => App.Find<Button>(page, "btYSFFile").PerformClick()));
                 app.ChooseFile(send);
@@ -165,8 +165,14 @@ namespace G6S.Tests
                 app.WaitFor(() => !app.Main.SerialCommThread, "the command list did not finish");
 
                 app.AssertShown(page, "ptbYSF", "ptbYGF", "ptbYCF");
-                Assert.Equal("NAM\r\nBDS\r\n", File.ReadAllText(fetch));
+                Assert.Equal("NAM\r\nTZN;-11:00\r\n", File.ReadAllText(fetch));
                 Directory.Delete(folder, true);
+
+                // The run set the time zone that the file names.
+                app.SelectTab(page, "tpSoftware");
+                app.Tick(page, "chbTZN");
+                app.Click(page, "btRead");
+                Assert.Equal("-11:00", app.OnUi(() => Text(page, "cbbTZNHour") + ":" + Text(page, "cbbTZNMin")));
             }
         }
     
