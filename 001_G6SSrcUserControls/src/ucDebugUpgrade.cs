@@ -75,7 +75,7 @@ namespace G6S.Src.UserControls
         {
             // Only Enter (compared with the first character of OEM_ENTER) sends. KeyDown fires
             // before the new line is inserted, so the last line is still the one being typed.
-            if (e.KeyValue == mainForm.OEM_ENTER[0])
+            if (e.KeyValue == mainForm.OEM_ENTER[0] && txtCommand.Lines.Length > 0)
             {
                 string getCmdString = txtCommand.Lines[txtCommand.Lines.Length - 1];
                 // Lines shorter than three characters are never sent and are not remembered for
@@ -204,6 +204,7 @@ namespace G6S.Src.UserControls
                 // For any stream other than "Null", the port stays marked busy while this thread
                 // reads. Only btExit_Click clears the flag and stops the thread.
                 m_thread = new Thread(new ThreadStart(DebugThread));
+                m_thread.IsBackground = true;
                 m_thread.Start();
             }
             else
@@ -381,8 +382,8 @@ namespace G6S.Src.UserControls
             mainForm.SerialCommThread = true;
 
             // The busy flag set above is cleared in UpgradeThread's finally block.
-            m_thread = new Thread(new ThreadStart(UpgradeThread));
-            m_thread.Start();
+            Thread upgradeThread = new Thread(new ThreadStart(UpgradeThread));
+            upgradeThread.Start();
         }
 
         /// <summary>

@@ -19,9 +19,11 @@ namespace G6S.Tests
                 string text = app.OnUi(() =>
                 {
                     TextBox txt = App.Find<TextBox>(page, "txtCommand");
+                    MethodInfo keyDown = typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance);
+                    // Enter in the empty box sends nothing.
+                    keyDown.Invoke(txt, new object[] { new KeyEventArgs(Keys.Enter) });
                     txt.Text = "AIR";
-                    typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
-                        .Invoke(txt, new object[] { new KeyEventArgs(Keys.Enter) });
+                    keyDown.Invoke(txt, new object[] { new KeyEventArgs(Keys.Enter) });
                     return txt.Text;
                 });
                 Assert.Equal("AIR\r\nAIR:1", text);
