@@ -167,10 +167,13 @@ namespace G6S.Src.UserControls
             }
             int tmp = 1;
             bool check = false;
-            // Parse throws on a field that is not hex, or that is too big for UInt32, and nothing
-            // here catches it.
-            UInt32 value0 = UInt32.Parse(values[0],
-                System.Globalization.NumberStyles.HexNumber);
+            // A field that is not hex, or that is too big for UInt32, rejects the reply.
+            UInt32 value0;
+            if (!UInt32.TryParse(values[0],
+                System.Globalization.NumberStyles.HexNumber, null, out value0))
+            {
+                return false;
+            }
             for (int i = 0; i < 15; ++i)
             {
                 if (FRSBit[i] < 0 || chbFRSStatus[i] == null)
@@ -199,8 +202,12 @@ namespace G6S.Src.UserControls
                 }
             }
 
-            UInt32 value1 = UInt32.Parse(values[1],
-                System.Globalization.NumberStyles.HexNumber);
+            UInt32 value1;
+            if (!UInt32.TryParse(values[1],
+                System.Globalization.NumberStyles.HexNumber, null, out value1))
+            {
+                return false;
+            }
             for (int i = 0; i < 15; ++i)
             {
                 if (FRSBit[i] < 0 || rdbFRSStatus0[i] == null || rdbFRSStatus1[i] == null)
