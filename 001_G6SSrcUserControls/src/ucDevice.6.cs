@@ -757,7 +757,7 @@ namespace G6S.Src.UserControls
                 }
                 return true;
             }
-            else if (!(values.GetLength(0) > 0 && values[0] == "1"))
+            else if (!(values.GetLength(0) >= 4 && values[0] == "1"))
             {
                 return false;
             }
