@@ -344,8 +344,8 @@ namespace G6S.Src.UserControls
             {
                 string[] paras = buf.Substring(buf.IndexOf(strCmd) + strCmd.Length).Split(new char[] { ';' });
 
-                // Only two fields are required here, but fields 3 and 4 are indexed below whenever
-                // their controls are enabled.
+                // Only two fields are required here. Fields 3 and 4 are read only while their
+                // controls are enabled, and a missing one stops the parse like a bad value.
                 if (paras.GetLength(0) >= 2)
                 {
                     // For fields 1 and 2, any value other than "1" selects No.
@@ -396,7 +396,7 @@ namespace G6S.Src.UserControls
                         // Fields 3 and 4 are strict. Anything but "1" or "0" stops the parse
                         // before the check mark is shown, after fields 1 and 2 have already been
                         // applied.
-                        if (paras[2] == "1")
+                        if (paras.Length > 2 && paras[2] == "1")
                         {
                             if (this.IsHandleCreated)
                             {
@@ -406,7 +406,7 @@ namespace G6S.Src.UserControls
                                 }));
                             }
                         }
-                        else if (paras[2] == "0")
+                        else if (paras.Length > 2 && paras[2] == "0")
                         {
                             if (this.IsHandleCreated)
                             {
@@ -424,7 +424,7 @@ namespace G6S.Src.UserControls
 
                     if (rdbBMOPara4Yes.Enabled)
                     {
-                        if (paras[3] == "1")
+                        if (paras.Length > 3 && paras[3] == "1")
                         {
                             if (this.IsHandleCreated)
                             {
@@ -434,7 +434,7 @@ namespace G6S.Src.UserControls
                                 }));
                             }
                         }
-                        else if (paras[3] == "0")
+                        else if (paras.Length > 3 && paras[3] == "0")
                         {
                             if (this.IsHandleCreated)
                             {
