@@ -525,7 +525,9 @@ namespace G6S.Src.UserControls
                 if (Convert.ToInt32(arrPara[i]) == 0)
                 {
                     if (erl0Rdbs[j] != null)
-                        erl0Rdbs[j].Invoke(new MethodInvoker(delegate { erl0Rdbs[j].Checked = true; }));
+                    {
+                        if (this.IsHandleCreated) erl0Rdbs[j].Invoke(new MethodInvoker(delegate { erl0Rdbs[j].Checked = true; }));
+                    }
                     else
                         return false;
                 }
