@@ -50,7 +50,6 @@ namespace G6S.Src.UserControls
             rdbEUPs[0x1b] = rdbEUP27;
             rdbEUPs[0x1c] = rdbEUP28;
             rdbEUPs[0x1d] = rdbEUP29;
-            rdbEUPs[0x38] = rdbEUP29;
             rdbEUPs[0x39] = rdbEUP57;
             rdbEUPs[0x3a] = rdbEUP58;
             rdbEUPs[0x3b] = rdbEUP59;
@@ -606,7 +605,6 @@ namespace G6S.Src.UserControls
             rdbENMs[0x1b] = rdbENM27;
             rdbENMs[0x1c] = rdbENM28;
             rdbENMs[0x1d] = rdbENM29;
-            rdbENMs[0x38] = rdbENM29;
             rdbENMs[0x39] = rdbENM57;
             rdbENMs[0x3a] = rdbENM58;
             rdbENMs[0x3b] = rdbENM59;
