@@ -364,6 +364,7 @@ namespace G6S.Src.UserControls
             while (content.Length < 19 || content.Contains("BSY"))
             {
                 Thread.Sleep(700);
+                if (content.Contains("BSY")) { content = string.Empty; }
                 mainForm.ReadFromUart(ref strVal, 0, strHead, ";");
                 content += strVal;
                 loop += 1;
