@@ -765,6 +765,8 @@ namespace G6S.Src.UserControls
             //Check prefix GFS:
             if (!searchestr.Contains(str))
                 str = OEM_GFS + index.ToString() + mainForm.OEM_COLON;
+            if (!searchestr.Contains(str))
+                return;
             SearchGFSPara(searchestr.Substring(searchestr.IndexOf(str) + str.Length));
         }
 
@@ -931,6 +933,8 @@ namespace G6S.Src.UserControls
                 str = OEM_GFS + fenceId.ToString() + mainForm.OEM_COLON;
             // The device echoes the stored fence, and the map is redrawn from that echo, not from
             // the local drawing.
+            if (!searchestr.Contains(str))
+                return false;
             return DrawRoundFence(searchestr.Substring(searchestr.IndexOf(str) + str.Length));
         }
 
@@ -1005,6 +1009,8 @@ namespace G6S.Src.UserControls
             mainForm.ReadFromUart(ref searchestr, 60, ":", "\r\n");
             if (!searchestr.Contains(str))
                 str = OEM_GFS + fenceId.ToString() + mainForm.OEM_COLON;
+            if (!searchestr.Contains(str))
+                return false;
             return DrawRectangleFence(searchestr.Substring(searchestr.IndexOf(str) + str.Length));
         }
         #endregion
