@@ -124,7 +124,7 @@ namespace G6S.Src.UserControls
                 int j = Longitude.IndexOf('.');
                 int k = Latitude.IndexOf('.');
 
-                if ((j < 0) || ( k < 0))
+                if ((j < 0) || ( k < 0) || j + 7 > Longitude.Length || k + 7 > Latitude.Length)
                 {
                     return false;
                 }
@@ -189,6 +189,8 @@ namespace G6S.Src.UserControls
             // parser cuts after whichever one is present.
             if ((!buf.Contains(str)))
                 str = OEM_GFS + fenceId.ToString() + mainForm.OEM_COLON;
+            if (!buf.Contains(str))
+                return false;
             // The text after the prefix is expected to be "count;flags".
             return DrawPolygonFence(buf.Substring(buf.LastIndexOf(str) + str.Length));
         }
