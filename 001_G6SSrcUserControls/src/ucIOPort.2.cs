@@ -109,13 +109,14 @@ namespace G6S.Src.UserControls
         private void btRead_Click(object sender, EventArgs e)
         {
             SetPtbVisible(false);
-            // Only one serial exchange may run at a time. The flag is set by the worker thread
-            // itself, so a second click made just after starting the thread can pass this check.
+            // Only one serial exchange may run at a time. The flag is set here before the worker
+            // thread starts, so a second click cannot pass this check.
             if(mainForm.SerialCommThread)
             {
                 MessageBox.Show(mainForm.SerialEngrossTip);
                 return;
             }
+            mainForm.SerialCommThread = true;
             m_thread = new Thread(ReadThread);
             m_thread.Start();
         }
@@ -256,6 +257,7 @@ namespace G6S.Src.UserControls
                 MessageBox.Show(mainForm.SerialEngrossTip);
                 return;
             }
+            mainForm.SerialCommThread = true;
             m_thread = new Thread(WriteThread);
             m_thread.Start();
         }
