@@ -386,7 +386,7 @@ namespace G6S.Src.UserControls
 
             // The search starts at position 1, so a key at the very start of the buffer is not
             // matched.
-            index = strBuf.IndexOf(OEM_ADS, 1);
+            index = strBuf.Length < 1 ? -1 : strBuf.IndexOf(OEM_ADS, 1);
             if (index < 0 || index + 4 > strBuf.Length)
                 return;
             int idIndex = 0;
@@ -452,7 +452,7 @@ namespace G6S.Src.UserControls
             mainForm.ReadFromUart(ref strBuf, 30, ":", "\r\n");
 
             // The search starts at position 1, the same as in ADSParaParse.
-            index = strBuf.IndexOf(OEM_ATH, 1);
+            index = strBuf.Length < 1 ? -1 : strBuf.IndexOf(OEM_ATH, 1);
             if (index < 0 || index + 4 > strBuf.Length)
                 return;
             int idIndex = 0;
