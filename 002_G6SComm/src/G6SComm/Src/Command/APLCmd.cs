@@ -71,13 +71,13 @@ namespace G6SComm.Src.Command
             {
                 return info;
             }
-            info.User = USER.Trim();
+            info.User = (USER ?? "").Trim();
             String pw = Common.GetSubstring(line, "PW=", ";");
             if (!string.IsNullOrEmpty(pw) && pw.Trim().Length > 32)
             {
                 return info;
             }
-            info.Pw= pw.Trim();
+            info.Pw= (pw ?? "").Trim();
             
             info.Valid = true;
             return info;
