@@ -103,7 +103,7 @@ namespace G6SComm.Src
         /// <summary>
         /// The order matters: OEM_YSF;0 is sent and its reply checked, then the file goes out over
         /// YModem, then the tool waits for the prompt and sends OEM_YCF;0. An exception shows its
-        /// message and the method still returns true.
+        /// message and the method returns false.
         /// </summary>
         public bool SendAllParameters()
         {
@@ -164,6 +164,7 @@ namespace G6SComm.Src
             catch ( Exception ex )
             {
                 MessageBox.Show( ex.Message );
+                return false;
             }
 
             return true;
@@ -431,11 +432,11 @@ namespace G6SComm.Src
         }
 
         /// <summary>
-        /// Unlike DebugInfo, this needs a DebugBox to be set whenever non-empty text arrives.
+        /// Like DebugInfo, this writes nothing when no DebugBox is set.
         /// </summary>
         private void PrintDebug( string buf )
         {
-            if ( string.IsNullOrEmpty( buf ) )
+            if ( string.IsNullOrEmpty( buf ) || richTextBox == null )
             {
                 return;
             }
