@@ -39,7 +39,10 @@ namespace G6SComm.Src
                         return false;
                     }
                     TabPage tp = (TabPage)cta[0];
-                    UpdateUnitSystem(tp, ea.ChildNodes);
+                    if (!UpdateUnitSystem(tp, ea.ChildNodes))
+                    {
+                        return false;
+                    }
                 }
             }
             catch (Exception ex)
