@@ -8,8 +8,7 @@ namespace G6S.Tests
     public class YModemTests
     {
         /// <summary>
-        /// A file that fills its last block exactly is followed by one block of padding alone,
-        /// which the size in the header cuts off again.
+        /// A file that fills its last block exactly ends with that block.
         /// </summary>
         [Theory]
         [InlineData(YModem.PacketType.YMODEM_STX, 2048)]
@@ -50,6 +49,29 @@ namespace G6S.Tests
                 app.Main.ReadFromUart(ref reply, 30, ":", "\r\n\r\n");
                 Assert.True(new YModem(app.Main.sp_Serial, null).RecvFile(file));
                 Assert.Equal("NAM\r\nTZN\r\n", File.ReadAllText(file));
+            }
+        }
+
+        /// <summary>
+        /// Packet numbers wrap after 255 on the wire, on the way out and on the way back.
+        /// </summary>
+        [Fact]
+        public void AFileOfMoreThan255PacketsGoesAndComesBackWhole()
+        {
+            using (App app = new App())
+            {
+                Directory.CreateDirectory(app.Files);
+                string sent = Path.Combine(app.Files, "big.txt"), back = Path.Combine(app.Files, "back.txt");
+                File.WriteAllText(sent, new string('N', 300 * 1024));
+                string reply = "";
+                app.Main.WriteToUart("YSF;1\r\n");
+                app.Main.ReadFromUart(ref reply, 30, ":", "\r\n");
+                Assert.True(new YModem(app.Main.sp_Serial, null).SendFile(sent));
+                app.Main.ReadFromUart(ref reply, 30, "Pls", "\r\n");
+                app.Main.WriteToUart("YGF;1\r\n");
+                app.Main.ReadFromUart(ref reply, 30, ":", "\r\n\r\n");
+                Assert.True(new YModem(app.Main.sp_Serial, null).RecvFile(back));
+                Assert.Equal(File.ReadAllText(sent), File.ReadAllText(back));
             }
         }
     }

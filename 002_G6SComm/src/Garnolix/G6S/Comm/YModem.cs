@@ -285,7 +285,7 @@ namespace Garnolix.G6S.Comm
             {
                 MessageBox.Show(ex.Message);
             }
-            return YMODEM_MODE.YM_MODE_TRANSMIT;
+            return YMODEM_MODE.YM_MODE_ERROR;
         }
         private int ReadFilePacket(string fileName, int filePos, ref Byte[] readBuf)
         {
@@ -305,6 +305,7 @@ namespace Garnolix.G6S.Comm
             }
             catch (Exception )
             {
+                ret = -1;
             }
             finally
             {
@@ -341,7 +342,12 @@ namespace Garnolix.G6S.Comm
                     byte[] filePk = new byte[PacketSize];
                     byte[] filePkSend = new byte[PacketSize + 5];
                     ret = ReadFilePacket(fileName, filePkPos - 1, ref filePk);
-                    // If the read fails it returns 0, and the whole packet is filled with padding.
+                    // If the read fails it returns -1 and the transfer is abandoned. A short read
+                    // is filled with padding.
+                    if (ret < 0)
+                    {
+                        return YMODEM_MODE.YM_MODE_ERROR;
+                    }
                     if (ret < PacketSize)
                     {
                         for(int i = ret; i < PacketSize;i++)
@@ -376,9 +382,8 @@ namespace Garnolix.G6S.Comm
                             proBar.Invoke(new MethodInvoker(() => { proBar.Value = (int)(step * 100); }));
                         }
                         // The packet number is compared before the increment. For a 2048-byte
-                        // file, the exchange ends only after packet 3 (3*1024 > 2048) is ACKed, so
-                        // one all-padding packet is sent in addition.
-                        if ((filePkPos++ * PacketSize) > FILE_SIZE)
+                        // file, the exchange ends after packet 2 (2*1024 >= 2048) is ACKed.
+                        if ((filePkPos++ * PacketSize) >= FILE_SIZE)
                         {
                             return YMODEM_MODE.YM_MODE_END;
                         }
@@ -398,7 +403,7 @@ namespace Garnolix.G6S.Comm
             {
                 MessageBox.Show(ex.Message);
             }
-            return YMODEM_MODE.YM_MODE_TRANSMIT;
+            return YMODEM_MODE.YM_MODE_ERROR;
         }
         private bool FinishFileSend()
         {
@@ -582,7 +587,14 @@ namespace Garnolix.G6S.Comm
                 serialPort.Write(sendBuf, 0, 1);
                 recvBuf = new Byte[STX_SIZE];
                 // Only a full 133-byte SOH frame is taken as a header.
-                ret = ReadUartPacket(ref recvBuf, SOH_SIZE + 5);
+                try
+                {
+                    ret = ReadUartPacket(ref recvBuf, SOH_SIZE + 5);
+                }
+                catch (TimeoutException)
+                {
+                    ret = -1;
+                }
                 if (ret == (SOH_SIZE + 5))
                 {
                     if (ParseRecvSOH(recvBuf, ref fileName, ref fileSize))
@@ -911,7 +923,7 @@ namespace Garnolix.G6S.Comm
             }
             // The sequence number must equal the expected packet number and sum with its
             // complement to 0xFF. A resent earlier packet is therefore NAKed, not skipped.
-            if (buf[1] != locNum || (buf[1] + buf[2]) != 0xFF)
+            if (buf[1] != (byte)locNum || (buf[1] + buf[2]) != 0xFF)
             {
                 return false;
             }
