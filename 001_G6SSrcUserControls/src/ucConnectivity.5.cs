@@ -536,6 +536,7 @@ namespace G6S.Src.UserControls
                 MessageBox.Show(mainForm.SerialEngrossTip);
                 return;
             }
+            mainForm.SerialCommThread = true;
             // The read runs off the UI thread so the form stays responsive during serial traffic.
             // Any control access from ReadThread therefore has to go through Invoke, as
             // SetPtbVisible does. m_thread is overwritten on each start, so only the most recent

@@ -372,6 +372,7 @@ namespace G6S.Src.UserControls
                 return;
             }
 
+            mainForm.SerialCommThread = true;
             // Writes run on their own thread so the UI stays responsive while the code waits for
             // serial replies.
             m_thread = new Thread(WriteThread);

@@ -221,6 +221,7 @@ namespace G6S.Src.UserControls
                 MessageBox.Show(mainForm.SerialEngrossTip);
                 return;
             }
+            mainForm.SerialCommThread = true;
             // The read runs on its own thread so the form stays responsive during the serial
             // exchange. Any UI updates from ReadThread must go through Invoke, as SetPtbVisible
             // does. A new click replaces the reference in m_thread without waiting for a previous

@@ -294,6 +294,7 @@ namespace G6S.Src.UserControls {
                 System.Windows.Forms.MessageBox.Show(mainForm.SerialEngrossTip);
                 return;
             }
+            mainForm.SerialCommThread = true;
             // The write runs on its own thread so the blocking UART reads do not freeze the UI.
             // Controls are touched through Invoke.
             m_thread = new System.Threading.Thread(new System.Threading.ThreadStart(WriteThread));

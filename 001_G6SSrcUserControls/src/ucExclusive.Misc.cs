@@ -152,6 +152,7 @@ namespace G6S.Src.UserControls
                 MessageBox.Show(mainForm.SerialEngrossTip);
                 return;
             }
+            mainForm.SerialCommThread = true;
             // m_thread is overwritten, and only the newest thread is referenced.
             m_thread = new Thread(new ThreadStart(ReadThread));
             m_thread.Start();
@@ -477,6 +478,7 @@ namespace G6S.Src.UserControls
                 MessageBox.Show(mainForm.SerialEngrossTip);
                 return;
             }
+            mainForm.SerialCommThread = true;
             m_thread = new Thread(new ThreadStart(WriteThread));
             m_thread.Start();
         }

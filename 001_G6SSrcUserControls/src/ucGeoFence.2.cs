@@ -75,6 +75,7 @@ namespace G6S.Src.UserControls
                 MessageBox.Show(mainForm.SerialEngrossTip);
                 return;
             }
+            mainForm.SerialCommThread = true;
             m_thread = new Thread(ReadThread);
             m_thread.Start();
         }
@@ -195,6 +196,7 @@ namespace G6S.Src.UserControls
                 MessageBox.Show(mainForm.SerialEngrossTip);
                 return;
             }
+            mainForm.SerialCommThread = true;
             m_thread = new Thread(WriteThread);
             m_thread.Start();
         }
