@@ -4,8 +4,8 @@ namespace G6S.Src.UserControls
     {
         private void InitializeComponentPart5()
         {
-			this.rdbEUP10.Size = new System.Drawing.Size(120, Event19);
-			this.rdbEUP10.TabIndex = Event10;
+			this.rdbEUP10.Size = new System.Drawing.Size(120, 19);
+			this.rdbEUP10.TabIndex = 10;
 			this.rdbEUP10.TabStop = true;
 			this.rdbEUP10.Text = "Harsh Cornering ";
 			this.rdbEUP10.UseVisualStyleBackColor = true;
@@ -13,9 +13,9 @@ namespace G6S.Src.UserControls
 			// rdbEUP09
 			// 
 			this.rdbEUP09.AutoSize = true;
-			this.rdbEUP09.Location = new System.Drawing.Point(187, Event62);
+			this.rdbEUP09.Location = new System.Drawing.Point(187, 62);
 			this.rdbEUP09.Name = "rdbEUP09";
-			this.rdbEUP09.Size = new System.Drawing.Size(124, Event19);
+			this.rdbEUP09.Size = new System.Drawing.Size(124, 19);
 			this.rdbEUP09.TabIndex = 9;
 			this.rdbEUP09.TabStop = true;
 			this.rdbEUP09.Text = "Harsh Accelerate  ";
@@ -24,9 +24,9 @@ namespace G6S.Src.UserControls
 			// rdbEUP08
 			// 
 			this.rdbEUP08.AutoSize = true;
-			this.rdbEUP08.Location = new System.Drawing.Point(3, Event62);
+			this.rdbEUP08.Location = new System.Drawing.Point(3, 62);
 			this.rdbEUP08.Name = "rdbEUP08";
-			this.rdbEUP08.Size = new System.Drawing.Size(94, Event19);
+			this.rdbEUP08.Size = new System.Drawing.Size(94, 19);
 			this.rdbEUP08.TabIndex = 8;
 			this.rdbEUP08.TabStop = true;
 			this.rdbEUP08.Text = "Harsh Brake";
@@ -37,7 +37,7 @@ namespace G6S.Src.UserControls
 			this.rdbEUP07.AutoSize = true;
 			this.rdbEUP07.Location = new System.Drawing.Point(576, 39);
 			this.rdbEUP07.Name = "rdbEUP07";
-			this.rdbEUP07.Size = new System.Drawing.Size(139, Event19);
+			this.rdbEUP07.Size = new System.Drawing.Size(139, 19);
 			this.rdbEUP07.TabIndex = 7;
 			this.rdbEUP07.TabStop = true;
 			this.rdbEUP07.Text = "Health Check Report";
@@ -48,7 +48,7 @@ namespace G6S.Src.UserControls
 			this.rdbEUP06.AutoSize = true;
 			this.rdbEUP06.Location = new System.Drawing.Point(371, 39);
 			this.rdbEUP06.Name = "rdbEUP06";
-			this.rdbEUP06.Size = new System.Drawing.Size(166, Event19);
+			this.rdbEUP06.Size = new System.Drawing.Size(166, 19);
 			this.rdbEUP06.TabIndex = 6;
 			this.rdbEUP06.TabStop = true;
 			this.rdbEUP06.Text = "First Time GPS Fix Report";
@@ -59,7 +59,7 @@ namespace G6S.Src.UserControls
 			this.rdbEUP05.AutoSize = true;
 			this.rdbEUP05.Location = new System.Drawing.Point(187, 39);
 			this.rdbEUP05.Name = "rdbEUP05";
-			this.rdbEUP05.Size = new System.Drawing.Size(86, Event19);
+			this.rdbEUP05.Size = new System.Drawing.Size(86, 19);
 			this.rdbEUP05.TabIndex = 5;
 			this.rdbEUP05.TabStop = true;
 			this.rdbEUP05.Text = "Geo-Fence";
@@ -70,7 +70,7 @@ namespace G6S.Src.UserControls
 			this.rdbEUP04.AutoSize = true;
 			this.rdbEUP04.Location = new System.Drawing.Point(3, 39);
 			this.rdbEUP04.Name = "rdbEUP04";
-			this.rdbEUP04.Size = new System.Drawing.Size(109, Event19);
+			this.rdbEUP04.Size = new System.Drawing.Size(109, 19);
 			this.rdbEUP04.TabIndex = 4;
 			this.rdbEUP04.TabStop = true;
 			this.rdbEUP04.Text = "Глушение GSM";
@@ -81,7 +81,7 @@ namespace G6S.Src.UserControls
 			this.rdbEUP03.AutoSize = true;
 			this.rdbEUP03.Location = new System.Drawing.Point(576, 16);
 			this.rdbEUP03.Name = "rdbEUP03";
-			this.rdbEUP03.Size = new System.Drawing.Size(89, Event19);
+			this.rdbEUP03.Size = new System.Drawing.Size(89, 19);
 			this.rdbEUP03.TabIndex = 3;
 			this.rdbEUP03.TabStop = true;
 			this.rdbEUP03.Text = "Over Speed";
@@ -92,7 +92,7 @@ namespace G6S.Src.UserControls
 			this.rdbEUP02.AutoSize = true;
 			this.rdbEUP02.Location = new System.Drawing.Point(371, 16);
 			this.rdbEUP02.Name = "rdbEUP02";
-			this.rdbEUP02.Size = new System.Drawing.Size(67, Event19);
+			this.rdbEUP02.Size = new System.Drawing.Size(67, 19);
 			this.rdbEUP02.TabIndex = 2;
 			this.rdbEUP02.TabStop = true;
 			this.rdbEUP02.Text = "Parking";
@@ -103,7 +103,7 @@ namespace G6S.Src.UserControls
 			this.rdbEUP01.AutoSize = true;
 			this.rdbEUP01.Location = new System.Drawing.Point(187, 16);
 			this.rdbEUP01.Name = "rdbEUP01";
-			this.rdbEUP01.Size = new System.Drawing.Size(45, Event19);
+			this.rdbEUP01.Size = new System.Drawing.Size(45, 19);
 			this.rdbEUP01.TabIndex = 1;
 			this.rdbEUP01.TabStop = true;
 			this.rdbEUP01.Text = "Idle";
@@ -114,7 +114,7 @@ namespace G6S.Src.UserControls
 			this.rdbEUP00.AutoSize = true;
 			this.rdbEUP00.Location = new System.Drawing.Point(3, 16);
 			this.rdbEUP00.Name = "rdbEUP00";
-			this.rdbEUP00.Size = new System.Drawing.Size(47, Event19);
+			this.rdbEUP00.Size = new System.Drawing.Size(47, 19);
 			this.rdbEUP00.TabIndex = 0;
 			this.rdbEUP00.TabStop = true;
 			this.rdbEUP00.Text = "Tow";
@@ -133,7 +133,7 @@ namespace G6S.Src.UserControls
             "Report to GPRS or Admin"});
 			this.cbbEUPAction.Location = new System.Drawing.Point(174, 275);
 			this.cbbEUPAction.Name = "cbbEUPAction";
-			this.cbbEUPAction.Size = new System.Drawing.Size(290, Event23);
+			this.cbbEUPAction.Size = new System.Drawing.Size(290, 23);
 			this.cbbEUPAction.TabIndex = 303;
 			this.cbbEUPAction.SelectedIndexChanged += new System.EventHandler(this.cbbEUPAction_SelectedIndexChanged);
 			// 
@@ -142,7 +142,7 @@ namespace G6S.Src.UserControls
 			this.lbEUPAction.AutoSize = true;
 			this.lbEUPAction.Location = new System.Drawing.Point(107, 278);
 			this.lbEUPAction.Name = "lbEUPAction";
-			this.lbEUPAction.Size = new System.Drawing.Size(40, Event15);
+			this.lbEUPAction.Size = new System.Drawing.Size(40, 15);
 			this.lbEUPAction.TabIndex = 302;
 			this.lbEUPAction.Text = "Action";
 			// 
@@ -151,7 +151,7 @@ namespace G6S.Src.UserControls
 			this.lbEUPInt.AutoSize = true;
 			this.lbEUPInt.Location = new System.Drawing.Point(80, 304);
 			this.lbEUPInt.Name = "lbEUPInt";
-			this.lbEUPInt.Size = new System.Drawing.Size(86, Event15);
+			this.lbEUPInt.Size = new System.Drawing.Size(86, 15);
 			this.lbEUPInt.TabIndex = 304;
 			this.lbEUPInt.Text = "Report Interval";
 			// 
@@ -169,7 +169,7 @@ namespace G6S.Src.UserControls
             0,
             0});
 			this.nudEUPInt.Name = "nudEUPInt";
-			this.nudEUPInt.Size = new System.Drawing.Size(Event57, Event21);
+			this.nudEUPInt.Size = new System.Drawing.Size(57, 21);
 			this.nudEUPInt.TabIndex = 305;
 			this.nudEUPInt.Value = new decimal(new int[] {
             1,
@@ -182,16 +182,16 @@ namespace G6S.Src.UserControls
 			this.lbEUPTime.AutoSize = true;
 			this.lbEUPTime.Location = new System.Drawing.Point(328, 302);
 			this.lbEUPTime.Name = "lbEUPTime";
-			this.lbEUPTime.Size = new System.Drawing.Size(75, Event15);
+			this.lbEUPTime.Size = new System.Drawing.Size(75, 15);
 			this.lbEUPTime.TabIndex = 306;
 			this.lbEUPTime.Text = "Report Time";
 			// 
 			// ptbEUPTip3
 			// 
 			this.ptbEUPTip3.Image = global::G6S.Properties.Resources.Tip1;
-			this.ptbEUPTip3.Location = new System.Drawing.Point(Event59, 327);
+			this.ptbEUPTip3.Location = new System.Drawing.Point(59, 327);
 			this.ptbEUPTip3.Name = "ptbEUPTip3";
-			this.ptbEUPTip3.Size = new System.Drawing.Size(Event17, Event18);
+			this.ptbEUPTip3.Size = new System.Drawing.Size(17, 18);
 			this.ptbEUPTip3.TabIndex = 337;
 			this.ptbEUPTip3.TabStop = false;
 			this.ttpNote.SetToolTip(this.ptbEUPTip3, "Укажите маску строки данных для отправки. Подробнее о маске строки данных Вы може" +
@@ -206,7 +206,7 @@ namespace G6S.Src.UserControls
             0,
             0});
 			this.nudEUPTime.Name = "nudEUPTime";
-			this.nudEUPTime.Size = new System.Drawing.Size(Event57, Event21);
+			this.nudEUPTime.Size = new System.Drawing.Size(57, 21);
 			this.nudEUPTime.TabIndex = 307;
 			// 
 			// ptbEUPTip2
@@ -214,7 +214,7 @@ namespace G6S.Src.UserControls
 			this.ptbEUPTip2.Image = global::G6S.Properties.Resources.Tip1;
 			this.ptbEUPTip2.Location = new System.Drawing.Point(309, 302);
 			this.ptbEUPTip2.Name = "ptbEUPTip2";
-			this.ptbEUPTip2.Size = new System.Drawing.Size(Event17, Event18);
+			this.ptbEUPTip2.Size = new System.Drawing.Size(17, 18);
 			this.ptbEUPTip2.TabIndex = 336;
 			this.ptbEUPTip2.TabStop = false;
 			this.ttpNote.SetToolTip(this.ptbEUPTip2, "Сколько раз устройство будет отправлять данные пользователю, администратору или" +
@@ -225,7 +225,7 @@ namespace G6S.Src.UserControls
 			this.lbEUPMode.AutoSize = true;
 			this.lbEUPMode.Location = new System.Drawing.Point(78, 329);
 			this.lbEUPMode.Name = "lbEUPMode";
-			this.lbEUPMode.Size = new System.Drawing.Size(173, Event15);
+			this.lbEUPMode.Size = new System.Drawing.Size(173, 15);
 			this.lbEUPMode.TabIndex = 308;
 			this.lbEUPMode.Text = "Report Data String Mask Mode";
 			// 
@@ -234,7 +234,7 @@ namespace G6S.Src.UserControls
 			this.ptbEUPTip1.Image = global::G6S.Properties.Resources.Tip1;
 			this.ptbEUPTip1.Location = new System.Drawing.Point(86, 277);
 			this.ptbEUPTip1.Name = "ptbEUPTip1";
-			this.ptbEUPTip1.Size = new System.Drawing.Size(Event17, Event18);
+			this.ptbEUPTip1.Size = new System.Drawing.Size(17, 18);
 			this.ptbEUPTip1.TabIndex = 335;
 			this.ptbEUPTip1.TabStop = false;
 			this.ttpNote.SetToolTip(this.ptbEUPTip1, "Если Вы выбрали отправку информации на интерфейс, то укажите в параметре (\"Режим " +
@@ -256,7 +256,7 @@ namespace G6S.Src.UserControls
             "ADM7"});
 			this.cbbEUPMask.Location = new System.Drawing.Point(257, 326);
 			this.cbbEUPMask.Name = "cbbEUPMask";
-			this.cbbEUPMask.Size = new System.Drawing.Size(75, Event23);
+			this.cbbEUPMask.Size = new System.Drawing.Size(75, 23);
 			this.cbbEUPMask.TabIndex = 309;
 			// 
 			// lbEUPNote
@@ -265,7 +265,7 @@ namespace G6S.Src.UserControls
 			this.lbEUPNote.ForeColor = System.Drawing.Color.Red;
 			this.lbEUPNote.Location = new System.Drawing.Point(237, 305);
 			this.lbEUPNote.Name = "lbEUPNote";
-			this.lbEUPNote.Size = new System.Drawing.Size(33, Event15);
+			this.lbEUPNote.Size = new System.Drawing.Size(33, 15);
 			this.lbEUPNote.TabIndex = 331;
 			this.lbEUPNote.Text = "мин.";
 			// 
@@ -273,7 +273,7 @@ namespace G6S.Src.UserControls
 			// 
 			this.btRead.Location = new System.Drawing.Point(224, 0);
 			this.btRead.Name = "btRead";
-			this.btRead.Size = new System.Drawing.Size(77, Event23);
+			this.btRead.Size = new System.Drawing.Size(77, 23);
 			this.btRead.TabIndex = 4;
 			this.btRead.Text = "Считать";
 			this.btRead.UseVisualStyleBackColor = true;
@@ -287,14 +287,14 @@ namespace G6S.Src.UserControls
 			this.panel1.Dock = System.Windows.Forms.DockStyle.Bottom;
 			this.panel1.Location = new System.Drawing.Point(0, 1227);
 			this.panel1.Name = "panel1";
-			this.panel1.Size = new System.Drawing.Size(839, Event23);
-			this.panel1.TabIndex = Event12;
+			this.panel1.Size = new System.Drawing.Size(839, 23);
+			this.panel1.TabIndex = 12;
 			// 
 			// btWrite
 			// 
 			this.btWrite.Location = new System.Drawing.Point(371, 0);
 			this.btWrite.Name = "btWrite";
-			this.btWrite.Size = new System.Drawing.Size(77, Event23);
+			this.btWrite.Size = new System.Drawing.Size(77, 23);
 			this.btWrite.TabIndex = 5;
 			this.btWrite.Text = "Прописать";
 			this.btWrite.UseVisualStyleBackColor = true;

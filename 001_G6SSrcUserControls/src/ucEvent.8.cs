@@ -443,7 +443,7 @@ namespace G6S.Src.UserControls
             if (ERLidIndex > 0)
                 strFilter = OEM_ERL + ERLidIndex + mainForm.OEM_COLON;
 
-            mainForm.ReadFromUart(ref retVal, Event60, strFilter, mainForm.OEM_ENTER);
+            mainForm.ReadFromUart(ref retVal, 60, strFilter, mainForm.OEM_ENTER);
 
             int curIndex = retVal.LastIndexOf(OEM_ERL);
             int curId = 0;

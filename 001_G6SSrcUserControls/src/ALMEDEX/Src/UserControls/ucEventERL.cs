@@ -15,7 +15,7 @@ namespace G6S.Src.UserControls
         /// </summary>
         void InitializeComponentPart3()
         {
-            chbESM07.Size = new System.Drawing.Size(145, Event19);
+            chbESM07.Size = new System.Drawing.Size(145, 19);
             chbESM07.TabIndex = 301;
             chbESM07.Text = "Healthy Check Report";
             chbESM07.UseVisualStyleBackColor = true;
@@ -24,15 +24,15 @@ namespace G6S.Src.UserControls
             this.panel6.Controls.Add(this.rdbESM041);
             this.panel6.Location = new System.Drawing.Point(652, 115);
             this.panel6.Name = "panel6";
-            this.panel6.Size = new System.Drawing.Size(120, Event22);
+            this.panel6.Size = new System.Drawing.Size(120, 22);
             this.panel6.TabIndex = 325;
             // 
             // rdbESM040
             // 
             this.rdbESM040.AutoSize = true;
-            this.rdbESM040.Location = new System.Drawing.Point(Event61, 2);
+            this.rdbESM040.Location = new System.Drawing.Point(61, 2);
             this.rdbESM040.Name = "rdbESM040";
-            this.rdbESM040.Size = new System.Drawing.Size(54, Event19);
+            this.rdbESM040.Size = new System.Drawing.Size(54, 19);
             this.rdbESM040.TabIndex = 1;
             this.rdbESM040.TabStop = true;
             this.rdbESM040.Text = "Вруч.";
@@ -43,7 +43,7 @@ namespace G6S.Src.UserControls
             this.rdbESM041.AutoSize = true;
             this.rdbESM041.Location = new System.Drawing.Point(3, 2);
             this.rdbESM041.Name = "rdbESM041";
-            this.rdbESM041.Size = new System.Drawing.Size(53, Event19);
+            this.rdbESM041.Size = new System.Drawing.Size(53, 19);
             this.rdbESM041.TabIndex = 0;
             this.rdbESM041.TabStop = true;
             this.rdbESM041.Text = "Авто.";
@@ -55,15 +55,15 @@ namespace G6S.Src.UserControls
             this.panel7.Controls.Add(this.rdbESM051);
             this.panel7.Location = new System.Drawing.Point(652, 136);
             this.panel7.Name = "panel7";
-            this.panel7.Size = new System.Drawing.Size(120, Event22);
+            this.panel7.Size = new System.Drawing.Size(120, 22);
             this.panel7.TabIndex = 326;
             // 
             // rdbESM050
             // 
             this.rdbESM050.AutoSize = true;
-            this.rdbESM050.Location = new System.Drawing.Point(Event61, 2);
+            this.rdbESM050.Location = new System.Drawing.Point(61, 2);
             this.rdbESM050.Name = "rdbESM050";
-            this.rdbESM050.Size = new System.Drawing.Size(54, Event19);
+            this.rdbESM050.Size = new System.Drawing.Size(54, 19);
             this.rdbESM050.TabIndex = 1;
             this.rdbESM050.TabStop = true;
             this.rdbESM050.Text = "Вруч.";
@@ -74,7 +74,7 @@ namespace G6S.Src.UserControls
             this.rdbESM051.AutoSize = true;
             this.rdbESM051.Location = new System.Drawing.Point(3, 2);
             this.rdbESM051.Name = "rdbESM051";
-            this.rdbESM051.Size = new System.Drawing.Size(53, Event19);
+            this.rdbESM051.Size = new System.Drawing.Size(53, 19);
             this.rdbESM051.TabIndex = 0;
             this.rdbESM051.TabStop = true;
             this.rdbESM051.Text = "Авто.";
@@ -86,15 +86,15 @@ namespace G6S.Src.UserControls
             this.panel8.Controls.Add(this.rdbESM061);
             this.panel8.Location = new System.Drawing.Point(652, 155);
             this.panel8.Name = "panel8";
-            this.panel8.Size = new System.Drawing.Size(120, Event22);
+            this.panel8.Size = new System.Drawing.Size(120, 22);
             this.panel8.TabIndex = 291;
             // 
             // rdbESM060
             // 
             this.rdbESM060.AutoSize = true;
-            this.rdbESM060.Location = new System.Drawing.Point(Event61, 2);
+            this.rdbESM060.Location = new System.Drawing.Point(61, 2);
             this.rdbESM060.Name = "rdbESM060";
-            this.rdbESM060.Size = new System.Drawing.Size(54, Event19);
+            this.rdbESM060.Size = new System.Drawing.Size(54, 19);
             this.rdbESM060.TabIndex = 1;
             this.rdbESM060.TabStop = true;
             this.rdbESM060.Text = "Вруч.";
@@ -105,7 +105,7 @@ namespace G6S.Src.UserControls
             this.rdbESM061.AutoSize = true;
             this.rdbESM061.Location = new System.Drawing.Point(3, 2);
             this.rdbESM061.Name = "rdbESM061";
-            this.rdbESM061.Size = new System.Drawing.Size(53, Event19);
+            this.rdbESM061.Size = new System.Drawing.Size(53, 19);
             this.rdbESM061.TabIndex = 0;
             this.rdbESM061.TabStop = true;
             this.rdbESM061.Text = "Авто.";
@@ -117,15 +117,15 @@ namespace G6S.Src.UserControls
             this.panel9.Controls.Add(this.rdbESM071);
             this.panel9.Location = new System.Drawing.Point(652, 176);
             this.panel9.Name = "panel9";
-            this.panel9.Size = new System.Drawing.Size(120, Event22);
+            this.panel9.Size = new System.Drawing.Size(120, 22);
             this.panel9.TabIndex = 327;
             // 
             // rdbESM070
             // 
             this.rdbESM070.AutoSize = true;
-            this.rdbESM070.Location = new System.Drawing.Point(Event61, 2);
+            this.rdbESM070.Location = new System.Drawing.Point(61, 2);
             this.rdbESM070.Name = "rdbESM070";
-            this.rdbESM070.Size = new System.Drawing.Size(54, Event19);
+            this.rdbESM070.Size = new System.Drawing.Size(54, 19);
             this.rdbESM070.TabIndex = 1;
             this.rdbESM070.TabStop = true;
             this.rdbESM070.Text = "Вруч.";
@@ -136,7 +136,7 @@ namespace G6S.Src.UserControls
             this.rdbESM071.AutoSize = true;
             this.rdbESM071.Location = new System.Drawing.Point(3, 2);
             this.rdbESM071.Name = "rdbESM071";
-            this.rdbESM071.Size = new System.Drawing.Size(53, Event19);
+            this.rdbESM071.Size = new System.Drawing.Size(53, 19);
             this.rdbESM071.TabIndex = 0;
             this.rdbESM071.TabStop = true;
             this.rdbESM071.Text = "Авто.";
@@ -147,7 +147,7 @@ namespace G6S.Src.UserControls
             this.lbRepType.AutoSize = true;
             this.lbRepType.Location = new System.Drawing.Point(514, 3);
             this.lbRepType.Name = "lbRepType";
-            this.lbRepType.Size = new System.Drawing.Size(138, Event15);
+            this.lbRepType.Size = new System.Drawing.Size(138, 15);
             this.lbRepType.TabIndex = 292;
             this.lbRepType.Text = "Event Report Clear Type";
             // 
@@ -156,8 +156,8 @@ namespace G6S.Src.UserControls
             this.lbStatus1.AutoSize = true;
             this.lbStatus1.Location = new System.Drawing.Point(382, 3);
             this.lbStatus1.Name = "lbStatus1";
-            this.lbStatus1.Size = new System.Drawing.Size(49, Event15);
-            this.lbStatus1.TabIndex = Event25;
+            this.lbStatus1.Size = new System.Drawing.Size(49, 15);
+            this.lbStatus1.TabIndex = 25;
             this.lbStatus1.Text = "Status1";
             // 
             // lbStatus0
@@ -165,15 +165,15 @@ namespace G6S.Src.UserControls
             this.lbStatus0.AutoSize = true;
             this.lbStatus0.Location = new System.Drawing.Point(210, 3);
             this.lbStatus0.Name = "lbStatus0";
-            this.lbStatus0.Size = new System.Drawing.Size(49, Event15);
-            this.lbStatus0.TabIndex = Event24;
+            this.lbStatus0.Size = new System.Drawing.Size(49, 15);
+            this.lbStatus0.TabIndex = 24;
             this.lbStatus0.Text = "Status0";
             // 
             // tpCom
             // 
             this.tpCom.AutoScroll = true;
             this.tpCom.Controls.Add(this.gbERL);
-            this.tpCom.Location = new System.Drawing.Point(4, Event24);
+            this.tpCom.Location = new System.Drawing.Point(4, 24);
             this.tpCom.Name = "tpCom";
             this.tpCom.Padding = new System.Windows.Forms.Padding(3);
             this.tpCom.Size = new System.Drawing.Size(831, 1199);
@@ -235,9 +235,9 @@ namespace G6S.Src.UserControls
             // chbERL
             // 
             this.chbERL.AutoSize = true;
-            this.chbERL.Location = new System.Drawing.Point(40, Event14);
+            this.chbERL.Location = new System.Drawing.Point(40, 14);
             this.chbERL.Name = "chbERL";
-            this.chbERL.Size = new System.Drawing.Size(162, Event19);
+            this.chbERL.Size = new System.Drawing.Size(162, 19);
             this.chbERL.TabIndex = 295;
             this.chbERL.Text = "Combination Event(ERL)";
             this.chbERL.UseVisualStyleBackColor = true;
@@ -250,14 +250,14 @@ namespace G6S.Src.UserControls
             this.panel92.Controls.Add(this.rdbERL281);
             this.panel92.Location = new System.Drawing.Point(55, 634);
             this.panel92.Name = "panel92";
-            this.panel92.Size = new System.Drawing.Size(686, Event21);
+            this.panel92.Size = new System.Drawing.Size(686, 21);
             this.panel92.TabIndex = 473;
             // 
             // panel93
             // 
-            this.panel93.Location = new System.Drawing.Point(0, Event27);
+            this.panel93.Location = new System.Drawing.Point(0, 27);
             this.panel93.Name = "panel93";
-            this.panel93.Size = new System.Drawing.Size(567, Event19);
+            this.panel93.Size = new System.Drawing.Size(567, 19);
             this.panel93.TabIndex = 449;
             // 
             // chbERL28
@@ -265,7 +265,7 @@ namespace G6S.Src.UserControls
             this.chbERL28.AutoSize = true;
             this.chbERL28.Location = new System.Drawing.Point(1, 1);
             this.chbERL28.Name = "chbERL28";
-            this.chbERL28.Size = new System.Drawing.Size(88, Event19);
+            this.chbERL28.Size = new System.Drawing.Size(88, 19);
             this.chbERL28.TabIndex = 359;
             this.chbERL28.Text = "J1939 DTC";
             this.chbERL28.UseVisualStyleBackColor = true;
@@ -275,7 +275,7 @@ namespace G6S.Src.UserControls
             this.rdbERL280.AutoSize = true;
             this.rdbERL280.Location = new System.Drawing.Point(280, 1);
             this.rdbERL280.Name = "rdbERL280";
-            this.rdbERL280.Size = new System.Drawing.Size(41, Event19);
+            this.rdbERL280.Size = new System.Drawing.Size(41, 19);
             this.rdbERL280.TabIndex = 444;
             this.rdbERL280.TabStop = true;
             this.rdbERL280.Text = "No";
@@ -286,7 +286,7 @@ namespace G6S.Src.UserControls
             this.rdbERL281.AutoSize = true;
             this.rdbERL281.Location = new System.Drawing.Point(475, 1);
             this.rdbERL281.Name = "rdbERL281";
-            this.rdbERL281.Size = new System.Drawing.Size(45, Event19);
+            this.rdbERL281.Size = new System.Drawing.Size(45, 19);
             this.rdbERL281.TabIndex = 445;
             this.rdbERL281.TabStop = true;
             this.rdbERL281.Text = "Yes";
@@ -295,10 +295,10 @@ namespace G6S.Src.UserControls
             // ptbERL
             // 
             this.ptbERL.Image = global::G6S.Properties.Resources.OK;
-            this.ptbERL.Location = new System.Drawing.Point(0, Event13);
+            this.ptbERL.Location = new System.Drawing.Point(0, 13);
             this.ptbERL.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.ptbERL.Name = "ptbERL";
-            this.ptbERL.Size = new System.Drawing.Size(Event20, Event20);
+            this.ptbERL.Size = new System.Drawing.Size(20, 20);
             this.ptbERL.TabIndex = 294;
             this.ptbERL.TabStop = false;
             this.ptbERL.Visible = false;
@@ -311,14 +311,14 @@ namespace G6S.Src.UserControls
             this.panel94.Controls.Add(this.rdbERL271);
             this.panel94.Location = new System.Drawing.Point(55, 614);
             this.panel94.Name = "panel94";
-            this.panel94.Size = new System.Drawing.Size(686, Event21);
+            this.panel94.Size = new System.Drawing.Size(686, 21);
             this.panel94.TabIndex = 472;
             // 
             // panel95
             // 
-            this.panel95.Location = new System.Drawing.Point(0, Event27);
+            this.panel95.Location = new System.Drawing.Point(0, 27);
             this.panel95.Name = "panel95";
-            this.panel95.Size = new System.Drawing.Size(567, Event19);
+            this.panel95.Size = new System.Drawing.Size(567, 19);
             this.panel95.TabIndex = 449;
             // 
             // chbERL27
@@ -326,7 +326,7 @@ namespace G6S.Src.UserControls
             this.chbERL27.AutoSize = true;
             this.chbERL27.Location = new System.Drawing.Point(1, 1);
             this.chbERL27.Name = "chbERL27";
-            this.chbERL27.Size = new System.Drawing.Size(99, Event19);
+            this.chbERL27.Size = new System.Drawing.Size(99, 19);
             this.chbERL27.TabIndex = 358;
             this.chbERL27.Text = "Событие IN4";
             this.chbERL27.UseVisualStyleBackColor = true;
@@ -336,7 +336,7 @@ namespace G6S.Src.UserControls
             this.rdbERL270.AutoSize = true;
             this.rdbERL270.Location = new System.Drawing.Point(280, 1);
             this.rdbERL270.Name = "rdbERL270";
-            this.rdbERL270.Size = new System.Drawing.Size(147, Event19);
+            this.rdbERL270.Size = new System.Drawing.Size(147, 19);
             this.rdbERL270.TabIndex = 442;
             this.rdbERL270.TabStop = true;
             this.rdbERL270.Text = "Верхн. ур -> Нижн. ур.";
@@ -347,7 +347,7 @@ namespace G6S.Src.UserControls
             this.rdbERL271.AutoSize = true;
             this.rdbERL271.Location = new System.Drawing.Point(475, 1);
             this.rdbERL271.Name = "rdbERL271";
-            this.rdbERL271.Size = new System.Drawing.Size(157, Event19);
+            this.rdbERL271.Size = new System.Drawing.Size(157, 19);
             this.rdbERL271.TabIndex = 443;
             this.rdbERL271.TabStop = true;
             this.rdbERL271.Text = "Low Level To High Level";
@@ -356,9 +356,9 @@ namespace G6S.Src.UserControls
             // lbERLID
             // 
             this.lbERLID.AutoSize = true;
-            this.lbERLID.Location = new System.Drawing.Point(Event57, 37);
+            this.lbERLID.Location = new System.Drawing.Point(57, 37);
             this.lbERLID.Name = "lbERLID";
-            this.lbERLID.Size = new System.Drawing.Size(182, Event15);
+            this.lbERLID.Size = new System.Drawing.Size(182, 15);
             this.lbERLID.TabIndex = 296;
             this.lbERLID.Text = "ID комбинированного события";
             // 
@@ -370,14 +370,14 @@ namespace G6S.Src.UserControls
             this.panel90.Controls.Add(this.rdbERL261);
             this.panel90.Location = new System.Drawing.Point(55, 594);
             this.panel90.Name = "panel90";
-            this.panel90.Size = new System.Drawing.Size(686, Event21);
+            this.panel90.Size = new System.Drawing.Size(686, 21);
             this.panel90.TabIndex = 471;
             // 
             // panel91
             // 
-            this.panel91.Location = new System.Drawing.Point(0, Event27);
+            this.panel91.Location = new System.Drawing.Point(0, 27);
             this.panel91.Name = "panel91";
-            this.panel91.Size = new System.Drawing.Size(567, Event19);
+            this.panel91.Size = new System.Drawing.Size(567, 19);
             this.panel91.TabIndex = 449;
             // 
             // chbERL26
@@ -385,7 +385,7 @@ namespace G6S.Src.UserControls
             this.chbERL26.AutoSize = true;
             this.chbERL26.Location = new System.Drawing.Point(1, 1);
             this.chbERL26.Name = "chbERL26";
-            this.chbERL26.Size = new System.Drawing.Size(99, Event19);
+            this.chbERL26.Size = new System.Drawing.Size(99, 19);
             this.chbERL26.TabIndex = 357;
             this.chbERL26.Text = "Событие IN3";
             this.chbERL26.UseVisualStyleBackColor = true;
@@ -395,7 +395,7 @@ namespace G6S.Src.UserControls
             this.rdbERL260.AutoSize = true;
             this.rdbERL260.Location = new System.Drawing.Point(280, 1);
             this.rdbERL260.Name = "rdbERL260";
-            this.rdbERL260.Size = new System.Drawing.Size(147, Event19);
+            this.rdbERL260.Size = new System.Drawing.Size(147, 19);
             this.rdbERL260.TabIndex = 440;
             this.rdbERL260.TabStop = true;
             this.rdbERL260.Text = "Верхн. ур -> Нижн. ур.";
@@ -406,7 +406,7 @@ namespace G6S.Src.UserControls
             this.rdbERL261.AutoSize = true;
             this.rdbERL261.Location = new System.Drawing.Point(475, 1);
             this.rdbERL261.Name = "rdbERL261";
-            this.rdbERL261.Size = new System.Drawing.Size(157, Event19);
+            this.rdbERL261.Size = new System.Drawing.Size(157, 19);
             this.rdbERL261.TabIndex = 441;
             this.rdbERL261.TabStop = true;
             this.rdbERL261.Text = "Low Level To High Level";
@@ -427,7 +427,7 @@ namespace G6S.Src.UserControls
             "Comb8"});
             this.cbbERLID.Location = new System.Drawing.Point(208, 35);
             this.cbbERLID.Name = "cbbERLID";
-            this.cbbERLID.Size = new System.Drawing.Size(89, Event23);
+            this.cbbERLID.Size = new System.Drawing.Size(89, 23);
             this.cbbERLID.TabIndex = 297;
             // 
             // panel88
@@ -438,14 +438,14 @@ namespace G6S.Src.UserControls
             this.panel88.Controls.Add(this.rdbERL251);
             this.panel88.Location = new System.Drawing.Point(55, 574);
             this.panel88.Name = "panel88";
-            this.panel88.Size = new System.Drawing.Size(686, Event21);
+            this.panel88.Size = new System.Drawing.Size(686, 21);
             this.panel88.TabIndex = 470;
             // 
             // panel89
             // 
-            this.panel89.Location = new System.Drawing.Point(0, Event27);
+            this.panel89.Location = new System.Drawing.Point(0, 27);
             this.panel89.Name = "panel89";
-            this.panel89.Size = new System.Drawing.Size(567, Event19);
+            this.panel89.Size = new System.Drawing.Size(567, 19);
             this.panel89.TabIndex = 449;
             // 
             // chbERL25
@@ -453,7 +453,7 @@ namespace G6S.Src.UserControls
             this.chbERL25.AutoSize = true;
             this.chbERL25.Location = new System.Drawing.Point(1, 1);
             this.chbERL25.Name = "chbERL25";
-            this.chbERL25.Size = new System.Drawing.Size(99, Event19);
+            this.chbERL25.Size = new System.Drawing.Size(99, 19);
             this.chbERL25.TabIndex = 356;
             this.chbERL25.Text = "Событие IN2";
             this.chbERL25.UseVisualStyleBackColor = true;
@@ -463,7 +463,7 @@ namespace G6S.Src.UserControls
             this.rdbERL250.AutoSize = true;
             this.rdbERL250.Location = new System.Drawing.Point(280, 1);
             this.rdbERL250.Name = "rdbERL250";
-            this.rdbERL250.Size = new System.Drawing.Size(157, Event19);
+            this.rdbERL250.Size = new System.Drawing.Size(157, 19);
             this.rdbERL250.TabIndex = 438;
             this.rdbERL250.TabStop = true;
             this.rdbERL250.Text = "Low Level To High Level";
@@ -474,7 +474,7 @@ namespace G6S.Src.UserControls
             this.rdbERL251.AutoSize = true;
             this.rdbERL251.Location = new System.Drawing.Point(475, 1);
             this.rdbERL251.Name = "rdbERL251";
-            this.rdbERL251.Size = new System.Drawing.Size(147, Event19);
+            this.rdbERL251.Size = new System.Drawing.Size(147, 19);
             this.rdbERL251.TabIndex = 439;
             this.rdbERL251.TabStop = true;
             this.rdbERL251.Text = "Верхн. ур -> Нижн. ур.";
@@ -483,9 +483,9 @@ namespace G6S.Src.UserControls
             // lbERLS0
             // 
             this.lbERLS0.AutoSize = true;
-            this.lbERLS0.Location = new System.Drawing.Point(297, Event57);
+            this.lbERLS0.Location = new System.Drawing.Point(297, 57);
             this.lbERLS0.Name = "lbERLS0";
-            this.lbERLS0.Size = new System.Drawing.Size(49, Event15);
+            this.lbERLS0.Size = new System.Drawing.Size(49, 15);
             this.lbERLS0.TabIndex = 364;
             this.lbERLS0.Text = "Status0";
             // 
@@ -497,14 +497,14 @@ namespace G6S.Src.UserControls
             this.panel86.Controls.Add(this.rdbERL241);
             this.panel86.Location = new System.Drawing.Point(55, 554);
             this.panel86.Name = "panel86";
-            this.panel86.Size = new System.Drawing.Size(686, Event21);
+            this.panel86.Size = new System.Drawing.Size(686, 21);
             this.panel86.TabIndex = 469;
             // 
             // panel87
             // 
-            this.panel87.Location = new System.Drawing.Point(0, Event27);
+            this.panel87.Location = new System.Drawing.Point(0, 27);
             this.panel87.Name = "panel87";
-            this.panel87.Size = new System.Drawing.Size(567, Event19);
+            this.panel87.Size = new System.Drawing.Size(567, 19);
             this.panel87.TabIndex = 449;
             // 
             // chbERL24
@@ -512,7 +512,7 @@ namespace G6S.Src.UserControls
             this.chbERL24.AutoSize = true;
             this.chbERL24.Location = new System.Drawing.Point(1, 1);
             this.chbERL24.Name = "chbERL24";
-            this.chbERL24.Size = new System.Drawing.Size(99, Event19);
+            this.chbERL24.Size = new System.Drawing.Size(99, 19);
             this.chbERL24.TabIndex = 355;
             this.chbERL24.Text = "Событие IN1";
             this.chbERL24.UseVisualStyleBackColor = true;
@@ -522,7 +522,7 @@ namespace G6S.Src.UserControls
             this.rdbERL240.AutoSize = true;
             this.rdbERL240.Location = new System.Drawing.Point(280, 1);
             this.rdbERL240.Name = "rdbERL240";
-            this.rdbERL240.Size = new System.Drawing.Size(157, Event19);
+            this.rdbERL240.Size = new System.Drawing.Size(157, 19);
             this.rdbERL240.TabIndex = 436;
             this.rdbERL240.TabStop = true;
             this.rdbERL240.Text = "Low Level To High Level";
@@ -533,7 +533,7 @@ namespace G6S.Src.UserControls
             this.rdbERL241.AutoSize = true;
             this.rdbERL241.Location = new System.Drawing.Point(475, 1);
             this.rdbERL241.Name = "rdbERL241";
-            this.rdbERL241.Size = new System.Drawing.Size(147, Event19);
+            this.rdbERL241.Size = new System.Drawing.Size(147, 19);
             this.rdbERL241.TabIndex = 437;
             this.rdbERL241.TabStop = true;
             this.rdbERL241.Text = "Верхн. ур -> Нижн. ур.";
@@ -542,9 +542,9 @@ namespace G6S.Src.UserControls
             // lbERLS1
             // 
             this.lbERLS1.AutoSize = true;
-            this.lbERLS1.Location = new System.Drawing.Point(474, Event58);
+            this.lbERLS1.Location = new System.Drawing.Point(474, 58);
             this.lbERLS1.Name = "lbERLS1";
-            this.lbERLS1.Size = new System.Drawing.Size(49, Event15);
+            this.lbERLS1.Size = new System.Drawing.Size(49, 15);
             this.lbERLS1.TabIndex = 365;
             this.lbERLS1.Text = "Status1";
             // 
@@ -556,14 +556,14 @@ namespace G6S.Src.UserControls
             this.panel76.Controls.Add(this.rdbERL231);
             this.panel76.Location = new System.Drawing.Point(55, 534);
             this.panel76.Name = "panel76";
-            this.panel76.Size = new System.Drawing.Size(686, Event21);
+            this.panel76.Size = new System.Drawing.Size(686, 21);
             this.panel76.TabIndex = 468;
             // 
             // panel77
             // 
-            this.panel77.Location = new System.Drawing.Point(0, Event27);
+            this.panel77.Location = new System.Drawing.Point(0, 27);
             this.panel77.Name = "panel77";
-            this.panel77.Size = new System.Drawing.Size(567, Event19);
+            this.panel77.Size = new System.Drawing.Size(567, 19);
             this.panel77.TabIndex = 449;
             // 
             // chbERL23
@@ -571,7 +571,7 @@ namespace G6S.Src.UserControls
             this.chbERL23.AutoSize = true;
             this.chbERL23.Location = new System.Drawing.Point(1, 1);
             this.chbERL23.Name = "chbERL23";
-            this.chbERL23.Size = new System.Drawing.Size(Event58, Event19);
+            this.chbERL23.Size = new System.Drawing.Size(58, 19);
             this.chbERL23.TabIndex = 387;
             this.chbERL23.Text = "Пусто";
             this.chbERL23.UseVisualStyleBackColor = true;
@@ -581,7 +581,7 @@ namespace G6S.Src.UserControls
             this.rdbERL230.AutoSize = true;
             this.rdbERL230.Location = new System.Drawing.Point(280, 1);
             this.rdbERL230.Name = "rdbERL230";
-            this.rdbERL230.Size = new System.Drawing.Size(Event57, Event19);
+            this.rdbERL230.Size = new System.Drawing.Size(57, 19);
             this.rdbERL230.TabIndex = 434;
             this.rdbERL230.TabStop = true;
             this.rdbERL230.Text = "Пусто";
@@ -592,7 +592,7 @@ namespace G6S.Src.UserControls
             this.rdbERL231.AutoSize = true;
             this.rdbERL231.Location = new System.Drawing.Point(475, 1);
             this.rdbERL231.Name = "rdbERL231";
-            this.rdbERL231.Size = new System.Drawing.Size(Event57, Event19);
+            this.rdbERL231.Size = new System.Drawing.Size(57, 19);
             this.rdbERL231.TabIndex = 435;
             this.rdbERL231.TabStop = true;
             this.rdbERL231.Text = "Пусто";
@@ -601,9 +601,9 @@ namespace G6S.Src.UserControls
             // ptbERLTip
             // 
             this.ptbERLTip.Image = global::G6S.Properties.Resources.Tip1;
-            this.ptbERLTip.Location = new System.Drawing.Point(Event20, Event13);
+            this.ptbERLTip.Location = new System.Drawing.Point(20, 13);
             this.ptbERLTip.Name = "ptbERLTip";
-            this.ptbERLTip.Size = new System.Drawing.Size(Event17, Event18);
+            this.ptbERLTip.Size = new System.Drawing.Size(17, 18);
             this.ptbERLTip.TabIndex = 366;
             this.ptbERLTip.TabStop = false;
             this.ttpNote.SetToolTip(this.ptbERLTip, "Позволяет объединить до 5-ти одиночных события в комбинированное (comb1 - comb8)" +
@@ -617,14 +617,14 @@ namespace G6S.Src.UserControls
             this.panel78.Controls.Add(this.rdbERL221);
             this.panel78.Location = new System.Drawing.Point(55, 514);
             this.panel78.Name = "panel78";
-            this.panel78.Size = new System.Drawing.Size(686, Event21);
+            this.panel78.Size = new System.Drawing.Size(686, 21);
             this.panel78.TabIndex = 467;
             // 
             // panel79
             // 
-            this.panel79.Location = new System.Drawing.Point(0, Event27);
+            this.panel79.Location = new System.Drawing.Point(0, 27);
             this.panel79.Name = "panel79";
-            this.panel79.Size = new System.Drawing.Size(567, Event19);
+            this.panel79.Size = new System.Drawing.Size(567, 19);
             this.panel79.TabIndex = 449;
             // 
             // chbERL22
@@ -632,7 +632,7 @@ namespace G6S.Src.UserControls
             this.chbERL22.AutoSize = true;
             this.chbERL22.Location = new System.Drawing.Point(1, 1);
             this.chbERL22.Name = "chbERL22";
-            this.chbERL22.Size = new System.Drawing.Size(Event58, Event19);
+            this.chbERL22.Size = new System.Drawing.Size(58, 19);
             this.chbERL22.TabIndex = 386;
             this.chbERL22.Text = "Пусто";
             this.chbERL22.UseVisualStyleBackColor = true;
@@ -642,7 +642,7 @@ namespace G6S.Src.UserControls
             this.rdbERL220.AutoSize = true;
             this.rdbERL220.Location = new System.Drawing.Point(280, 1);
             this.rdbERL220.Name = "rdbERL220";
-            this.rdbERL220.Size = new System.Drawing.Size(Event57, Event19);
+            this.rdbERL220.Size = new System.Drawing.Size(57, 19);
             this.rdbERL220.TabIndex = 432;
             this.rdbERL220.TabStop = true;
             this.rdbERL220.Text = "Пусто";
@@ -653,7 +653,7 @@ namespace G6S.Src.UserControls
             this.rdbERL221.AutoSize = true;
             this.rdbERL221.Location = new System.Drawing.Point(475, 1);
             this.rdbERL221.Name = "rdbERL221";
-            this.rdbERL221.Size = new System.Drawing.Size(Event57, Event19);
+            this.rdbERL221.Size = new System.Drawing.Size(57, 19);
             this.rdbERL221.TabIndex = 433;
             this.rdbERL221.TabStop = true;
             this.rdbERL221.Text = "Пусто";
@@ -664,7 +664,7 @@ namespace G6S.Src.UserControls
             this.lbERLPer.AutoSize = true;
             this.lbERLPer.Location = new System.Drawing.Point(321, 36);
             this.lbERLPer.Name = "lbERLPer";
-            this.lbERLPer.Size = new System.Drawing.Size(72, Event15);
+            this.lbERLPer.Size = new System.Drawing.Size(72, 15);
             this.lbERLPer.TabIndex = 370;
             this.lbERLPer.Text = "Valid Period";
             // 
@@ -676,14 +676,14 @@ namespace G6S.Src.UserControls
             this.panel80.Controls.Add(this.rdbERL211);
             this.panel80.Location = new System.Drawing.Point(55, 494);
             this.panel80.Name = "panel80";
-            this.panel80.Size = new System.Drawing.Size(686, Event21);
+            this.panel80.Size = new System.Drawing.Size(686, 21);
             this.panel80.TabIndex = 466;
             // 
             // panel81
             // 
-            this.panel81.Location = new System.Drawing.Point(0, Event27);
+            this.panel81.Location = new System.Drawing.Point(0, 27);
             this.panel81.Name = "panel81";
-            this.panel81.Size = new System.Drawing.Size(567, Event19);
+            this.panel81.Size = new System.Drawing.Size(567, 19);
             this.panel81.TabIndex = 449;
             // 
             // chbERL21
@@ -691,7 +691,7 @@ namespace G6S.Src.UserControls
             this.chbERL21.AutoSize = true;
             this.chbERL21.Location = new System.Drawing.Point(1, 1);
             this.chbERL21.Name = "chbERL21";
-            this.chbERL21.Size = new System.Drawing.Size(Event58, Event19);
+            this.chbERL21.Size = new System.Drawing.Size(58, 19);
             this.chbERL21.TabIndex = 385;
             this.chbERL21.Text = "Пусто";
             this.chbERL21.UseVisualStyleBackColor = true;
@@ -701,7 +701,7 @@ namespace G6S.Src.UserControls
             this.rdbERL210.AutoSize = true;
             this.rdbERL210.Location = new System.Drawing.Point(280, 1);
             this.rdbERL210.Name = "rdbERL210";
-            this.rdbERL210.Size = new System.Drawing.Size(Event57, Event19);
+            this.rdbERL210.Size = new System.Drawing.Size(57, 19);
             this.rdbERL210.TabIndex = 430;
             this.rdbERL210.TabStop = true;
             this.rdbERL210.Text = "Пусто";
@@ -712,7 +712,7 @@ namespace G6S.Src.UserControls
             this.rdbERL211.AutoSize = true;
             this.rdbERL211.Location = new System.Drawing.Point(475, 1);
             this.rdbERL211.Name = "rdbERL211";
-            this.rdbERL211.Size = new System.Drawing.Size(Event57, Event19);
+            this.rdbERL211.Size = new System.Drawing.Size(57, 19);
             this.rdbERL211.TabIndex = 431;
             this.rdbERL211.TabStop = true;
             this.rdbERL211.Text = "Пусто";
@@ -727,7 +727,7 @@ namespace G6S.Src.UserControls
             0,
             0});
             this.nudERLPer.Name = "nudERLPer";
-            this.nudERLPer.Size = new System.Drawing.Size(67, Event21);
+            this.nudERLPer.Size = new System.Drawing.Size(67, 21);
             this.nudERLPer.TabIndex = 371;
             // 
             // panel82
@@ -738,14 +738,14 @@ namespace G6S.Src.UserControls
             this.panel82.Controls.Add(this.rdbERL201);
             this.panel82.Location = new System.Drawing.Point(55, 474);
             this.panel82.Name = "panel82";
-            this.panel82.Size = new System.Drawing.Size(686, Event21);
+            this.panel82.Size = new System.Drawing.Size(686, 21);
             this.panel82.TabIndex = 465;
             // 
             // panel83
             // 
-            this.panel83.Location = new System.Drawing.Point(0, Event27);
+            this.panel83.Location = new System.Drawing.Point(0, 27);
             this.panel83.Name = "panel83";
-            this.panel83.Size = new System.Drawing.Size(567, Event19);
+            this.panel83.Size = new System.Drawing.Size(567, 19);
             this.panel83.TabIndex = 449;
             // 
             // chbERL20
@@ -753,7 +753,7 @@ namespace G6S.Src.UserControls
             this.chbERL20.AutoSize = true;
             this.chbERL20.Location = new System.Drawing.Point(1, 1);
             this.chbERL20.Name = "chbERL20";
-            this.chbERL20.Size = new System.Drawing.Size(101, Event19);
+            this.chbERL20.Size = new System.Drawing.Size(101, 19);
             this.chbERL20.TabIndex = 384;
             this.chbERL20.Text = "Глубокий сон";
             this.chbERL20.UseVisualStyleBackColor = true;
@@ -763,7 +763,7 @@ namespace G6S.Src.UserControls
             this.rdbERL200.AutoSize = true;
             this.rdbERL200.Location = new System.Drawing.Point(280, 1);
             this.rdbERL200.Name = "rdbERL200";
-            this.rdbERL200.Size = new System.Drawing.Size(Event57, Event19);
+            this.rdbERL200.Size = new System.Drawing.Size(57, 19);
             this.rdbERL200.TabIndex = 428;
             this.rdbERL200.TabStop = true;
             this.rdbERL200.Text = "Пусто";
@@ -774,7 +774,7 @@ namespace G6S.Src.UserControls
             this.rdbERL201.AutoSize = true;
             this.rdbERL201.Location = new System.Drawing.Point(475, 1);
             this.rdbERL201.Name = "rdbERL201";
-            this.rdbERL201.Size = new System.Drawing.Size(Event59, Event19);
+            this.rdbERL201.Size = new System.Drawing.Size(59, 19);
             this.rdbERL201.TabIndex = 429;
             this.rdbERL201.TabStop = true;
             this.rdbERL201.Text = "Войти";
@@ -786,7 +786,7 @@ namespace G6S.Src.UserControls
             this.lbERLNote.ForeColor = System.Drawing.Color.Red;
             this.lbERLNote.Location = new System.Drawing.Point(504, 35);
             this.lbERLNote.Name = "lbERLNote";
-            this.lbERLNote.Size = new System.Drawing.Size(29, Event15);
+            this.lbERLNote.Size = new System.Drawing.Size(29, 15);
             this.lbERLNote.TabIndex = 374;
             this.lbERLNote.Text = "сек.";
             // 
@@ -798,14 +798,14 @@ namespace G6S.Src.UserControls
             this.panel84.Controls.Add(this.rdbERL191);
             this.panel84.Location = new System.Drawing.Point(55, 454);
             this.panel84.Name = "panel84";
-            this.panel84.Size = new System.Drawing.Size(686, Event21);
+            this.panel84.Size = new System.Drawing.Size(686, 21);
             this.panel84.TabIndex = 464;
             // 
             // panel85
             // 
-            this.panel85.Location = new System.Drawing.Point(0, Event27);
+            this.panel85.Location = new System.Drawing.Point(0, 27);
             this.panel85.Name = "panel85";
-            this.panel85.Size = new System.Drawing.Size(567, Event19);
+            this.panel85.Size = new System.Drawing.Size(567, 19);
             this.panel85.TabIndex = 449;
             // 
             // chbERL19
@@ -813,7 +813,7 @@ namespace G6S.Src.UserControls
             this.chbERL19.AutoSize = true;
             this.chbERL19.Location = new System.Drawing.Point(1, 1);
             this.chbERL19.Name = "chbERL19";
-            this.chbERL19.Size = new System.Drawing.Size(126, Event19);
+            this.chbERL19.Size = new System.Drawing.Size(126, 19);
             this.chbERL19.TabIndex = 345;
             this.chbERL19.Text = "Напряжение AD2";
             this.chbERL19.UseVisualStyleBackColor = true;
@@ -823,7 +823,7 @@ namespace G6S.Src.UserControls
             this.rdbERL190.AutoSize = true;
             this.rdbERL190.Location = new System.Drawing.Point(280, 1);
             this.rdbERL190.Name = "rdbERL190";
-            this.rdbERL190.Size = new System.Drawing.Size(135, Event19);
+            this.rdbERL190.Size = new System.Drawing.Size(135, 19);
             this.rdbERL190.TabIndex = 426;
             this.rdbERL190.TabStop = true;
             this.rdbERL190.Text = "Abnormal to Normal";
@@ -834,7 +834,7 @@ namespace G6S.Src.UserControls
             this.rdbERL191.AutoSize = true;
             this.rdbERL191.Location = new System.Drawing.Point(475, 1);
             this.rdbERL191.Name = "rdbERL191";
-            this.rdbERL191.Size = new System.Drawing.Size(134, Event19);
+            this.rdbERL191.Size = new System.Drawing.Size(134, 19);
             this.rdbERL191.TabIndex = 427;
             this.rdbERL191.TabStop = true;
             this.rdbERL191.Text = "Normal to Abnormal";
@@ -847,7 +847,7 @@ namespace G6S.Src.UserControls
             this.panel40.Controls.Add(this.chbERL00);
             this.panel40.Location = new System.Drawing.Point(55, 74);
             this.panel40.Name = "panel40";
-            this.panel40.Size = new System.Drawing.Size(686, Event21);
+            this.panel40.Size = new System.Drawing.Size(686, 21);
             this.panel40.TabIndex = 446;
             // 
             // rdbERL000
@@ -855,7 +855,7 @@ namespace G6S.Src.UserControls
             this.rdbERL000.AutoSize = true;
             this.rdbERL000.Location = new System.Drawing.Point(280, 1);
             this.rdbERL000.Name = "rdbERL000";
-            this.rdbERL000.Size = new System.Drawing.Size(104, Event19);
+            this.rdbERL000.Size = new System.Drawing.Size(104, 19);
             this.rdbERL000.TabIndex = 388;
             this.rdbERL000.TabStop = true;
             this.rdbERL000.Text = "Tow to Normal";
@@ -866,7 +866,7 @@ namespace G6S.Src.UserControls
             this.rdbERL001.AutoSize = true;
             this.rdbERL001.Location = new System.Drawing.Point(475, 1);
             this.rdbERL001.Name = "rdbERL001";
-            this.rdbERL001.Size = new System.Drawing.Size(104, Event19);
+            this.rdbERL001.Size = new System.Drawing.Size(104, 19);
             this.rdbERL001.TabIndex = 389;
             this.rdbERL001.TabStop = true;
             this.rdbERL001.Text = "Normal to Tow";
@@ -877,7 +877,7 @@ namespace G6S.Src.UserControls
             this.chbERL00.AutoSize = true;
             this.chbERL00.Location = new System.Drawing.Point(1, 1);
             this.chbERL00.Name = "chbERL00";
-            this.chbERL00.Size = new System.Drawing.Size(48, Event19);
+            this.chbERL00.Size = new System.Drawing.Size(48, 19);
             this.chbERL00.TabIndex = 313;
             this.chbERL00.Text = "Tow";
             this.chbERL00.UseVisualStyleBackColor = true;
@@ -890,14 +890,14 @@ namespace G6S.Src.UserControls
             this.panel74.Controls.Add(this.rdbERL181);
             this.panel74.Location = new System.Drawing.Point(55, 434);
             this.panel74.Name = "panel74";
-            this.panel74.Size = new System.Drawing.Size(686, Event21);
+            this.panel74.Size = new System.Drawing.Size(686, 21);
             this.panel74.TabIndex = 463;
             // 
             // panel75
             // 
-            this.panel75.Location = new System.Drawing.Point(0, Event27);
+            this.panel75.Location = new System.Drawing.Point(0, 27);
             this.panel75.Name = "panel75";
-            this.panel75.Size = new System.Drawing.Size(567, Event19);
+            this.panel75.Size = new System.Drawing.Size(567, 19);
             this.panel75.TabIndex = 449;
             // 
             // chbERL18
@@ -905,7 +905,7 @@ namespace G6S.Src.UserControls
             this.chbERL18.AutoSize = true;
             this.chbERL18.Location = new System.Drawing.Point(1, 1);
             this.chbERL18.Name = "chbERL18";
-            this.chbERL18.Size = new System.Drawing.Size(126, Event19);
+            this.chbERL18.Size = new System.Drawing.Size(126, 19);
             this.chbERL18.TabIndex = 344;
             this.chbERL18.Text = "Напряжение AD1";
             this.chbERL18.UseVisualStyleBackColor = true;
@@ -915,7 +915,7 @@ namespace G6S.Src.UserControls
             this.rdbERL180.AutoSize = true;
             this.rdbERL180.Location = new System.Drawing.Point(280, 1);
             this.rdbERL180.Name = "rdbERL180";
-            this.rdbERL180.Size = new System.Drawing.Size(135, Event19);
+            this.rdbERL180.Size = new System.Drawing.Size(135, 19);
             this.rdbERL180.TabIndex = 424;
             this.rdbERL180.TabStop = true;
             this.rdbERL180.Text = "Abnormal to Normal";
@@ -926,7 +926,7 @@ namespace G6S.Src.UserControls
             this.rdbERL181.AutoSize = true;
             this.rdbERL181.Location = new System.Drawing.Point(475, 1);
             this.rdbERL181.Name = "rdbERL181";
-            this.rdbERL181.Size = new System.Drawing.Size(134, Event19);
+            this.rdbERL181.Size = new System.Drawing.Size(134, 19);
             this.rdbERL181.TabIndex = 425;
             this.rdbERL181.TabStop = true;
             this.rdbERL181.Text = "Normal to Abnormal";
@@ -939,7 +939,7 @@ namespace G6S.Src.UserControls
             this.panel41.Controls.Add(this.chbERL01);
             this.panel41.Location = new System.Drawing.Point(55, 94);
             this.panel41.Name = "panel41";
-            this.panel41.Size = new System.Drawing.Size(686, Event21);
+            this.panel41.Size = new System.Drawing.Size(686, 21);
             this.panel41.TabIndex = 447;
             // 
             // rdbERL010
@@ -947,7 +947,7 @@ namespace G6S.Src.UserControls
             this.rdbERL010.AutoSize = true;
             this.rdbERL010.Location = new System.Drawing.Point(280, 1);
             this.rdbERL010.Name = "rdbERL010";
-            this.rdbERL010.Size = new System.Drawing.Size(102, Event19);
+            this.rdbERL010.Size = new System.Drawing.Size(102, 19);
             this.rdbERL010.TabIndex = 390;
             this.rdbERL010.TabStop = true;
             this.rdbERL010.Text = "Idle to Normal";
@@ -958,7 +958,7 @@ namespace G6S.Src.UserControls
             this.rdbERL011.AutoSize = true;
             this.rdbERL011.Location = new System.Drawing.Point(475, 1);
             this.rdbERL011.Name = "rdbERL011";
-            this.rdbERL011.Size = new System.Drawing.Size(102, Event19);
+            this.rdbERL011.Size = new System.Drawing.Size(102, 19);
             this.rdbERL011.TabIndex = 391;
             this.rdbERL011.TabStop = true;
             this.rdbERL011.Text = "Normal to Idle";
@@ -969,7 +969,7 @@ namespace G6S.Src.UserControls
             this.chbERL01.AutoSize = true;
             this.chbERL01.Location = new System.Drawing.Point(1, 1);
             this.chbERL01.Name = "chbERL01";
-            this.chbERL01.Size = new System.Drawing.Size(46, Event19);
+            this.chbERL01.Size = new System.Drawing.Size(46, 19);
             this.chbERL01.TabIndex = 314;
             this.chbERL01.Text = "Idle";
             this.chbERL01.UseVisualStyleBackColor = true;
@@ -982,14 +982,14 @@ namespace G6S.Src.UserControls
             this.panel72.Controls.Add(this.rdbERL171);
             this.panel72.Location = new System.Drawing.Point(55, 414);
             this.panel72.Name = "panel72";
-            this.panel72.Size = new System.Drawing.Size(686, Event21);
+            this.panel72.Size = new System.Drawing.Size(686, 21);
             this.panel72.TabIndex = 462;
             // 
             // panel73
             // 
-            this.panel73.Location = new System.Drawing.Point(0, Event27);
+            this.panel73.Location = new System.Drawing.Point(0, 27);
             this.panel73.Name = "panel73";
-            this.panel73.Size = new System.Drawing.Size(567, Event19);
+            this.panel73.Size = new System.Drawing.Size(567, 19);
             this.panel73.TabIndex = 449;
             // 
             // chbERL17
@@ -997,7 +997,7 @@ namespace G6S.Src.UserControls
             this.chbERL17.AutoSize = true;
             this.chbERL17.Location = new System.Drawing.Point(1, 1);
             this.chbERL17.Name = "chbERL17";
-            this.chbERL17.Size = new System.Drawing.Size(110, Event19);
+            this.chbERL17.Size = new System.Drawing.Size(110, 19);
             this.chbERL17.TabIndex = 343;
             this.chbERL17.Text = "Backup Battery ";
             this.chbERL17.UseVisualStyleBackColor = true;
@@ -1007,7 +1007,7 @@ namespace G6S.Src.UserControls
             this.rdbERL170.AutoSize = true;
             this.rdbERL170.Location = new System.Drawing.Point(280, 1);
             this.rdbERL170.Name = "rdbERL170";
-            this.rdbERL170.Size = new System.Drawing.Size(135, Event19);
+            this.rdbERL170.Size = new System.Drawing.Size(135, 19);
             this.rdbERL170.TabIndex = 422;
             this.rdbERL170.TabStop = true;
             this.rdbERL170.Text = "Abnormal to Normal";
@@ -1018,7 +1018,7 @@ namespace G6S.Src.UserControls
             this.rdbERL171.AutoSize = true;
             this.rdbERL171.Location = new System.Drawing.Point(475, 1);
             this.rdbERL171.Name = "rdbERL171";
-            this.rdbERL171.Size = new System.Drawing.Size(134, Event19);
+            this.rdbERL171.Size = new System.Drawing.Size(134, 19);
             this.rdbERL171.TabIndex = 423;
             this.rdbERL171.TabStop = true;
             this.rdbERL171.Text = "Normal to Abnormal";
@@ -1032,14 +1032,14 @@ namespace G6S.Src.UserControls
             this.panel42.Controls.Add(this.rdbERL021);
             this.panel42.Location = new System.Drawing.Point(55, 114);
             this.panel42.Name = "panel42";
-            this.panel42.Size = new System.Drawing.Size(686, Event21);
+            this.panel42.Size = new System.Drawing.Size(686, 21);
             this.panel42.TabIndex = 448;
             // 
             // panel43
             // 
-            this.panel43.Location = new System.Drawing.Point(0, Event27);
+            this.panel43.Location = new System.Drawing.Point(0, 27);
             this.panel43.Name = "panel43";
-            this.panel43.Size = new System.Drawing.Size(567, Event19);
+            this.panel43.Size = new System.Drawing.Size(567, 19);
             this.panel43.TabIndex = 449;
             // 
             // chbERL02
@@ -1047,7 +1047,7 @@ namespace G6S.Src.UserControls
             this.chbERL02.AutoSize = true;
             this.chbERL02.Location = new System.Drawing.Point(1, 1);
             this.chbERL02.Name = "chbERL02";
-            this.chbERL02.Size = new System.Drawing.Size(68, Event19);
+            this.chbERL02.Size = new System.Drawing.Size(68, 19);
             this.chbERL02.TabIndex = 315;
             this.chbERL02.Text = "Parking";
             this.chbERL02.UseVisualStyleBackColor = true;
@@ -1057,7 +1057,7 @@ namespace G6S.Src.UserControls
             this.rdbERL020.AutoSize = true;
             this.rdbERL020.Location = new System.Drawing.Point(280, 1);
             this.rdbERL020.Name = "rdbERL020";
-            this.rdbERL020.Size = new System.Drawing.Size(67, Event19);
+            this.rdbERL020.Size = new System.Drawing.Size(67, 19);
             this.rdbERL020.TabIndex = 392;
             this.rdbERL020.TabStop = true;
             this.rdbERL020.Text = "Parking";
@@ -1068,7 +1068,7 @@ namespace G6S.Src.UserControls
             this.rdbERL021.AutoSize = true;
             this.rdbERL021.Location = new System.Drawing.Point(475, 1);
             this.rdbERL021.Name = "rdbERL021";
-            this.rdbERL021.Size = new System.Drawing.Size(92, Event19);
+            this.rdbERL021.Size = new System.Drawing.Size(92, 19);
             this.rdbERL021.TabIndex = 393;
             this.rdbERL021.TabStop = true;
             this.rdbERL021.Text = "Quit Parking";
@@ -1082,14 +1082,14 @@ namespace G6S.Src.UserControls
             this.panel70.Controls.Add(this.rdbERL161);
             this.panel70.Location = new System.Drawing.Point(55, 394);
             this.panel70.Name = "panel70";
-            this.panel70.Size = new System.Drawing.Size(686, Event21);
+            this.panel70.Size = new System.Drawing.Size(686, 21);
             this.panel70.TabIndex = 461;
             // 
             // panel71
             // 
-            this.panel71.Location = new System.Drawing.Point(0, Event27);
+            this.panel71.Location = new System.Drawing.Point(0, 27);
             this.panel71.Name = "panel71";
-            this.panel71.Size = new System.Drawing.Size(567, Event19);
+            this.panel71.Size = new System.Drawing.Size(567, 19);
             this.panel71.TabIndex = 449;
             // 
             // chbERL16
@@ -1097,7 +1097,7 @@ namespace G6S.Src.UserControls
             this.chbERL16.AutoSize = true;
             this.chbERL16.Location = new System.Drawing.Point(1, 1);
             this.chbERL16.Name = "chbERL16";
-            this.chbERL16.Size = new System.Drawing.Size(108, Event19);
+            this.chbERL16.Size = new System.Drawing.Size(108, 19);
             this.chbERL16.TabIndex = 342;
             this.chbERL16.Text = "External Power";
             this.chbERL16.UseVisualStyleBackColor = true;
@@ -1107,7 +1107,7 @@ namespace G6S.Src.UserControls
             this.rdbERL160.AutoSize = true;
             this.rdbERL160.Location = new System.Drawing.Point(280, 1);
             this.rdbERL160.Name = "rdbERL160";
-            this.rdbERL160.Size = new System.Drawing.Size(135, Event19);
+            this.rdbERL160.Size = new System.Drawing.Size(135, 19);
             this.rdbERL160.TabIndex = 420;
             this.rdbERL160.TabStop = true;
             this.rdbERL160.Text = "Abnormal to Normal";
@@ -1118,7 +1118,7 @@ namespace G6S.Src.UserControls
             this.rdbERL161.AutoSize = true;
             this.rdbERL161.Location = new System.Drawing.Point(475, 1);
             this.rdbERL161.Name = "rdbERL161";
-            this.rdbERL161.Size = new System.Drawing.Size(134, Event19);
+            this.rdbERL161.Size = new System.Drawing.Size(134, 19);
             this.rdbERL161.TabIndex = 421;
             this.rdbERL161.TabStop = true;
             this.rdbERL161.Text = "Normal to Abnormal";
@@ -1132,14 +1132,14 @@ namespace G6S.Src.UserControls
             this.panel44.Controls.Add(this.rdbERL031);
             this.panel44.Location = new System.Drawing.Point(55, 134);
             this.panel44.Name = "panel44";
-            this.panel44.Size = new System.Drawing.Size(686, Event21);
+            this.panel44.Size = new System.Drawing.Size(686, 21);
             this.panel44.TabIndex = 449;
             // 
             // panel45
             // 
-            this.panel45.Location = new System.Drawing.Point(0, Event27);
+            this.panel45.Location = new System.Drawing.Point(0, 27);
             this.panel45.Name = "panel45";
-            this.panel45.Size = new System.Drawing.Size(567, Event19);
+            this.panel45.Size = new System.Drawing.Size(567, 19);
             this.panel45.TabIndex = 449;
             // 
             // chbERL03
@@ -1147,7 +1147,7 @@ namespace G6S.Src.UserControls
             this.chbERL03.AutoSize = true;
             this.chbERL03.Location = new System.Drawing.Point(1, 1);
             this.chbERL03.Name = "chbERL03";
-            this.chbERL03.Size = new System.Drawing.Size(90, Event19);
+            this.chbERL03.Size = new System.Drawing.Size(90, 19);
             this.chbERL03.TabIndex = 316;
             this.chbERL03.Text = "Over Speed";
             this.chbERL03.UseVisualStyleBackColor = true;
@@ -1157,7 +1157,7 @@ namespace G6S.Src.UserControls
             this.rdbERL030.AutoSize = true;
             this.rdbERL030.Location = new System.Drawing.Point(280, 1);
             this.rdbERL030.Name = "rdbERL030";
-            this.rdbERL030.Size = new System.Drawing.Size(153, Event19);
+            this.rdbERL030.Size = new System.Drawing.Size(153, 19);
             this.rdbERL030.TabIndex = 394;
             this.rdbERL030.TabStop = true;
             this.rdbERL030.Text = "Enter the Speed Range";
@@ -1168,7 +1168,7 @@ namespace G6S.Src.UserControls
             this.rdbERL031.AutoSize = true;
             this.rdbERL031.Location = new System.Drawing.Point(475, 1);
             this.rdbERL031.Name = "rdbERL031";
-            this.rdbERL031.Size = new System.Drawing.Size(157, Event19);
+            this.rdbERL031.Size = new System.Drawing.Size(157, 19);
             this.rdbERL031.TabIndex = 395;
             this.rdbERL031.TabStop = true;
             this.rdbERL031.Text = "Leave the Speed Range";
@@ -1182,14 +1182,14 @@ namespace G6S.Src.UserControls
             this.panel68.Controls.Add(this.rdbERL151);
             this.panel68.Location = new System.Drawing.Point(55, 374);
             this.panel68.Name = "panel68";
-            this.panel68.Size = new System.Drawing.Size(686, Event21);
+            this.panel68.Size = new System.Drawing.Size(686, 21);
             this.panel68.TabIndex = 461;
             // 
             // panel69
             // 
-            this.panel69.Location = new System.Drawing.Point(0, Event27);
+            this.panel69.Location = new System.Drawing.Point(0, 27);
             this.panel69.Name = "panel69";
-            this.panel69.Size = new System.Drawing.Size(567, Event19);
+            this.panel69.Size = new System.Drawing.Size(567, 19);
             this.panel69.TabIndex = 449;
             // 
             // chbERL15
@@ -1197,7 +1197,7 @@ namespace G6S.Src.UserControls
             this.chbERL15.AutoSize = true;
             this.chbERL15.Location = new System.Drawing.Point(1, 1);
             this.chbERL15.Name = "chbERL15";
-            this.chbERL15.Size = new System.Drawing.Size(135, Event19);
+            this.chbERL15.Size = new System.Drawing.Size(135, 19);
             this.chbERL15.TabIndex = 373;
             this.chbERL15.Text = "Balance Notification";
             this.chbERL15.UseVisualStyleBackColor = true;
@@ -1207,7 +1207,7 @@ namespace G6S.Src.UserControls
             this.rdbERL150.AutoSize = true;
             this.rdbERL150.Location = new System.Drawing.Point(249, 1);
             this.rdbERL150.Name = "rdbERL150";
-            this.rdbERL150.Size = new System.Drawing.Size(Event57, Event19);
+            this.rdbERL150.Size = new System.Drawing.Size(57, 19);
             this.rdbERL150.TabIndex = 418;
             this.rdbERL150.TabStop = true;
             this.rdbERL150.Text = "Пусто";
@@ -1218,7 +1218,7 @@ namespace G6S.Src.UserControls
             this.rdbERL151.AutoSize = true;
             this.rdbERL151.Location = new System.Drawing.Point(475, 1);
             this.rdbERL151.Name = "rdbERL151";
-            this.rdbERL151.Size = new System.Drawing.Size(64, Event19);
+            this.rdbERL151.Size = new System.Drawing.Size(64, 19);
             this.rdbERL151.TabIndex = 419;
             this.rdbERL151.TabStop = true;
             this.rdbERL151.Text = "Enable";
@@ -1232,14 +1232,14 @@ namespace G6S.Src.UserControls
             this.panel46.Controls.Add(this.rdbERL041);
             this.panel46.Location = new System.Drawing.Point(55, 154);
             this.panel46.Name = "panel46";
-            this.panel46.Size = new System.Drawing.Size(686, Event21);
+            this.panel46.Size = new System.Drawing.Size(686, 21);
             this.panel46.TabIndex = 450;
             // 
             // panel47
             // 
-            this.panel47.Location = new System.Drawing.Point(0, Event27);
+            this.panel47.Location = new System.Drawing.Point(0, 27);
             this.panel47.Name = "panel47";
-            this.panel47.Size = new System.Drawing.Size(567, Event19);
+            this.panel47.Size = new System.Drawing.Size(567, 19);
             this.panel47.TabIndex = 449;
             // 
             // chbERL04
@@ -1247,7 +1247,7 @@ namespace G6S.Src.UserControls
             this.chbERL04.AutoSize = true;
             this.chbERL04.Location = new System.Drawing.Point(1, 1);
             this.chbERL04.Name = "chbERL04";
-            this.chbERL04.Size = new System.Drawing.Size(110, Event19);
+            this.chbERL04.Size = new System.Drawing.Size(110, 19);
             this.chbERL04.TabIndex = 317;
             this.chbERL04.Text = "Глушение GSM";
             this.chbERL04.UseVisualStyleBackColor = true;
@@ -1257,7 +1257,7 @@ namespace G6S.Src.UserControls
             this.rdbERL040.AutoSize = true;
             this.rdbERL040.Location = new System.Drawing.Point(280, 1);
             this.rdbERL040.Name = "rdbERL040";
-            this.rdbERL040.Size = new System.Drawing.Size(163, Event19);
+            this.rdbERL040.Size = new System.Drawing.Size(163, 19);
             this.rdbERL040.TabIndex = 396;
             this.rdbERL040.TabStop = true;
             this.rdbERL040.Text = "GSM Jamming to Normal";
@@ -1268,7 +1268,7 @@ namespace G6S.Src.UserControls
             this.rdbERL041.AutoSize = true;
             this.rdbERL041.Location = new System.Drawing.Point(475, 1);
             this.rdbERL041.Name = "rdbERL041";
-            this.rdbERL041.Size = new System.Drawing.Size(163, Event19);
+            this.rdbERL041.Size = new System.Drawing.Size(163, 19);
             this.rdbERL041.TabIndex = 397;
             this.rdbERL041.TabStop = true;
             this.rdbERL041.Text = "Normal to GSM Jamming";
@@ -1282,14 +1282,14 @@ namespace G6S.Src.UserControls
             this.panel60.Controls.Add(this.rdbERL141);
             this.panel60.Location = new System.Drawing.Point(55, 354);
             this.panel60.Name = "panel60";
-            this.panel60.Size = new System.Drawing.Size(686, Event21);
+            this.panel60.Size = new System.Drawing.Size(686, 21);
             this.panel60.TabIndex = 460;
             // 
             // panel61
             // 
-            this.panel61.Location = new System.Drawing.Point(0, Event27);
+            this.panel61.Location = new System.Drawing.Point(0, 27);
             this.panel61.Name = "panel61";
-            this.panel61.Size = new System.Drawing.Size(567, Event19);
+            this.panel61.Size = new System.Drawing.Size(567, 19);
             this.panel61.TabIndex = 449;
             // 
             // chbERL14
@@ -1297,7 +1297,7 @@ namespace G6S.Src.UserControls
             this.chbERL14.AutoSize = true;
             this.chbERL14.Location = new System.Drawing.Point(1, 1);
             this.chbERL14.Name = "chbERL14";
-            this.chbERL14.Size = new System.Drawing.Size(68, Event19);
+            this.chbERL14.Size = new System.Drawing.Size(68, 19);
             this.chbERL14.TabIndex = 369;
             this.chbERL14.Text = "1-WIRE";
             this.chbERL14.UseVisualStyleBackColor = true;
@@ -1307,7 +1307,7 @@ namespace G6S.Src.UserControls
             this.rdbERL140.AutoSize = true;
             this.rdbERL140.Location = new System.Drawing.Point(249, 1);
             this.rdbERL140.Name = "rdbERL140";
-            this.rdbERL140.Size = new System.Drawing.Size(136, Event19);
+            this.rdbERL140.Size = new System.Drawing.Size(136, 19);
             this.rdbERL140.TabIndex = 416;
             this.rdbERL140.TabStop = true;
             this.rdbERL140.Text = "Temp. Inside Range";
@@ -1318,7 +1318,7 @@ namespace G6S.Src.UserControls
             this.rdbERL141.AutoSize = true;
             this.rdbERL141.Location = new System.Drawing.Point(475, 1);
             this.rdbERL141.Name = "rdbERL141";
-            this.rdbERL141.Size = new System.Drawing.Size(178, Event19);
+            this.rdbERL141.Size = new System.Drawing.Size(178, 19);
             this.rdbERL141.TabIndex = 417;
             this.rdbERL141.TabStop = true;
             this.rdbERL141.Text = "Outside Range/Ibutton Input";
@@ -1332,14 +1332,14 @@ namespace G6S.Src.UserControls
             this.panel52.Controls.Add(this.rdbERL051);
             this.panel52.Location = new System.Drawing.Point(55, 174);
             this.panel52.Name = "panel52";
-            this.panel52.Size = new System.Drawing.Size(686, Event21);
+            this.panel52.Size = new System.Drawing.Size(686, 21);
             this.panel52.TabIndex = 451;
             // 
             // panel53
             // 
-            this.panel53.Location = new System.Drawing.Point(0, Event27);
+            this.panel53.Location = new System.Drawing.Point(0, 27);
             this.panel53.Name = "panel53";
-            this.panel53.Size = new System.Drawing.Size(567, Event19);
+            this.panel53.Size = new System.Drawing.Size(567, 19);
             this.panel53.TabIndex = 449;
             // 
             // chbERL05
@@ -1347,7 +1347,7 @@ namespace G6S.Src.UserControls
             this.chbERL05.AutoSize = true;
             this.chbERL05.Location = new System.Drawing.Point(1, 1);
             this.chbERL05.Name = "chbERL05";
-            this.chbERL05.Size = new System.Drawing.Size(87, Event19);
+            this.chbERL05.Size = new System.Drawing.Size(87, 19);
             this.chbERL05.TabIndex = 318;
             this.chbERL05.Text = "Geo-Fence";
             this.chbERL05.UseVisualStyleBackColor = true;
@@ -1357,7 +1357,7 @@ namespace G6S.Src.UserControls
             this.rdbERL050.AutoSize = true;
             this.rdbERL050.Location = new System.Drawing.Point(280, 1);
             this.rdbERL050.Name = "rdbERL050";
-            this.rdbERL050.Size = new System.Drawing.Size(Event57, Event19);
+            this.rdbERL050.Size = new System.Drawing.Size(57, 19);
             this.rdbERL050.TabIndex = 398;
             this.rdbERL050.TabStop = true;
             this.rdbERL050.Text = "Пусто";
@@ -1368,7 +1368,7 @@ namespace G6S.Src.UserControls
             this.rdbERL051.AutoSize = true;
             this.rdbERL051.Location = new System.Drawing.Point(475, 1);
             this.rdbERL051.Name = "rdbERL051";
-            this.rdbERL051.Size = new System.Drawing.Size(71, Event19);
+            this.rdbERL051.Size = new System.Drawing.Size(71, 19);
             this.rdbERL051.TabIndex = 399;
             this.rdbERL051.TabStop = true;
             this.rdbERL051.Text = "In or Out";
@@ -1382,14 +1382,14 @@ namespace G6S.Src.UserControls
             this.panel62.Controls.Add(this.rdbERL131);
             this.panel62.Location = new System.Drawing.Point(55, 334);
             this.panel62.Name = "panel62";
-            this.panel62.Size = new System.Drawing.Size(686, Event21);
+            this.panel62.Size = new System.Drawing.Size(686, 21);
             this.panel62.TabIndex = 459;
             // 
             // panel63
             // 
-            this.panel63.Location = new System.Drawing.Point(0, Event27);
+            this.panel63.Location = new System.Drawing.Point(0, 27);
             this.panel63.Name = "panel63";
-            this.panel63.Size = new System.Drawing.Size(567, Event19);
+            this.panel63.Size = new System.Drawing.Size(567, 19);
             this.panel63.TabIndex = 449;
             // 
             // chbERL13
@@ -1397,7 +1397,7 @@ namespace G6S.Src.UserControls
             this.chbERL13.AutoSize = true;
             this.chbERL13.Location = new System.Drawing.Point(1, 1);
             this.chbERL13.Name = "chbERL13";
-            this.chbERL13.Size = new System.Drawing.Size(79, Event19);
+            this.chbERL13.Size = new System.Drawing.Size(79, 19);
             this.chbERL13.TabIndex = 341;
             this.chbERL13.Text = "Turn Over";
             this.chbERL13.UseVisualStyleBackColor = true;
@@ -1407,7 +1407,7 @@ namespace G6S.Src.UserControls
             this.rdbERL130.AutoSize = true;
             this.rdbERL130.Location = new System.Drawing.Point(280, 1);
             this.rdbERL130.Name = "rdbERL130";
-            this.rdbERL130.Size = new System.Drawing.Size(Event57, Event19);
+            this.rdbERL130.Size = new System.Drawing.Size(57, 19);
             this.rdbERL130.TabIndex = 412;
             this.rdbERL130.TabStop = true;
             this.rdbERL130.Text = "Пусто";
@@ -1418,7 +1418,7 @@ namespace G6S.Src.UserControls
             this.rdbERL131.AutoSize = true;
             this.rdbERL131.Location = new System.Drawing.Point(475, 1);
             this.rdbERL131.Name = "rdbERL131";
-            this.rdbERL131.Size = new System.Drawing.Size(64, Event19);
+            this.rdbERL131.Size = new System.Drawing.Size(64, 19);
             this.rdbERL131.TabIndex = 413;
             this.rdbERL131.TabStop = true;
             this.rdbERL131.Text = "Enable";
@@ -1432,14 +1432,14 @@ namespace G6S.Src.UserControls
             this.panel50.Controls.Add(this.rdbERL061);
             this.panel50.Location = new System.Drawing.Point(55, 194);
             this.panel50.Name = "panel50";
-            this.panel50.Size = new System.Drawing.Size(686, Event21);
+            this.panel50.Size = new System.Drawing.Size(686, 21);
             this.panel50.TabIndex = 452;
             // 
             // panel51
             // 
-            this.panel51.Location = new System.Drawing.Point(0, Event27);
+            this.panel51.Location = new System.Drawing.Point(0, 27);
             this.panel51.Name = "panel51";
-            this.panel51.Size = new System.Drawing.Size(567, Event19);
+            this.panel51.Size = new System.Drawing.Size(567, 19);
             this.panel51.TabIndex = 449;
             // 
             // chbERL06
@@ -1447,7 +1447,7 @@ namespace G6S.Src.UserControls
             this.chbERL06.AutoSize = true;
             this.chbERL06.Location = new System.Drawing.Point(1, 1);
             this.chbERL06.Name = "chbERL06";
-            this.chbERL06.Size = new System.Drawing.Size(109, Event19);
+            this.chbERL06.Size = new System.Drawing.Size(109, 19);
             this.chbERL06.TabIndex = 319;
             this.chbERL06.Text = "1st Position Fix";
             this.chbERL06.UseVisualStyleBackColor = true;
@@ -1457,7 +1457,7 @@ namespace G6S.Src.UserControls
             this.rdbERL060.AutoSize = true;
             this.rdbERL060.Location = new System.Drawing.Point(280, 1);
             this.rdbERL060.Name = "rdbERL060";
-            this.rdbERL060.Size = new System.Drawing.Size(Event57, Event19);
+            this.rdbERL060.Size = new System.Drawing.Size(57, 19);
             this.rdbERL060.TabIndex = 400;
             this.rdbERL060.TabStop = true;
             this.rdbERL060.Text = "Пусто";
@@ -1468,7 +1468,7 @@ namespace G6S.Src.UserControls
             this.rdbERL061.AutoSize = true;
             this.rdbERL061.Location = new System.Drawing.Point(475, 1);
             this.rdbERL061.Name = "rdbERL061";
-            this.rdbERL061.Size = new System.Drawing.Size(108, Event19);
+            this.rdbERL061.Size = new System.Drawing.Size(108, 19);
             this.rdbERL061.TabIndex = 401;
             this.rdbERL061.TabStop = true;
             this.rdbERL061.Text = "1st Position Fix";
@@ -1482,14 +1482,14 @@ namespace G6S.Src.UserControls
             this.panel64.Controls.Add(this.rdbERL121);
             this.panel64.Location = new System.Drawing.Point(55, 314);
             this.panel64.Name = "panel64";
-            this.panel64.Size = new System.Drawing.Size(686, Event21);
+            this.panel64.Size = new System.Drawing.Size(686, 21);
             this.panel64.TabIndex = 458;
             // 
             // panel65
             // 
-            this.panel65.Location = new System.Drawing.Point(0, Event27);
+            this.panel65.Location = new System.Drawing.Point(0, 27);
             this.panel65.Name = "panel65";
-            this.panel65.Size = new System.Drawing.Size(567, Event19);
+            this.panel65.Size = new System.Drawing.Size(567, 19);
             this.panel65.TabIndex = 449;
             // 
             // chbERL12
@@ -1497,7 +1497,7 @@ namespace G6S.Src.UserControls
             this.chbERL12.AutoSize = true;
             this.chbERL12.Location = new System.Drawing.Point(1, 1);
             this.chbERL12.Name = "chbERL12";
-            this.chbERL12.Size = new System.Drawing.Size(105, Event19);
+            this.chbERL12.Size = new System.Drawing.Size(105, 19);
             this.chbERL12.TabIndex = 340;
             this.chbERL12.Text = "Rear Collision";
             this.chbERL12.UseVisualStyleBackColor = true;
@@ -1507,7 +1507,7 @@ namespace G6S.Src.UserControls
             this.rdbERL120.AutoSize = true;
             this.rdbERL120.Location = new System.Drawing.Point(280, 1);
             this.rdbERL120.Name = "rdbERL120";
-            this.rdbERL120.Size = new System.Drawing.Size(Event57, Event19);
+            this.rdbERL120.Size = new System.Drawing.Size(57, 19);
             this.rdbERL120.TabIndex = 410;
             this.rdbERL120.TabStop = true;
             this.rdbERL120.Text = "Пусто";
@@ -1518,7 +1518,7 @@ namespace G6S.Src.UserControls
             this.rdbERL121.AutoSize = true;
             this.rdbERL121.Location = new System.Drawing.Point(475, 1);
             this.rdbERL121.Name = "rdbERL121";
-            this.rdbERL121.Size = new System.Drawing.Size(64, Event19);
+            this.rdbERL121.Size = new System.Drawing.Size(64, 19);
             this.rdbERL121.TabIndex = 411;
             this.rdbERL121.TabStop = true;
             this.rdbERL121.Text = "Enable";
@@ -1532,14 +1532,14 @@ namespace G6S.Src.UserControls
             this.panel48.Controls.Add(this.rdbERL071);
             this.panel48.Location = new System.Drawing.Point(55, 214);
             this.panel48.Name = "panel48";
-            this.panel48.Size = new System.Drawing.Size(686, Event21);
+            this.panel48.Size = new System.Drawing.Size(686, 21);
             this.panel48.TabIndex = 453;
             // 
             // panel49
             // 
-            this.panel49.Location = new System.Drawing.Point(0, Event27);
+            this.panel49.Location = new System.Drawing.Point(0, 27);
             this.panel49.Name = "panel49";
-            this.panel49.Size = new System.Drawing.Size(567, Event19);
+            this.panel49.Size = new System.Drawing.Size(567, 19);
             this.panel49.TabIndex = 449;
             // 
             // chbERL07
@@ -1547,7 +1547,7 @@ namespace G6S.Src.UserControls
             this.chbERL07.AutoSize = true;
             this.chbERL07.Location = new System.Drawing.Point(1, 1);
             this.chbERL07.Name = "chbERL07";
-            this.chbERL07.Size = new System.Drawing.Size(145, Event19);
+            this.chbERL07.Size = new System.Drawing.Size(145, 19);
             this.chbERL07.TabIndex = 335;
             this.chbERL07.Text = "Healthy Check Report";
             this.chbERL07.UseVisualStyleBackColor = true;
@@ -1557,7 +1557,7 @@ namespace G6S.Src.UserControls
             this.rdbERL070.AutoSize = true;
             this.rdbERL070.Location = new System.Drawing.Point(280, 1);
             this.rdbERL070.Name = "rdbERL070";
-            this.rdbERL070.Size = new System.Drawing.Size(Event57, Event19);
+            this.rdbERL070.Size = new System.Drawing.Size(57, 19);
             this.rdbERL070.TabIndex = 402;
             this.rdbERL070.TabStop = true;
             this.rdbERL070.Text = "Пусто";
@@ -1568,7 +1568,7 @@ namespace G6S.Src.UserControls
             this.rdbERL071.AutoSize = true;
             this.rdbERL071.Location = new System.Drawing.Point(475, 1);
             this.rdbERL071.Name = "rdbERL071";
-            this.rdbERL071.Size = new System.Drawing.Size(64, Event19);
+            this.rdbERL071.Size = new System.Drawing.Size(64, 19);
             this.rdbERL071.TabIndex = 403;
             this.rdbERL071.TabStop = true;
             this.rdbERL071.Text = "Enable";
@@ -1582,14 +1582,14 @@ namespace G6S.Src.UserControls
             this.panel66.Controls.Add(this.rdbERL111);
             this.panel66.Location = new System.Drawing.Point(55, 294);
             this.panel66.Name = "panel66";
-            this.panel66.Size = new System.Drawing.Size(686, Event21);
+            this.panel66.Size = new System.Drawing.Size(686, 21);
             this.panel66.TabIndex = 457;
             // 
             // panel67
             // 
-            this.panel67.Location = new System.Drawing.Point(0, Event27);
+            this.panel67.Location = new System.Drawing.Point(0, 27);
             this.panel67.Name = "panel67";
-            this.panel67.Size = new System.Drawing.Size(567, Event19);
+            this.panel67.Size = new System.Drawing.Size(567, 19);
             this.panel67.TabIndex = 449;
             // 
             // chbERL11
@@ -1597,7 +1597,7 @@ namespace G6S.Src.UserControls
             this.chbERL11.AutoSize = true;
             this.chbERL11.Location = new System.Drawing.Point(1, 1);
             this.chbERL11.Name = "chbERL11";
-            this.chbERL11.Size = new System.Drawing.Size(109, Event19);
+            this.chbERL11.Size = new System.Drawing.Size(109, 19);
             this.chbERL11.TabIndex = 339;
             this.chbERL11.Text = "Front Collision ";
             this.chbERL11.UseVisualStyleBackColor = true;
@@ -1607,7 +1607,7 @@ namespace G6S.Src.UserControls
             this.rdbERL110.AutoSize = true;
             this.rdbERL110.Location = new System.Drawing.Point(280, 1);
             this.rdbERL110.Name = "rdbERL110";
-            this.rdbERL110.Size = new System.Drawing.Size(Event57, Event19);
+            this.rdbERL110.Size = new System.Drawing.Size(57, 19);
             this.rdbERL110.TabIndex = 408;
             this.rdbERL110.TabStop = true;
             this.rdbERL110.Text = "Пусто";
@@ -1618,7 +1618,7 @@ namespace G6S.Src.UserControls
             this.rdbERL111.AutoSize = true;
             this.rdbERL111.Location = new System.Drawing.Point(475, 1);
             this.rdbERL111.Name = "rdbERL111";
-            this.rdbERL111.Size = new System.Drawing.Size(64, Event19);
+            this.rdbERL111.Size = new System.Drawing.Size(64, 19);
             this.rdbERL111.TabIndex = 409;
             this.rdbERL111.TabStop = true;
             this.rdbERL111.Text = "Enable";
@@ -1632,14 +1632,14 @@ namespace G6S.Src.UserControls
             this.panel54.Controls.Add(this.rdbERL081);
             this.panel54.Location = new System.Drawing.Point(55, 234);
             this.panel54.Name = "panel54";
-            this.panel54.Size = new System.Drawing.Size(686, Event21);
+            this.panel54.Size = new System.Drawing.Size(686, 21);
             this.panel54.TabIndex = 454;
             // 
             // panel55
             // 
-            this.panel55.Location = new System.Drawing.Point(0, Event27);
+            this.panel55.Location = new System.Drawing.Point(0, 27);
             this.panel55.Name = "panel55";
-            this.panel55.Size = new System.Drawing.Size(567, Event19);
+            this.panel55.Size = new System.Drawing.Size(567, 19);
             this.panel55.TabIndex = 449;
             // 
             // chbERL08
@@ -1647,7 +1647,7 @@ namespace G6S.Src.UserControls
             this.chbERL08.AutoSize = true;
             this.chbERL08.Location = new System.Drawing.Point(1, 1);
             this.chbERL08.Name = "chbERL08";
-            this.chbERL08.Size = new System.Drawing.Size(95, Event19);
+            this.chbERL08.Size = new System.Drawing.Size(95, 19);
             this.chbERL08.TabIndex = 336;
             this.chbERL08.Text = "Harsh Brake";
             this.chbERL08.UseVisualStyleBackColor = true;
@@ -1657,7 +1657,7 @@ namespace G6S.Src.UserControls
             this.rdbERL080.AutoSize = true;
             this.rdbERL080.Location = new System.Drawing.Point(280, 1);
             this.rdbERL080.Name = "rdbERL080";
-            this.rdbERL080.Size = new System.Drawing.Size(Event57, Event19);
+            this.rdbERL080.Size = new System.Drawing.Size(57, 19);
             this.rdbERL080.TabIndex = 404;
             this.rdbERL080.TabStop = true;
             this.rdbERL080.Text = "Пусто";
@@ -1668,7 +1668,7 @@ namespace G6S.Src.UserControls
             this.rdbERL081.AutoSize = true;
             this.rdbERL081.Location = new System.Drawing.Point(475, 1);
             this.rdbERL081.Name = "rdbERL081";
-            this.rdbERL081.Size = new System.Drawing.Size(64, Event19);
+            this.rdbERL081.Size = new System.Drawing.Size(64, 19);
             this.rdbERL081.TabIndex = 405;
             this.rdbERL081.TabStop = true;
             this.rdbERL081.Text = "Enable";
@@ -1682,14 +1682,14 @@ namespace G6S.Src.UserControls
             this.panel58.Controls.Add(this.rdbERL101);
             this.panel58.Location = new System.Drawing.Point(55, 274);
             this.panel58.Name = "panel58";
-            this.panel58.Size = new System.Drawing.Size(686, Event21);
+            this.panel58.Size = new System.Drawing.Size(686, 21);
             this.panel58.TabIndex = 456;
             // 
             // panel59
             // 
-            this.panel59.Location = new System.Drawing.Point(0, Event27);
+            this.panel59.Location = new System.Drawing.Point(0, 27);
             this.panel59.Name = "panel59";
-            this.panel59.Size = new System.Drawing.Size(567, Event19);
+            this.panel59.Size = new System.Drawing.Size(567, 19);
             this.panel59.TabIndex = 449;
             // 
             // chbERL10
@@ -1697,7 +1697,7 @@ namespace G6S.Src.UserControls
             this.chbERL10.AutoSize = true;
             this.chbERL10.Location = new System.Drawing.Point(1, 1);
             this.chbERL10.Name = "chbERL10";
-            this.chbERL10.Size = new System.Drawing.Size(118, Event19);
+            this.chbERL10.Size = new System.Drawing.Size(118, 19);
             this.chbERL10.TabIndex = 338;
             this.chbERL10.Text = "Harsh Cornering";
             this.chbERL10.UseVisualStyleBackColor = true;
@@ -1707,7 +1707,7 @@ namespace G6S.Src.UserControls
             this.rdbERL100.AutoSize = true;
             this.rdbERL100.Location = new System.Drawing.Point(280, 1);
             this.rdbERL100.Name = "rdbERL100";
-            this.rdbERL100.Size = new System.Drawing.Size(Event57, Event19);
+            this.rdbERL100.Size = new System.Drawing.Size(57, 19);
             this.rdbERL100.TabIndex = 414;
             this.rdbERL100.TabStop = true;
             this.rdbERL100.Text = "Пусто";
