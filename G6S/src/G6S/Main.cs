@@ -344,10 +344,10 @@ namespace G6S
         /// <summary>
         /// Sends a command line; what is left of an earlier reply is dropped first.
         /// </summary>
-        public void WriteToUart(object cmd)
+        public void WriteToUart(string cmd)
         {
             sp_Serial.DiscardInBuffer();
-            sp_Serial.Write(cmd.ToString());
+            sp_Serial.Write(cmd);
         }
 
         /// <summary>

@@ -22,166 +22,166 @@ namespace G6S.Src.UserControls {
                     // a time, in this order.
                     if (tabIndex == 0) {
                         if (chbNAM.Checked) {
-                            mainForm.WriteToUart((object)(OEM_NAM + mainForm.OEM_ENTER));
+                            mainForm.WriteToUart(OEM_NAM + mainForm.OEM_ENTER);
                             NamParaParse();
                         }
                         if (chbOPW.Checked) {
-                            mainForm.WriteToUart((object)(OEM_OPW + mainForm.OEM_ENTER));
+                            mainForm.WriteToUart(OEM_OPW + mainForm.OEM_ENTER);
                             OpwParaParse();
                         }
                         if (chbTZN.Checked) {
-                            mainForm.WriteToUart((object)(OEM_TZN + mainForm.OEM_ENTER));
+                            mainForm.WriteToUart(OEM_TZN + mainForm.OEM_ENTER);
                             TznParaParse();
                         }
                         if (chbSTO.Checked) {
-                            mainForm.WriteToUart((object)(OEM_STO + mainForm.OEM_ENTER));
+                            mainForm.WriteToUart(OEM_STO + mainForm.OEM_ENTER);
                             StoParaParse();
                         }
                         if (chbDST.Checked) {
-                            mainForm.WriteToUart((object)(OEM_DST + mainForm.OEM_ENTER));
+                            mainForm.WriteToUart(OEM_DST + mainForm.OEM_ENTER);
                             DstParaParse();
                         }
                         if (chbMGE.Checked) {
-                            mainForm.WriteToUart((object)(OEM_MGE + mainForm.OEM_ENTER));
+                            mainForm.WriteToUart(OEM_MGE + mainForm.OEM_ENTER);
                             MgeParaParse();
                         }
                         if (chbBTN.Checked) {
-                            mainForm.WriteToUart((object)(OEM_BTN + mainForm.OEM_ENTER));
+                            mainForm.WriteToUart(OEM_BTN + mainForm.OEM_ENTER);
                             BTNParaParse();
                         }
                         if (chbSOS.Checked) {
-                            mainForm.WriteToUart((object)(OEM_SOS + mainForm.OEM_ENTER));
+                            mainForm.WriteToUart(OEM_SOS + mainForm.OEM_ENTER);
                             SOSParaParse();
                         }
                         if (chbBUZ.Checked) {
-                            mainForm.WriteToUart((object)(OEM_BUZ + mainForm.OEM_ENTER));
+                            mainForm.WriteToUart(OEM_BUZ + mainForm.OEM_ENTER);
                             BUZParaParse();
                         }
                         if (chbLCM.Checked) {
-                            mainForm.WriteToUart((object)(OEM_LCM + mainForm.OEM_ENTER));
+                            mainForm.WriteToUart(OEM_LCM + mainForm.OEM_ENTER);
                             LCMParaParse();
                         }
                         if (chbETO.Checked) {
-                            mainForm.WriteToUart((object)(OEM_ETO + mainForm.OEM_ENTER));
+                            mainForm.WriteToUart(OEM_ETO + mainForm.OEM_ENTER);
                             EtoParaParse();
                         }
                         if (chbMGS.Checked) {
-                            mainForm.WriteToUart((object)(OEM_MGS + mainForm.OEM_ENTER));
+                            mainForm.WriteToUart(OEM_MGS + mainForm.OEM_ENTER);
                             MgsParaParse();
                         }
                         if (chbETS.Checked) {
-                            mainForm.WriteToUart((object)(OEM_ETS + mainForm.OEM_ENTER));
+                            mainForm.WriteToUart(OEM_ETS + mainForm.OEM_ENTER);
                             ETSParaParse();
                         }
                         if (chbSPO.Checked) {
-                            mainForm.WriteToUart((object)(OEM_SPO + mainForm.OEM_ENTER));
+                            mainForm.WriteToUart(OEM_SPO + mainForm.OEM_ENTER);
                             SPOParaParse();
                         }
                         if (chbSPS.Checked) {
-                            mainForm.WriteToUart((object)(OEM_SPS + mainForm.OEM_ENTER));
+                            mainForm.WriteToUart(OEM_SPS + mainForm.OEM_ENTER);
                             SPSParaParse();
                         }
                         if (chbPSS0.Checked) {
-                            mainForm.WriteToUart((object)(OEM_PSS0 + mainForm.OEM_ENTER));
+                            mainForm.WriteToUart(OEM_PSS0 + mainForm.OEM_ENTER);
                             PSS0ParaParse();
                         }
                         if (chbPSS1.Checked) {
-                            mainForm.WriteToUart((object)(OEM_PSS1 + mainForm.OEM_ENTER));
+                            mainForm.WriteToUart(OEM_PSS1 + mainForm.OEM_ENTER);
                             PSS1ParaParse();
                         }
                         if (chbPSS2.Checked) {
-                            mainForm.WriteToUart((object)(OEM_PSS2 + mainForm.OEM_ENTER));
+                            mainForm.WriteToUart(OEM_PSS2 + mainForm.OEM_ENTER);
                             PSS2ParaParse();
                         }
                         if (chbPST.Checked) {
-                            mainForm.WriteToUart((object)(OEM_PST + mainForm.OEM_ENTER));
+                            mainForm.WriteToUart(OEM_PST + mainForm.OEM_ENTER);
                             PSTParaParse();
                         }
                         if (chbPVM.Checked) {
-                            mainForm.WriteToUart((object)(OEM_PVM + mainForm.OEM_ENTER));
+                            mainForm.WriteToUart(OEM_PVM + mainForm.OEM_ENTER);
                             PVMParaParse();
                         }
                         if (chbPOB.Checked) {
-                            mainForm.WriteToUart((object)(OEM_POB + mainForm.OEM_ENTER));
+                            mainForm.WriteToUart(OEM_POB + mainForm.OEM_ENTER);
                             POBParaParse();
                         }
                         if (chbECL0.Checked) {
                             // These queries carry their slot index inline as literals instead of
                             // an OEM_ constant.
-                            mainForm.WriteToUart((object)("ECL;0" + mainForm.OEM_ENTER));
+                            mainForm.WriteToUart("ECL;0" + mainForm.OEM_ENTER);
                             ECL0ParaParse();
                         }
                         if (chbECL1.Checked) {
-                            mainForm.WriteToUart((object)("ECL;1" + mainForm.OEM_ENTER));
+                            mainForm.WriteToUart("ECL;1" + mainForm.OEM_ENTER);
                             ECL1ParaParse();
                         }
                         if (chbECL2.Checked) {
-                            mainForm.WriteToUart((object)("ECL;2" + mainForm.OEM_ENTER));
+                            mainForm.WriteToUart("ECL;2" + mainForm.OEM_ENTER);
                             ECL2ParaParse();
                         }
                     } else if (tabIndex == 1) {
                         if (chbSTP.Checked) {
-                            mainForm.WriteToUart((object)(OEM_STP + mainForm.OEM_ENTER));
+                            mainForm.WriteToUart(OEM_STP + mainForm.OEM_ENTER);
                             StpParaParse();
                         }
                         if (chbPTH.Checked) {
-                            mainForm.WriteToUart((object)(OEM_PTH + mainForm.OEM_ENTER));
+                            mainForm.WriteToUart(OEM_PTH + mainForm.OEM_ENTER);
                             PthParaParse();
                         }
                         if (chbBMO.Checked) {
-                            mainForm.WriteToUart((object)(OEM_BMO + mainForm.OEM_ENTER));
+                            mainForm.WriteToUart(OEM_BMO + mainForm.OEM_ENTER);
                             BmoParaParse();
                         }
                         if (chbBMS.Checked) {
-                            mainForm.WriteToUart((object)(OEM_BMS + mainForm.OEM_ENTER));
+                            mainForm.WriteToUart(OEM_BMS + mainForm.OEM_ENTER);
                             BmsParaParse();
                         }
                         if (chbAMO.Checked) {
-                            mainForm.WriteToUart((object)(OEM_AMO + mainForm.OEM_ENTER));
+                            mainForm.WriteToUart(OEM_AMO + mainForm.OEM_ENTER);
                             AmoParaParse();
                         }
                         if (chbAMS.Checked) {
-                            mainForm.WriteToUart((object)(OEM_AMS + mainForm.OEM_ENTER));
+                            mainForm.WriteToUart(OEM_AMS + mainForm.OEM_ENTER);
                             AmsParaParse();
                         }
                         if (chbBDS.Checked) {
-                            mainForm.WriteToUart((object)(OEM_BDS + mainForm.OEM_ENTER));
+                            mainForm.WriteToUart(OEM_BDS + mainForm.OEM_ENTER);
                             BdsParaParse();
                         }
                         if (chbAGP.Checked) {
-                            mainForm.WriteToUart((object)(OEM_AGP + mainForm.OEM_ENTER));
+                            mainForm.WriteToUart(OEM_AGP + mainForm.OEM_ENTER);
                             AgpParaParse();
                         }
                         if (chbILO.Checked) {
-                            mainForm.WriteToUart((object)(OEM_ILO + mainForm.OEM_ENTER));
+                            mainForm.WriteToUart(OEM_ILO + mainForm.OEM_ENTER);
                             ILOParaParse();
                         }
                         if (chbILS.Checked) {
-                            mainForm.WriteToUart((object)(OEM_ILS + mainForm.OEM_ENTER));
+                            mainForm.WriteToUart(OEM_ILS + mainForm.OEM_ENTER);
                             IlsParaParse();
                         }
                         if (chbGPO.Checked) {
-                            mainForm.WriteToUart((object)(OEM_GPO + mainForm.OEM_ENTER));
+                            mainForm.WriteToUart(OEM_GPO + mainForm.OEM_ENTER);
                             GPOParaParse();
                         }
                         if (chbHOP.Checked) {
-                            mainForm.WriteToUart((object)(OEM_HOP + mainForm.OEM_ENTER));
+                            mainForm.WriteToUart(OEM_HOP + mainForm.OEM_ENTER);
                             HOPParaParse();
                         }
                         if (chbJAM.Checked) {
-                            mainForm.WriteToUart((object)(OEM_JAM + mainForm.OEM_ENTER));
+                            mainForm.WriteToUart(OEM_JAM + mainForm.OEM_ENTER);
                             JAMParaParse();
                         }
                         if (chbJMP.Checked) {
-                            mainForm.WriteToUart((object)(OEM_JMP + mainForm.OEM_ENTER));
+                            mainForm.WriteToUart(OEM_JMP + mainForm.OEM_ENTER);
                             JMPParaParse();
                         }
                         if (chbTOW.Checked) {
-                            mainForm.WriteToUart((object)(OEM_TOW + mainForm.OEM_ENTER));
+                            mainForm.WriteToUart(OEM_TOW + mainForm.OEM_ENTER);
                             TOWParaParse();
                         }
                         if (chbEPM.Checked) {
-                            mainForm.WriteToUart((object)(OEM_EPM + mainForm.OEM_ENTER));
+                            mainForm.WriteToUart(OEM_EPM + mainForm.OEM_ENTER);
                             EpmParaParse();
                         }
                         if (chbITS.Checked) {
@@ -196,23 +196,23 @@ namespace G6S.Src.UserControls {
                             // A negative SelectedIndex (nothing selected) is clamped to event 0
                             // before it is appended to the query.
                             eventId = eventId <= 0 ? 0 : eventId;
-                            mainForm.WriteToUart((object)(OEM_ITS + eventId + mainForm.OEM_ENTER));
+                            mainForm.WriteToUart(OEM_ITS + eventId + mainForm.OEM_ENTER);
                             ITSParaParse();
                         }
                         if (chbPKI.Checked) {
-                            mainForm.WriteToUart((object)(OEM_PKI + mainForm.OEM_ENTER));
+                            mainForm.WriteToUart(OEM_PKI + mainForm.OEM_ENTER);
                             PKIParaParse();
                         }
                         if (chbEPT.Checked) {
-                            mainForm.WriteToUart((object)(OEM_EPT + mainForm.OEM_ENTER));
+                            mainForm.WriteToUart(OEM_EPT + mainForm.OEM_ENTER);
                             EPTParaParse();
                         }
                         if (chbEPS.Checked) {
-                            mainForm.WriteToUart((object)(OEM_EPS + mainForm.OEM_ENTER));
+                            mainForm.WriteToUart(OEM_EPS + mainForm.OEM_ENTER);
                             EpsParaParse();
                         }
                         if (chbBMT.Checked) {
-                            mainForm.WriteToUart((object)(OEM_BMT + mainForm.OEM_ENTER));
+                            mainForm.WriteToUart(OEM_BMT + mainForm.OEM_ENTER);
                             BMTParaParse();
                         }
                     } else {
@@ -243,7 +243,7 @@ namespace G6S.Src.UserControls {
                         // (-1) sends 1, and index 2 sends 3.
                         num = num < 0 ? 1 : num + 1;
                         if (chbFRL.Checked) {
-                            mainForm.WriteToUart((object)(OEM_FRL + num.ToString() + mainForm.OEM_ENTER));
+                            mainForm.WriteToUart(OEM_FRL + num.ToString() + mainForm.OEM_ENTER);
                             FRLParaParse();
                         }
                         num = 0;
@@ -255,7 +255,7 @@ namespace G6S.Src.UserControls {
                         // Same 1-based mapping as above, applied to the FRS selector.
                         num = num < 0 ? 1 : num + 1;
                         if (chbFRS.Checked) {
-                            mainForm.WriteToUart((object)(OEM_FRS + num.ToString() + mainForm.OEM_ENTER));
+                            mainForm.WriteToUart(OEM_FRS + num.ToString() + mainForm.OEM_ENTER);
                             FRSParaParse();
                         }
                         if (chbSCF.Checked && this.IsHandleCreated) {
@@ -271,7 +271,7 @@ namespace G6S.Src.UserControls {
                         if (chbFNM.Checked) {
                             for (int index = 0; index < 6; index++) {
                                 if (fnmChbs[index] != null && fnmChbs[index].Checked && fnmTxts[index] != null) {
-                                    mainForm.WriteToUart((object)(OEM_FNM + index.ToString() + mainForm.OEM_ENTER));
+                                    mainForm.WriteToUart(OEM_FNM + index.ToString() + mainForm.OEM_ENTER);
                                     FnmParaParse(index);
                                 }
                             }
@@ -336,7 +336,7 @@ namespace G6S.Src.UserControls {
                                                 if (chbFNM.Checked) {
                                                     for (int index = 0; index < 6; index++) {
                                                         if (fnmChbs[index] != null && fnmChbs[index].Checked && fnmTxts[index] != null) {
-                                                            mainForm.WriteToUart((object)(OEM_FNM + index.ToString() + mainForm.OEM_SEMICOLON + fnmTxts[index].Text + mainForm.OEM_ENTER));
+                                                            mainForm.WriteToUart(OEM_FNM + index.ToString() + mainForm.OEM_SEMICOLON + fnmTxts[index].Text + mainForm.OEM_ENTER);
                                                             FnmParaParse(index);
                                                         }
                                                     }
@@ -376,7 +376,7 @@ namespace G6S.Src.UserControls {
                 System.Windows.Forms.MessageBox.Show(mainForm.GetLanguageMessage("msgErrorNamName", "Device name is not empty"));
                 return false;
             }
-            mainForm.WriteToUart((object)(OEM_NAM + mainForm.OEM_SEMICOLON + txtNAM.Text + mainForm.OEM_ENTER));
+            mainForm.WriteToUart(OEM_NAM + mainForm.OEM_SEMICOLON + txtNAM.Text + mainForm.OEM_ENTER);
             NamParaParse();
             return true;
         }
@@ -414,7 +414,7 @@ namespace G6S.Src.UserControls {
                 System.Windows.Forms.MessageBox.Show(mainForm.GetLanguageMessage("msgErrorOPWDig", "OPW allows 10 bit digit only"));
                 return false;
             }
-            mainForm.WriteToUart((object)(OEM_OPW + mainForm.OEM_SEMICOLON + txtOPW.Text + mainForm.OEM_ENTER));
+            mainForm.WriteToUart(OEM_OPW + mainForm.OEM_SEMICOLON + txtOPW.Text + mainForm.OEM_ENTER);
             OpwParaParse();
             return true;
         }
@@ -451,7 +451,7 @@ namespace G6S.Src.UserControls {
             }
             // Sends "TZN;hour:min" using the combo texts as typed. Both are empty when the handle
             // is not created.
-            mainForm.WriteToUart((object)(OEM_TZN + mainForm.OEM_SEMICOLON + strHour + mainForm.OEM_COLON + strMin + mainForm.OEM_ENTER));
+            mainForm.WriteToUart(OEM_TZN + mainForm.OEM_SEMICOLON + strHour + mainForm.OEM_COLON + strMin + mainForm.OEM_ENTER);
             TznParaParse();
             return true;
         }
@@ -489,7 +489,7 @@ namespace G6S.Src.UserControls {
                 }));
             }
             // The radio state is sent as "1" or "0". It is false when the handle is not created.
-            mainForm.WriteToUart((object)(OEM_STO + mainForm.OEM_SEMICOLON + (yes ? "1" : "0") + mainForm.OEM_ENTER));
+            mainForm.WriteToUart(OEM_STO + mainForm.OEM_SEMICOLON + (yes ? "1" : "0") + mainForm.OEM_ENTER);
             StoParaParse();
             return true;
         }
@@ -525,7 +525,7 @@ namespace G6S.Src.UserControls {
             }
         }
         private bool WriteDSTPara() {
-            mainForm.WriteToUart((object)(OEM_DST + mainForm.OEM_SEMICOLON + GetDSTWriteBuf() + mainForm.OEM_ENTER));
+            mainForm.WriteToUart(OEM_DST + mainForm.OEM_SEMICOLON + GetDSTWriteBuf() + mainForm.OEM_ENTER);
             DstParaParse();
             return true;
         }
