@@ -989,7 +989,7 @@ namespace G6S.Src.UserControls
 			this.ptbBTB.TabIndex = 339;
 			this.ptbBTB.TabStop = false;
 			this.ptbBTB.Visible = false;
-			this.ptbBTB.VisibleChanged += new System.EventHandler(this.ptbBTB_VisiBTBChanged);
+			this.ptbBTB.VisibleChanged += new System.EventHandler(this.ptbBTB_VisibleChanged);
 			this.nudBTB.Location = new System.Drawing.Point(156, 31);
 			this.nudBTB.Maximum = new decimal(new int[] {
             1757,

@@ -922,7 +922,7 @@ namespace G6S.Src.UserControls
             }
         }
 
-        private void ptbBTB_VisiBTBChanged(object sender, EventArgs e)
+        private void ptbBTB_VisibleChanged(object sender, EventArgs e)
         {
             if (ptbBTB.Visible)
             {

@@ -575,7 +575,7 @@ namespace Garnolix.G6S.Comm
             }
             return true;
         }
-        private bool RecvSrart(ref string fileName,  ref int fileSize)
+        private bool RecvStart(ref string fileName,  ref int fileSize)
         {
             int times = 0;
             int ret = 0;
@@ -628,7 +628,7 @@ namespace Garnolix.G6S.Comm
             {
                 string pfileName = "";
                 int psize = 0;
-                if (!RecvSrart(ref pfileName, ref psize))
+                if (!RecvStart(ref pfileName, ref psize))
                 {
                     return false;
                 }
