@@ -555,9 +555,8 @@ namespace Garnolix.G6S.Comm
                 {
                     break;
                 }
-                // MAX_WAIT_COUNT is 10 here and acts as the decimal base. Example: "123" gives 1,
-                // then 12, then 123.
-                fileSize = (int)(buf[i] - 0x30 + fileSize * MAX_WAIT_COUNT);
+                // Example: "123" gives 1, then 12, then 123.
+                fileSize = buf[i] - 0x30 + fileSize * 10;
             }
             // A header with size 0, such as the end-of-batch block, is rejected and answered with
             // NAK.
