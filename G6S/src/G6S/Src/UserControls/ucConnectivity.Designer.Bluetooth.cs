@@ -34,7 +34,7 @@ namespace G6S.Src.UserControls
             this.ptbBSP0.TabIndex = 0x10d;
             this.ptbBSP0.TabStop = false;
             this.ptbBSP0.Visible = false;
-            this.nudBSP0Para10.Location = new Point(0x91, ACM_MAX_ARRAY);
+            this.nudBSP0Para10.Location = new Point(0x91, 39);
             NumericUpDown nudBSP0Para = this.nudBSP0Para10;
             maximum = new int[] { 900, 0, 0, 0 };
             nudBSP0Para.Maximum = new decimal(maximum);

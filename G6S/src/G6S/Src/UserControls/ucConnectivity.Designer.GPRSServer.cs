@@ -157,7 +157,7 @@ namespace G6S.Src.UserControls
             lbBDU1Note.ForeColor = Color.Red;
             lbBDU1Note.Location = new Point(454, 15);
             lbBDU1Note.Name = "lbBDU1Note";
-            lbBDU1Note.Size = new Size(ACM_MAX_ARRAY, 15);
+            lbBDU1Note.Size = new Size(39, 15);
             lbBDU1Note.TabIndex = 350;
             lbBDU1Note.Text = "пакет";
             
@@ -233,7 +233,7 @@ namespace G6S.Src.UserControls
             lbBDUNote.ForeColor = Color.Red;
             lbBDUNote.Location = new Point(412, 15);
             lbBDUNote.Name = "lbBDUNote";
-            lbBDUNote.Size = new Size(ACM_MAX_ARRAY, 15);
+            lbBDUNote.Size = new Size(39, 15);
             lbBDUNote.TabIndex = 349;
             lbBDUNote.Text = "пакет";
 
@@ -607,7 +607,7 @@ namespace G6S.Src.UserControls
             // lbSVRIP
             //
             lbSVRIP.AutoSize = true;
-            lbSVRIP.Location = new Point(68, ACM_MAX_ARRAY);
+            lbSVRIP.Location = new Point(68, 39);
             lbSVRIP.Name = "lbSVRIP";
             lbSVRIP.Size = new Size(58, 15);
             lbSVRIP.TabIndex = 244;
@@ -815,7 +815,7 @@ namespace G6S.Src.UserControls
             // lbAPNPw
             //
             lbAPNPw.AutoSize = true;
-            lbAPNPw.Location = new Point(458, ACM_MAX_ARRAY);
+            lbAPNPw.Location = new Point(458, 39);
             lbAPNPw.Name = "lbAPNPw";
             lbAPNPw.Size = new Size(63, 15);
             lbAPNPw.TabIndex = 238;
@@ -851,7 +851,7 @@ namespace G6S.Src.UserControls
             // lbAPN
             //
             lbAPN.AutoSize = true;
-            lbAPN.Location = new Point(66, ACM_MAX_ARRAY);
+            lbAPN.Location = new Point(66, 39);
             lbAPN.Name = "lbAPN";
             lbAPN.Size = new Size(31, 15);
             lbAPN.TabIndex = 234;
@@ -889,7 +889,7 @@ namespace G6S.Src.UserControls
             gbAPL.Controls.Add(ptbAPL);
             gbAPL.Location = new Point(0, 0);
             gbAPL.Name = "gbAPL";
-            gbAPL.Size = new Size(467, ACM_MAX_ARRAY);
+            gbAPL.Size = new Size(467, 39);
             gbAPL.TabIndex = 351;
             gbAPL.TabStop = false;
             gbAPL.Text = OEM_APL;
@@ -1106,7 +1106,7 @@ namespace G6S.Src.UserControls
             chbACM05.AutoSize = true;
             chbACM05.Location = new Point(62, 28);
             chbACM05.Name = "chbACM05";
-            chbACM05.Size = new Size(UCM_MAX_ARRAY, 19);
+            chbACM05.Size = new Size(51, 19);
             chbACM05.TabIndex = 304;
             chbACM05.Text = OEM_URL;
             chbACM05.UseVisualStyleBackColor = true;
@@ -1166,7 +1166,7 @@ namespace G6S.Src.UserControls
             chbACM11.AutoSize = true;
             chbACM11.Location = new Point(120, 78);
             chbACM11.Name = "chbACM11";
-            chbACM11.Size = new Size(UCM_MAX_ARRAY, 19);
+            chbACM11.Size = new Size(51, 19);
             chbACM11.TabIndex = 310;
             chbACM11.Text = "ESM";
             chbACM11.UseVisualStyleBackColor = true;
@@ -1176,7 +1176,7 @@ namespace G6S.Src.UserControls
             chbACM12.AutoSize = true;
             chbACM12.Location = new Point(178, 3);
             chbACM12.Name = "chbACM12";
-            chbACM12.Size = new Size(UCM_MAX_ARRAY, 19);
+            chbACM12.Size = new Size(51, 19);
             chbACM12.TabIndex = 311;
             chbACM12.Text = "EUP";
             chbACM12.UseVisualStyleBackColor = true;
@@ -1186,7 +1186,7 @@ namespace G6S.Src.UserControls
             chbACM13.AutoSize = true;
             chbACM13.Location = new Point(178, 28);
             chbACM13.Name = "chbACM13";
-            chbACM13.Size = new Size(UCM_MAX_ARRAY, 19);
+            chbACM13.Size = new Size(51, 19);
             chbACM13.TabIndex = 312;
             chbACM13.Text = "EOB";
             chbACM13.UseVisualStyleBackColor = true;
@@ -1206,7 +1206,7 @@ namespace G6S.Src.UserControls
             chbACM15.AutoSize = true;
             chbACM15.Location = new Point(178, 78);
             chbACM15.Name = "chbACM15";
-            chbACM15.Size = new Size(UCM_MAX_ARRAY, 19);
+            chbACM15.Size = new Size(51, 19);
             chbACM15.TabIndex = 314;
             chbACM15.Text = OEM_ADM;
             chbACM15.UseVisualStyleBackColor = true;
@@ -1266,7 +1266,7 @@ namespace G6S.Src.UserControls
             chbACM21.AutoSize = true;
             chbACM21.Location = new Point(294, 28);
             chbACM21.Name = "chbACM21";
-            chbACM21.Size = new Size(UCM_MAX_ARRAY, 19);
+            chbACM21.Size = new Size(51, 19);
             chbACM21.TabIndex = 322;
             chbACM21.Text = "EPM";
             chbACM21.UseVisualStyleBackColor = true;
@@ -1276,7 +1276,7 @@ namespace G6S.Src.UserControls
             chbACM22.AutoSize = true;
             chbACM22.Location = new Point(294, 53);
             chbACM22.Name = "chbACM22";
-            chbACM22.Size = new Size(UCM_MAX_ARRAY, 19);
+            chbACM22.Size = new Size(51, 19);
             chbACM22.TabIndex = 323;
             chbACM22.Text = "BMS";
             chbACM22.UseVisualStyleBackColor = true;
@@ -1296,7 +1296,7 @@ namespace G6S.Src.UserControls
             chbACM24.AutoSize = true;
             chbACM24.Location = new Point(351, 3);
             chbACM24.Name = "chbACM24";
-            chbACM24.Size = new Size(UCM_MAX_ARRAY, 19);
+            chbACM24.Size = new Size(51, 19);
             chbACM24.TabIndex = 325;
             chbACM24.Text = "UFM";
             chbACM24.UseVisualStyleBackColor = true;
@@ -1528,7 +1528,7 @@ namespace G6S.Src.UserControls
             {
                 "сек.", "мин.", "час."
             });
-            cbbSSP1Unit.Location = new Point(319, ACM_MAX_ARRAY);
+            cbbSSP1Unit.Location = new Point(319, 39);
             cbbSSP1Unit.Name = "cbbSSP1Unit";
             cbbSSP1Unit.Size = new Size(112, 23);
             cbbSSP1Unit.TabIndex = 333;

@@ -232,7 +232,7 @@ namespace G6S.Src.UserControls
             this.gbHTM.Controls.Add(this.lbHTMNote);
             this.gbHTM.Location =                   new Point(0, 711);
             this.gbHTM.Name =                       "gbHTM";
-            this.gbHTM.Size =                       new Size(619, ACM_MAX_ARRAY);
+            this.gbHTM.Size =                       new Size(619, 39);
             this.gbHTM.TabIndex =                   348;
             this.gbHTM.TabStop =                    false;
             this.gbHTM.Text =                       OEM_HTM;
@@ -834,7 +834,7 @@ namespace G6S.Src.UserControls
             this.chbADM2.Text =                     "GSM Data";
             this.chbADM2.UseVisualStyleBackColor =  true;
             this.chbADM3.AutoSize =                 true;
-            this.chbADM3.Location =                 new Point(571, ACM_MAX_ARRAY);
+            this.chbADM3.Location =                 new Point(571, 39);
             this.chbADM3.Name =                     "chbADM3";
             this.chbADM3.Size =                     new Size(80, 19);
             this.chbADM3.TabIndex =                 239;
@@ -990,7 +990,7 @@ namespace G6S.Src.UserControls
             this.ptbSVP1.TabIndex =                 314;
             this.ptbSVP1.TabStop =                  false;
             this.ptbSVP1.Visible =                  false;
-            this.nudSVP1Int.Location =              new Point(145, ACM_MAX_ARRAY);
+            this.nudSVP1Int.Location =              new Point(145, 39);
             this.nudSVP1Int.Maximum =               new decimal(new int[] { 900, 0, 0, 0 });
             this.nudSVP1Int.Minimum =               new decimal(new int[] { 1, 0, 0, 0 });
             this.nudSVP1Int.Name =                  "nudSVP1Int";
@@ -1081,7 +1081,7 @@ namespace G6S.Src.UserControls
             this.ptbSVP0.TabIndex =                 269;
             this.ptbSVP0.TabStop =                  false;
             this.ptbSVP0.Visible =                  false;
-            this.nudSVP0Int.Location =              new Point(145, ACM_MAX_ARRAY);
+            this.nudSVP0Int.Location =              new Point(145, 39);
             this.nudSVP0Int.Maximum =               new decimal(new int[] { 900, 0, 0, 0 });
             this.nudSVP0Int.Minimum =               new decimal(new int[] { 1, 0, 0, 0 });
             this.nudSVP0Int.Name =                  "nudSVP0Int";

@@ -37,7 +37,7 @@ namespace G6S.Src.UserControls
 			this.chbUCM39.AutoSize = true;
 			this.chbUCM39.Location = new System.Drawing.Point(353, 78);
 			this.chbUCM39.Name = "chbUCM39";
-			this.chbUCM39.Size = new System.Drawing.Size(UCM_MAX_ARRAY, 19);
+			this.chbUCM39.Size = new System.Drawing.Size(51, 19);
 			this.chbUCM39.TabIndex = 369;
 			this.chbUCM39.Text = OEM_HTM;
 			this.chbUCM39.UseVisualStyleBackColor = true;
@@ -58,7 +58,7 @@ namespace G6S.Src.UserControls
 			this.chbUCM42.AutoSize = true;
 			this.chbUCM42.Location = new System.Drawing.Point(410, 3);
 			this.chbUCM42.Name = "chbUCM42";
-			this.chbUCM42.Size = new System.Drawing.Size(UCM_MAX_ARRAY, 19);
+			this.chbUCM42.Size = new System.Drawing.Size(51, 19);
 			this.chbUCM42.TabIndex = 371;
 			this.chbUCM42.Text = "RCF";
 			this.chbUCM42.UseVisualStyleBackColor = true;
@@ -72,7 +72,7 @@ namespace G6S.Src.UserControls
 			this.chbUCM44.AutoSize = true;
 			this.chbUCM44.Location = new System.Drawing.Point(410, 53);
 			this.chbUCM44.Name = "chbUCM44";
-			this.chbUCM44.Size = new System.Drawing.Size(UCM_MAX_ARRAY, 19);
+			this.chbUCM44.Size = new System.Drawing.Size(51, 19);
 			this.chbUCM44.TabIndex = 373;
 			this.chbUCM44.Text = "POB";
 			this.chbUCM44.UseVisualStyleBackColor = true;
@@ -194,10 +194,10 @@ namespace G6S.Src.UserControls
 			this.lbURL.AutoSize = true;
 			this.lbURL.Location = new System.Drawing.Point(31, 41);
 			this.lbURL.Name = "lbURL";
-			this.lbURL.Size = new System.Drawing.Size(UCM_MAX_ARRAY, 15);
+			this.lbURL.Size = new System.Drawing.Size(51, 15);
 			this.lbURL.TabIndex = 275;
 			this.lbURL.Text = "Ссылка";
-			this.txtURL.Location = new System.Drawing.Point(111, ACM_MAX_ARRAY);
+			this.txtURL.Location = new System.Drawing.Point(111, 39);
 			this.txtURL.MaxLength = 126;
 			this.txtURL.Name = "txtURL";
 			this.txtURL.Size = new System.Drawing.Size(476, 21);
@@ -656,7 +656,7 @@ namespace G6S.Src.UserControls
 			this.gbSMT2.Controls.Add(this.lbSMT2For);
 			this.gbSMT2.Location = new System.Drawing.Point(0, 97);
 			this.gbSMT2.Name = "gbSMT2";
-			this.gbSMT2.Size = new System.Drawing.Size(647, ACM_MAX_ARRAY);
+			this.gbSMT2.Size = new System.Drawing.Size(647, 39);
 			this.gbSMT2.TabIndex = 334;
 			this.gbSMT2.TabStop = false;
 			this.gbSMT2.Text = OEM_SMT2;
@@ -1049,7 +1049,7 @@ namespace G6S.Src.UserControls
 			this.ptbBSP1.TabIndex = 314;
 			this.ptbBSP1.TabStop = false;
 			this.ptbBSP1.Visible = false;
-			this.nudBSP1Para10.Location = new System.Drawing.Point(145, ACM_MAX_ARRAY);
+			this.nudBSP1Para10.Location = new System.Drawing.Point(145, 39);
 			this.nudBSP1Para10.Maximum = new decimal(new int[] {
             900,
             0,

@@ -75,7 +75,7 @@ namespace G6S.Src.UserControls {
             "сек.",
             "мин.",
             "час."});
-            this.cbbSSP0Unit.Location = new System.Drawing.Point(319, ACM_MAX_ARRAY);
+            this.cbbSSP0Unit.Location = new System.Drawing.Point(319, 39);
             this.cbbSSP0Unit.Name = "cbbSSP0Unit";
             this.cbbSSP0Unit.Size = new System.Drawing.Size(112, 23);
             this.cbbSSP0Unit.TabIndex = 287;
@@ -249,7 +249,7 @@ namespace G6S.Src.UserControls {
             // 
             // nudSUP1Para1
             // 
-            this.nudSUP1Para1.Location = new System.Drawing.Point(145, ACM_MAX_ARRAY);
+            this.nudSUP1Para1.Location = new System.Drawing.Point(145, 39);
             this.nudSUP1Para1.Maximum = new decimal(new int[] {
             900,
             0,
@@ -396,7 +396,7 @@ namespace G6S.Src.UserControls {
             // 
             // nudSUP0Para1
             // 
-            this.nudSUP0Para1.Location = new System.Drawing.Point(145, ACM_MAX_ARRAY);
+            this.nudSUP0Para1.Location = new System.Drawing.Point(145, 39);
             this.nudSUP0Para1.Maximum = new decimal(new int[] {
             900,
             0,
@@ -534,7 +534,7 @@ namespace G6S.Src.UserControls {
             // lbSUR
             // 
             this.lbSUR.AutoSize = true;
-            this.lbSUR.Location = new System.Drawing.Point(38, ACM_MAX_ARRAY);
+            this.lbSUR.Location = new System.Drawing.Point(38, 39);
             this.lbSUR.Name = "lbSUR";
             this.lbSUR.Size = new System.Drawing.Size(71, 15);
             this.lbSUR.TabIndex = 315;
@@ -902,7 +902,7 @@ namespace G6S.Src.UserControls {
             "сек.",
             "мин.",
             "час."});
-            this.cbbUSP00Unit.Location = new System.Drawing.Point(304, ACM_MAX_ARRAY);
+            this.cbbUSP00Unit.Location = new System.Drawing.Point(304, 39);
             this.cbbUSP00Unit.Name = "cbbUSP00Unit";
             this.cbbUSP00Unit.Size = new System.Drawing.Size(93, 23);
             this.cbbUSP00Unit.TabIndex = 299;
@@ -1253,7 +1253,7 @@ namespace G6S.Src.UserControls {
             this.chbUCM08.AutoSize = true;
             this.chbUCM08.Location = new System.Drawing.Point(61, 53);
             this.chbUCM08.Name = "chbUCM08";
-            this.chbUCM08.Size = new System.Drawing.Size(UCM_MAX_ARRAY, 19);
+            this.chbUCM08.Size = new System.Drawing.Size(51, 19);
             this.chbUCM08.TabIndex = 337;
             this.chbUCM08.Text = OEM_USP;
             this.chbUCM08.UseVisualStyleBackColor = true;
@@ -1263,7 +1263,7 @@ namespace G6S.Src.UserControls {
             this.chbUCM09.AutoSize = true;
             this.chbUCM09.Location = new System.Drawing.Point(61, 78);
             this.chbUCM09.Name = "chbUCM09";
-            this.chbUCM09.Size = new System.Drawing.Size(UCM_MAX_ARRAY, 19);
+            this.chbUCM09.Size = new System.Drawing.Size(51, 19);
             this.chbUCM09.TabIndex = 338;
             this.chbUCM09.Text = OEM_SSN;
             this.chbUCM09.UseVisualStyleBackColor = true;
@@ -1443,7 +1443,7 @@ namespace G6S.Src.UserControls {
             this.chbUCM27.AutoSize = true;
             this.chbUCM27.Location = new System.Drawing.Point(236, 78);
             this.chbUCM27.Name = "chbUCM27";
-            this.chbUCM27.Size = new System.Drawing.Size(UCM_MAX_ARRAY, 19);
+            this.chbUCM27.Size = new System.Drawing.Size(51, 19);
             this.chbUCM27.TabIndex = 356;
             this.chbUCM27.Text = "GOF";
             this.chbUCM27.UseVisualStyleBackColor = true;
@@ -1463,7 +1463,7 @@ namespace G6S.Src.UserControls {
             this.chbUCM29.AutoSize = true;
             this.chbUCM29.Location = new System.Drawing.Point(236, 128);
             this.chbUCM29.Name = "chbUCM29";
-            this.chbUCM29.Size = new System.Drawing.Size(UCM_MAX_ARRAY, 19);
+            this.chbUCM29.Size = new System.Drawing.Size(51, 19);
             this.chbUCM29.TabIndex = 359;
             this.chbUCM29.Text = "AMO";
             this.chbUCM29.UseVisualStyleBackColor = true;
@@ -1473,7 +1473,7 @@ namespace G6S.Src.UserControls {
             this.chbUCM30.AutoSize = true;
             this.chbUCM30.Location = new System.Drawing.Point(295, 3);
             this.chbUCM30.Name = "chbUCM30";
-            this.chbUCM30.Size = new System.Drawing.Size(UCM_MAX_ARRAY, 19);
+            this.chbUCM30.Size = new System.Drawing.Size(51, 19);
             this.chbUCM30.TabIndex = 360;
             this.chbUCM30.Text = "BDS";
             this.chbUCM30.UseVisualStyleBackColor = true;
@@ -1503,7 +1503,7 @@ namespace G6S.Src.UserControls {
             this.chbUCM33.AutoSize = true;
             this.chbUCM33.Location = new System.Drawing.Point(295, 78);
             this.chbUCM33.Name = "chbUCM33";
-            this.chbUCM33.Size = new System.Drawing.Size(UCM_MAX_ARRAY, 19);
+            this.chbUCM33.Size = new System.Drawing.Size(51, 19);
             this.chbUCM33.TabIndex = 363;
             this.chbUCM33.Text = "SPO";
             this.chbUCM33.UseVisualStyleBackColor = true;

@@ -81,7 +81,7 @@ namespace G6S.Src.UserControls
             // ptbPGN4
             // 
             this.ptbPGN4.Image = global::G6S.Properties.Resources.OK;
-            this.ptbPGN4.Location = new System.Drawing.Point(342, OBPCount);
+            this.ptbPGN4.Location = new System.Drawing.Point(342, 17);
             this.ptbPGN4.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.ptbPGN4.Name = "ptbPGN4";
             this.ptbPGN4.Size = new System.Drawing.Size(20, 20);
@@ -302,7 +302,7 @@ namespace G6S.Src.UserControls
             this.ptbEGTTip.Image = global::G6S.Properties.Resources.Tip1;
             this.ptbEGTTip.Location = new System.Drawing.Point(25, 14);
             this.ptbEGTTip.Name = "ptbEGTTip";
-            this.ptbEGTTip.Size = new System.Drawing.Size(OBPCount, 18);
+            this.ptbEGTTip.Size = new System.Drawing.Size(17, 18);
             this.ptbEGTTip.TabIndex = 564;
             this.ptbEGTTip.TabStop = false;
             this.ttpNote.SetToolTip(this.ptbEGTTip, "Флаговый бит статуса двигателя изменяется только при наличии входного сигнала с двигателя и состояния движения");
@@ -389,7 +389,7 @@ namespace G6S.Src.UserControls
             this.ptbMGCTip.Image = global::G6S.Properties.Resources.Tip1;
             this.ptbMGCTip.Location = new System.Drawing.Point(25, 14);
             this.ptbMGCTip.Name = "ptbMGCTip";
-            this.ptbMGCTip.Size = new System.Drawing.Size(OBPCount, 18);
+            this.ptbMGCTip.Size = new System.Drawing.Size(17, 18);
             this.ptbMGCTip.TabIndex = 565;
             this.ptbMGCTip.TabStop = false;
             this.ttpNote.SetToolTip(this.ptbMGCTip, "Порядок в автоматическом режиме: 0: OBDII пробег, 1: OBDII скорость, 2: GPS, вы м" +
@@ -434,7 +434,7 @@ namespace G6S.Src.UserControls
             // lbMGC
             // 
             this.lbMGC.AutoSize = true;
-            this.lbMGC.Location = new System.Drawing.Point(274, OBPCount);
+            this.lbMGC.Location = new System.Drawing.Point(274, 17);
             this.lbMGC.Name = "lbMGC";
             this.lbMGC.Size = new System.Drawing.Size(46, 15);
             this.lbMGC.TabIndex = 555;
@@ -460,7 +460,7 @@ namespace G6S.Src.UserControls
             this.ptbFCITip.Image = global::G6S.Properties.Resources.Tip1;
             this.ptbFCITip.Location = new System.Drawing.Point(26, 14);
             this.ptbFCITip.Name = "ptbFCITip";
-            this.ptbFCITip.Size = new System.Drawing.Size(OBPCount, 18);
+            this.ptbFCITip.Size = new System.Drawing.Size(17, 18);
             this.ptbFCITip.TabIndex = 564;
             this.ptbFCITip.TabStop = false;
             this.ttpNote.SetToolTip(this.ptbFCITip, "конвертировать расход топлива, объем между весом по плотности.");
@@ -569,7 +569,7 @@ namespace G6S.Src.UserControls
             // lbSPC
             // 
             this.lbSPC.AutoSize = true;
-            this.lbSPC.Location = new System.Drawing.Point(274, OBPCount);
+            this.lbSPC.Location = new System.Drawing.Point(274, 17);
             this.lbSPC.Name = "lbSPC";
             this.lbSPC.Size = new System.Drawing.Size(46, 15);
             this.lbSPC.TabIndex = 455;
@@ -894,7 +894,7 @@ namespace G6S.Src.UserControls
             this.ptbOBP16Tip.Image = global::G6S.Properties.Resources.Tip1;
             this.ptbOBP16Tip.Location = new System.Drawing.Point(26, 196);
             this.ptbOBP16Tip.Name = "ptbOBP16Tip";
-            this.ptbOBP16Tip.Size = new System.Drawing.Size(OBPCount, 18);
+            this.ptbOBP16Tip.Size = new System.Drawing.Size(17, 18);
             this.ptbOBP16Tip.TabIndex = 508;
             this.ptbOBP16Tip.TabStop = false;
             this.ttpNote.SetToolTip(this.ptbOBP16Tip, "Например, плотность АИ-90 = 0.722 кг/л, коэффициент топлива = 722");
@@ -990,7 +990,7 @@ namespace G6S.Src.UserControls
             // ptbOBP8
             // 
             this.ptbOBP8.Image = global::G6S.Properties.Resources.OK;
-            this.ptbOBP8.Location = new System.Drawing.Point(342, OBPCount);
+            this.ptbOBP8.Location = new System.Drawing.Point(342, 17);
             this.ptbOBP8.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.ptbOBP8.Name = "ptbOBP8";
             this.ptbOBP8.Size = new System.Drawing.Size(20, 20);

@@ -817,7 +817,7 @@ namespace G6S.Src.UserControls
             this.ptbLCKTip.Image = global::G6S.Properties.Resources.Tip1;
             this.ptbLCKTip.Location = new System.Drawing.Point(20, 14);
             this.ptbLCKTip.Name = "ptbLCKTip";
-            this.ptbLCKTip.Size = new System.Drawing.Size(OBPCount, 18);
+            this.ptbLCKTip.Size = new System.Drawing.Size(17, 18);
             this.ptbLCKTip.TabIndex = 445;
             this.ptbLCKTip.TabStop = false;
             this.ttpNote.SetToolTip(this.ptbLCKTip, "Если устройство заблокировано, нажатие кнопки \"SOS\" вызовет сбрабатывание SOS тр" +
@@ -990,7 +990,7 @@ namespace G6S.Src.UserControls
             this.ptbDSSTip.Image = global::G6S.Properties.Resources.Tip1;
             this.ptbDSSTip.Location = new System.Drawing.Point(20, 15);
             this.ptbDSSTip.Name = "ptbDSSTip";
-            this.ptbDSSTip.Size = new System.Drawing.Size(OBPCount, 18);
+            this.ptbDSSTip.Size = new System.Drawing.Size(17, 18);
             this.ptbDSSTip.TabIndex = 428;
             this.ptbDSSTip.TabStop = false;
             this.ttpNote.SetToolTip(this.ptbDSSTip, "Команда позволяет переключаться между SIM картами");
@@ -1099,7 +1099,7 @@ namespace G6S.Src.UserControls
             this.ptbSCSTip.Image = global::G6S.Properties.Resources.Tip1;
             this.ptbSCSTip.Location = new System.Drawing.Point(20, 15);
             this.ptbSCSTip.Name = "ptbSCSTip";
-            this.ptbSCSTip.Size = new System.Drawing.Size(OBPCount, 18);
+            this.ptbSCSTip.Size = new System.Drawing.Size(17, 18);
             this.ptbSCSTip.TabIndex = 425;
             this.ptbSCSTip.TabStop = false;
             this.ttpNote.SetToolTip(this.ptbSCSTip, "Эта команда позволяет настроить максимальное время подключения\r\nЕсли в течение д" +
@@ -1206,7 +1206,7 @@ namespace G6S.Src.UserControls
             // lbTAGType
             // 
             this.lbTAGType.AutoSize = true;
-            this.lbTAGType.Location = new System.Drawing.Point(326, OBPCount);
+            this.lbTAGType.Location = new System.Drawing.Point(326, 17);
             this.lbTAGType.Name = "lbTAGType";
             this.lbTAGType.Size = new System.Drawing.Size(97, 15);
             this.lbTAGType.TabIndex = 231;
@@ -1433,7 +1433,7 @@ namespace G6S.Src.UserControls
             this.pictureBox1.Image = global::G6S.Properties.Resources.Tip1;
             this.pictureBox1.Location = new System.Drawing.Point(26, 14);
             this.pictureBox1.Name = "pictureBox1";
-            this.pictureBox1.Size = new System.Drawing.Size(OBPCount, 18);
+            this.pictureBox1.Size = new System.Drawing.Size(17, 18);
             this.pictureBox1.TabIndex = 564;
             this.pictureBox1.TabStop = false;
             // 

@@ -289,7 +289,7 @@ namespace G6S.Src.UserControls
             // chbOBA0
             //
             chbOBA0.AutoSize = true;
-            chbOBA0.Location = new Point(44, OBPCount);
+            chbOBA0.Location = new Point(44, 17);
             chbOBA0.Name = "chbOBA0";
             chbOBA0.Size = new System.Drawing.Size(178, 19);
             chbOBA0.TabIndex = 509;
@@ -782,7 +782,7 @@ namespace G6S.Src.UserControls
             // lbPSSPara1
             // 
             lbPSSPara1.AutoSize = true;
-            lbPSSPara1.Location = new Point(357, OBPCount);
+            lbPSSPara1.Location = new Point(357, 17);
             lbPSSPara1.Name = "lbPSSPara1";
             lbPSSPara1.Size = new Size(37, 15);
             lbPSSPara1.TabIndex = 466;
@@ -1250,7 +1250,7 @@ namespace G6S.Src.UserControls
             ptbAETTip.Image = global::G6S.Properties.Resources.Tip1;
             ptbAETTip.Location = new Point(22, 15);
             ptbAETTip.Name = "ptbAETTip";
-            ptbAETTip.Size = new Size(OBPCount, 18);
+            ptbAETTip.Size = new Size(17, 18);
             ptbAETTip.TabIndex = 372;
             ptbAETTip.TabStop = false;
             ttpNote.SetToolTip(this.ptbAETTip, "Уведомления датчика движения будут отключены в указанные периоды времени");
@@ -1520,7 +1520,7 @@ namespace G6S.Src.UserControls
             ptbGTOTip.Image = global::G6S.Properties.Resources.Tip1;
             ptbGTOTip.Location = new Point(22, 13);
             ptbGTOTip.Name = "ptbGTOTip";
-            ptbGTOTip.Size = new Size(OBPCount, 18);
+            ptbGTOTip.Size = new Size(17, 18);
             ptbGTOTip.TabIndex = 457;
         }
         #endregion

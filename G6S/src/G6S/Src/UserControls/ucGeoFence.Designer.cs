@@ -2820,7 +2820,7 @@ namespace G6S.Src.UserControls
             this.chbGOF32.Location = new System.Drawing.Point(141, 3);
             this.chbGOF32.Name = "chbGOF32";
             this.chbGOF32.Size = new System.Drawing.Size(40, 19);
-            this.chbGOF32.TabIndex = MAX_POINT;
+            this.chbGOF32.TabIndex = 32;
             this.chbGOF32.Text = "32";
             this.chbGOF32.UseVisualStyleBackColor = true;
             // 
@@ -4686,7 +4686,7 @@ namespace G6S.Src.UserControls
             this.lbGFS_Type.AutoSize = true;
             this.lbGFS_Type.Location = new System.Drawing.Point(326, 218);
             this.lbGFS_Type.Name = "lbGFS_Type";
-            this.lbGFS_Type.Size = new System.Drawing.Size(MAX_POINT, 15);
+            this.lbGFS_Type.Size = new System.Drawing.Size(32, 15);
             this.lbGFS_Type.TabIndex = 259;
             this.lbGFS_Type.Text = "Type";
             // 
