@@ -597,13 +597,13 @@ namespace G6S.Src.UserControls
         {
             // FRLBit maps each of the 15 rows to its bit position. Here it is the identity map, so
             // row i uses bit i.
-            FRLBit = new int[15];
+            FRLBit = new int[FRL_COUNT];
 
-            chbFRLStatus = new CheckBox[15];
-            rdbFRLStatus0 = new RadioButton[15];
-            rdbFRLStatus1 = new RadioButton[15];
+            chbFRLStatus = new CheckBox[FRL_COUNT];
+            rdbFRLStatus0 = new RadioButton[FRL_COUNT];
+            rdbFRLStatus1 = new RadioButton[FRL_COUNT];
             Control[] tempControl = null;
-            for (int i = 0; i < 15; i++)
+            for (int i = 0; i < FRL_COUNT; i++)
             {
                 FRLBit[i] = i;
 
@@ -690,7 +690,7 @@ namespace G6S.Src.UserControls
             int sum1 = 0;
             int sum2 = 0;
             bool temp;
-            for (int i = 0; i < 15; i++)
+            for (int i = 0; i < FRL_COUNT; i++)
             {
                 temp = false;
                 // Entries stay null when InitializeFRL stopped early, so unfound rows are left out
@@ -773,7 +773,7 @@ namespace G6S.Src.UserControls
             bool check;
             uint sum = uint.Parse(paraList[0], System.Globalization.NumberStyles.HexNumber);
 
-            for (i = 0; i < 15; i++)
+            for (i = 0; i < FRL_COUNT; i++)
             {
                 if (FRLBit[i] >= 0 && chbFRLStatus[i] != null)
                 {
@@ -793,7 +793,7 @@ namespace G6S.Src.UserControls
 
             sum = uint.Parse(paraList[1], System.Globalization.NumberStyles.HexNumber);
 
-            for (i = 0; i < 15; i++)
+            for (i = 0; i < FRL_COUNT; i++)
             {
                 if (FRLBit[i] >= 0 && rdbFRLStatus0[i] != null && rdbFRLStatus1[i] != null)
                 {

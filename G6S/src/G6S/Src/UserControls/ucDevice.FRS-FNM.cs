@@ -7,12 +7,12 @@ namespace G6S.Src.UserControls
     {
         private void InitializeFRS()
         {
-            FRSBit = new int[15];
-            chbFRSStatus = new CheckBox[15];
-            rdbFRSStatus0 = new RadioButton[15];
-            rdbFRSStatus1 = new RadioButton[15];
+            FRSBit = new int[FRS_COUNT];
+            chbFRSStatus = new CheckBox[FRS_COUNT];
+            rdbFRSStatus0 = new RadioButton[FRS_COUNT];
+            rdbFRSStatus1 = new RadioButton[FRS_COUNT];
             Control[] ctls = null;
-            for (int i = 0; i < 15; ++i)
+            for (int i = 0; i < FRS_COUNT; ++i)
             {
                 // FRSBit maps switch i to bit i of the status words; SetFRSPara skips entries with
                 // a negative bit.
@@ -67,7 +67,7 @@ namespace G6S.Src.UserControls
             int status0 = 0;
             int status1 = 0;
             bool tmp = false;
-            for (int i = 0; i < 15; ++i)
+            for (int i = 0; i < FRS_COUNT; ++i)
             {
                 // tmp is reset before each read so that a skipped Invoke, when no handle exists,
                 // leaves the bit at 0 rather than carrying over the previous switch's value.
@@ -174,7 +174,7 @@ namespace G6S.Src.UserControls
             {
                 return false;
             }
-            for (int i = 0; i < 15; ++i)
+            for (int i = 0; i < FRS_COUNT; ++i)
             {
                 if (FRSBit[i] < 0 || chbFRSStatus[i] == null)
                 {
@@ -208,7 +208,7 @@ namespace G6S.Src.UserControls
             {
                 return false;
             }
-            for (int i = 0; i < 15; ++i)
+            for (int i = 0; i < FRS_COUNT; ++i)
             {
                 if (FRSBit[i] < 0 || rdbFRSStatus0[i] == null || rdbFRSStatus1[i] == null)
                 {
@@ -409,9 +409,9 @@ namespace G6S.Src.UserControls
 
         private void InitializeFNMVariable()
         {
-            fnmPtbs = new PictureBox[6];
-            fnmChbs = new CheckBox[6];
-            fnmTxts = new TextBox[6];
+            fnmPtbs = new PictureBox[FNMCount];
+            fnmChbs = new CheckBox[FNMCount];
+            fnmTxts = new TextBox[FNMCount];
             fnmPtbs[0] = ptbFNM1;
             fnmPtbs[1] = ptbFNM2;
             fnmPtbs[2] = ptbFNM3;

@@ -269,7 +269,7 @@ namespace G6S.Src.UserControls {
                             }));
                         }
                         if (chbFNM.Checked) {
-                            for (int index = 0; index < 6; index++) {
+                            for (int index = 0; index < FNMCount; index++) {
                                 if (fnmChbs[index] != null && fnmChbs[index].Checked && fnmTxts[index] != null) {
                                     mainForm.WriteToUart(OEM_FNM + index.ToString() + mainForm.OEM_ENTER);
                                     FnmParaParse(index);
@@ -334,7 +334,7 @@ namespace G6S.Src.UserControls {
                                                 // slot needs its checkbox ticked and a text box
                                                 // present, and sends "FNM" + index + ";" + text.
                                                 if (chbFNM.Checked) {
-                                                    for (int index = 0; index < 6; index++) {
+                                                    for (int index = 0; index < FNMCount; index++) {
                                                         if (fnmChbs[index] != null && fnmChbs[index].Checked && fnmTxts[index] != null) {
                                                             mainForm.WriteToUart(OEM_FNM + index.ToString() + mainForm.OEM_SEMICOLON + fnmTxts[index].Text + mainForm.OEM_ENTER);
                                                             FnmParaParse(index);

@@ -274,16 +274,16 @@ namespace G6S.Src.UserControls
         // intialize the ERL command control list
         private void InitializeErlPara()
         {
-            erlChbs = new CheckBox[29];
-            erl0Rdbs = new RadioButton[29];
-            erl1Rdbs = new RadioButton[29];
+            erlChbs = new CheckBox[ERL_COUNT];
+            erl0Rdbs = new RadioButton[ERL_COUNT];
+            erl1Rdbs = new RadioButton[ERL_COUNT];
 
             // The table is 64 entries long so that codes up to 63 can be indexed directly, but
             // only the first 29 entries are searched when mapping codes to controls.
             EventCodes = new int[64];
 
             Control[] cons = null;
-            for (int i = 0; i < 29; i++)
+            for (int i = 0; i < ERL_COUNT; i++)
             {
                 // Control names must follow the pattern chbERLnn, rdbERLnn0 and rdbERLnn1 with a
                 // two-digit index, and each must appear exactly once; if any is missing or
@@ -394,7 +394,7 @@ namespace G6S.Src.UserControls
         {
             int cnt = 0;
             string temp = "";
-            for (int i = 0; i < 29; i++)
+            for (int i = 0; i < ERL_COUNT; i++)
             {
                 // Only checked and enabled boxes count. A missing or disabled event is skipped
                 // without using one of the five places.
@@ -493,7 +493,7 @@ namespace G6S.Src.UserControls
 
             // All 29 events are cleared and set to level 0 before the reply is applied, so an
             // event missing from the reply shows as unchecked.
-            for (int i = 0; i < 29; i++)
+            for (int i = 0; i < ERL_COUNT; i++)
             {
                 if (erlChbs[i] != null && this.IsHandleCreated) erlChbs[i].Invoke(new MethodInvoker(delegate { erlChbs[i].Checked = false; }));
                 if (erl0Rdbs[i] != null && this.IsHandleCreated) erl0Rdbs[i].Invoke(new MethodInvoker(delegate { erl0Rdbs[i].Checked = true; }));
@@ -506,7 +506,7 @@ namespace G6S.Src.UserControls
             {
                 int j = 0;
                 bool k = false;
-                for (j = 0; j < 29; j++)
+                for (j = 0; j < ERL_COUNT; j++)
                 {
                     if (EventCodes[j] == Convert.ToInt32(arrPara[i]))
                     {
