@@ -373,9 +373,9 @@ namespace G6S.Src.UserControls
         {
             string chbName = "";
             //Global Default Fence Page checkbox(total 156)
-            GofChbs = new CheckBox[156];
+            GofChbs = new CheckBox[GOF_MAX_ARRAY];
             Control[] cons = null;
-            for (int i = 0; i < 28; i++)
+            for (int i = 0; i < GOF_NORMAL_FENCE; i++)
             {
                 chbName = "chbGOF" + string.Format("{0:d2}", i + 1);
                 cons = flpGOF.Controls.Find(chbName, true);
@@ -385,7 +385,7 @@ namespace G6S.Src.UserControls
                     GofChbs[i] = (CheckBox)cons[0];
             }
 
-            for (int i = 28; i < 156; i++)
+            for (int i = GOF_NORMAL_FENCE; i < GOF_MAX_ARRAY; i++)
             {
                 chbName = "chbGOF" + string.Format("{0:d2}", i + 1);
                 cons = flpGOF1.Controls.Find(chbName, true);
@@ -593,7 +593,7 @@ namespace G6S.Src.UserControls
             // Toggles on every change event, in step with the box's own click, and applies to
             // enabled boxes only.
             GofCheckAll = !GofCheckAll;
-            for (int i = 0; i < 156; i++)
+            for (int i = 0; i < GOF_MAX_ARRAY; i++)
             {
                 if (GofChbs[i] != null && GofChbs[i].Enabled)
                     GofChbs[i].Checked = GofCheckAll;
@@ -616,9 +616,9 @@ namespace G6S.Src.UserControls
             // Same layout as the global fence boxes: 1-28 in flpUFM and 29-156 in flpUFM1.
             string chbName = "";
             //Valid Fence Page checkbox(total 156)
-            UfmChbs = new CheckBox[156];
+            UfmChbs = new CheckBox[UFM_MAX_ARRAY];
             Control[] cons = null;
-            for (int i = 0; i < 28; i++)
+            for (int i = 0; i < UFM_NORMAL_FENCE; i++)
             {
                 chbName = "chbUFM" + string.Format("{0:d2}", i + 1);
                 cons = flpUFM.Controls.Find(chbName, true);
@@ -626,7 +626,7 @@ namespace G6S.Src.UserControls
                     UfmChbs[i] = (CheckBox)cons[0];
             }
 
-            for (int i = 28; i < 156; i++)
+            for (int i = UFM_NORMAL_FENCE; i < UFM_MAX_ARRAY; i++)
             {
                 chbName = "chbUFM" + string.Format("{0:d2}", i + 1);
                 cons = flpUFM1.Controls.Find(chbName, true);

@@ -460,9 +460,9 @@ namespace G6S.Src.UserControls
         {
             // The index in these arrays equals the beacon number, so IBIParaParse can address a
             // beacon's text box and border by ibiId.
-            ibiPtbs = new PictureBox[16];
-            ibiChbs = new CheckBox[16];
-            ibiTxts = new TextBox[16];
+            ibiPtbs = new PictureBox[IBICount];
+            ibiChbs = new CheckBox[IBICount];
+            ibiTxts = new TextBox[IBICount];
 
             ibiPtbs[0] = ptbIBI0;
             ibiPtbs[1] = ptbIBI1;
@@ -520,7 +520,7 @@ namespace G6S.Src.UserControls
             string strContent, common;
 
             // check index range
-            if (ibiId < 0 || ibiId >= 16)
+            if (ibiId < 0 || ibiId >= IBICount)
             {
                 return false;
             }

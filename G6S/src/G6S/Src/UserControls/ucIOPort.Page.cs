@@ -62,7 +62,7 @@ namespace G6S.Src.UserControls
             // The input-bit checkboxes and marks are held in 16-slot arrays, and an empty slot is
             // skipped. The lambda uses the loop variable, but Invoke runs it before the loop moves
             // on.
-            for (int i = 0; i < 16; i++)
+            for (int i = 0; i < IBICount; i++)
             {
                 if (ibiPtbs[i] == null) continue;
                 if (IsHandleCreated)
@@ -96,7 +96,7 @@ namespace G6S.Src.UserControls
             if (chbIBE.Enabled) chbIBE.Checked = checkAll;
             if (chbIBS.Enabled) chbIBS.Checked = checkAll;
             
-            for (int i = 0; i < 16; i++)
+            for (int i = 0; i < IBICount; i++)
             {
                 if (ibiChbs[i] != null && ibiChbs[i].Enabled)
                 {
@@ -225,7 +225,7 @@ namespace G6S.Src.UserControls
                     IBSParaParse();
                 }
 
-                for (int i = 0; i < 16; i++)
+                for (int i = 0; i < IBICount; i++)
                 {
                     if (ibiChbs[i] != null && ibiChbs[i].Checked)
                     {
@@ -284,7 +284,7 @@ namespace G6S.Src.UserControls
                     && (!chbIBE.Checked || WriteIBEPara())
                     && (!chbIBS.Checked || WriteIBSPara()))
                 {
-                    for (int i = 0; i < 16; i++)
+                    for (int i = 0; i < IBICount; i++)
                     {
                         if (ibiChbs[i] != null && ibiChbs[i].Checked && ibiTxts[i] != null)
                         {
