@@ -698,7 +698,7 @@ namespace G6S.Src.UserControls
         private void chbUFMAll_CheckedChanged(object sender, EventArgs e)
         {
             UfmCheckAll = !UfmCheckAll;
-            for (int i = 0; i < 156; i++)
+            for (int i = 0; i < UFM_MAX_ARRAY; i++)
             {
                 if (UfmChbs[i] != null && UfmChbs[i].Enabled)
                     UfmChbs[i].Checked = UfmCheckAll;
@@ -859,7 +859,7 @@ namespace G6S.Src.UserControls
         private bool SetGFSPara(int fenceId, int fenceType, string laLong)
         {
             //fenceId
-            if (fenceId < 0 || fenceId >= 156)
+            if (fenceId < 0 || fenceId >= FenceMaxCount)
                 return false;
 
             int inOrOut = cbbGFSType.SelectedIndex;
@@ -885,7 +885,7 @@ namespace G6S.Src.UserControls
         private bool SetRoundPara(int fenceId, int InOrOut, string laLong)
         {
             //fenceId
-            if (fenceId < 0 || fenceId >= 156)
+            if (fenceId < 0 || fenceId >= FenceMaxCount)
                 return false;
 
             string[] strs = laLong.Split(';');
@@ -968,7 +968,7 @@ namespace G6S.Src.UserControls
         private bool SetRectanglePara(int fenceId, int InOrOut, string laLong)
         {
             //fenceId
-            if (fenceId < 0 || fenceId >= 156)
+            if (fenceId < 0 || fenceId >= FenceMaxCount)
                 return false;
 
             string[] strs = laLong.Split(';');
